@@ -1,0 +1,590 @@
+namespace Common.SmartePDSService {
+    public partial class SmartePDSServiceClient : System.ServiceModel.ClientBase<ISmartePDSService>, ISmartePDSService {
+        
+        /// <summary>
+        /// Backing list for ICDSContractorInsertCompleted. It is null until the first subscription
+        /// and null again after the last handler is removed. The accessors below only ever replace
+        /// it whole through Interlocked.CompareExchange.
+        /// </summary>
+        private System.EventHandler<ICDSContractorInsertCompletedEventArgs> onICDSContractorInsertCompleted;
+        
+        /// <summary>
+        /// Backing list for ICDSOfficeContractorLinkGetAllCompleted, null when nobody is
+        /// subscribed.
+        /// </summary>
+        private System.EventHandler<ICDSOfficeContractorLinkGetAllCompletedEventArgs> onICDSOfficeContractorLinkGetAllCompleted;
+        
+        /// <summary>
+        /// Backing list for ICDSOfficeContractorLinkGetByICDSOfficeIdCompleted, null when nobody is
+        /// subscribed.
+        /// </summary>
+        private System.EventHandler<ICDSOfficeContractorLinkGetByICDSOfficeIdCompletedEventArgs> onICDSOfficeContractorLinkGetByICDSOfficeIdCompleted;
+        
+        /// <summary>
+        /// Backing list for
+        /// ICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompleted, null when
+        /// nobody is subscribed.
+        /// </summary>
+        private System.EventHandler<ICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompletedEventArgs> onICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompleted;
+        
+        /// <summary>
+        /// Backing list for ICDSOfficeContractorLinkInsertCompleted, null when nobody is
+        /// subscribed.
+        /// </summary>
+        private System.EventHandler<ICDSOfficeContractorLinkInsertCompletedEventArgs> onICDSOfficeContractorLinkInsertCompleted;
+        
+        /// <summary>
+        /// Backing list for ICDSOfficeContractorLinkViewGetAllCompleted, null when nobody is
+        /// subscribed.
+        /// </summary>
+        private System.EventHandler<ICDSOfficeContractorLinkViewGetAllCompletedEventArgs> onICDSOfficeContractorLinkViewGetAllCompleted;
+        
+        /// <summary>
+        /// Backing list for MDMDDOContractorLinkGetByMDMDDOIdCompleted, null when nobody is
+        /// subscribed.
+        /// </summary>
+        private System.EventHandler<MDMDDOContractorLinkGetByMDMDDOIdCompletedEventArgs> onMDMDDOContractorLinkGetByMDMDDOIdCompleted;
+        
+        /// <summary>
+        /// Backing list for MDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompleted,
+        /// null when nobody is subscribed.
+        /// </summary>
+        private System.EventHandler<MDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompletedEventArgs> onMDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompleted;
+        
+        /// <summary>
+        /// Backing list for MDMDDOContractorLinkInsertCompleted, null when nobody is subscribed.
+        /// </summary>
+        private System.EventHandler<MDMDDOContractorLinkInsertCompletedEventArgs> onMDMDDOContractorLinkInsertCompleted;
+        
+        /// <summary>
+        /// Backing list for MDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompleted, null
+        /// when nobody is subscribed.
+        /// </summary>
+        private System.EventHandler<MDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompletedEventArgs> onMDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompleted;
+        
+        /// <summary>
+        /// Backing list for GetContractorNameViewGetBySchoolIdContractorIdCompleted, null when
+        /// nobody is subscribed.
+        /// </summary>
+        private System.EventHandler<GetContractorNameViewGetBySchoolIdContractorIdCompletedEventArgs> onGetContractorNameViewGetBySchoolIdContractorIdCompleted;
+        
+        /// <summary>
+        /// Backing list for MDMContractorSchoolLinkViewGetAllCompleted, null when nobody is
+        /// subscribed.
+        /// </summary>
+        private System.EventHandler<MDMContractorSchoolLinkViewGetAllCompletedEventArgs> onMDMContractorSchoolLinkViewGetAllCompleted;
+        
+        /// <summary>
+        /// Backing list for MDMContractorSchoolLinkEditCompleted, null when nobody is subscribed.
+        /// </summary>
+        private System.EventHandler<MDMContractorSchoolLinkEditCompletedEventArgs> onMDMContractorSchoolLinkEditCompleted;
+        
+        /// <summary>
+        /// Backing list for MDMContractorSchoolLinkDeleteCompleted, null when nobody is subscribed.
+        /// </summary>
+        private System.EventHandler<MDMContractorSchoolLinkDeleteCompletedEventArgs> onMDMContractorSchoolLinkDeleteCompleted;
+        
+        /// <summary>
+        /// Backing list for MDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompleted, null
+        /// when nobody is subscribed.
+        /// </summary>
+        private System.EventHandler<MDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompletedEventArgs> onMDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompleted;
+        
+        /// <summary>
+        /// Backing list for MDMContractorSchoolLinkDetailEditCompleted, null when nobody is
+        /// subscribed.
+        /// </summary>
+        private System.EventHandler<MDMContractorSchoolLinkDetailEditCompletedEventArgs> onMDMContractorSchoolLinkDetailEditCompleted;
+        
+        /// <summary>
+        /// Backing list for MDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompleted, null when
+        /// nobody is subscribed.
+        /// </summary>
+        private System.EventHandler<MDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompletedEventArgs> onMDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompleted;
+        
+        /// <summary>
+        /// Completion notice for adding a contractor. Subscribing and unsubscribing are safe to
+        /// call from several threads at once, with no lock, because each accessor swaps in a whole
+        /// new list with compare-and-swap. The same pattern is repeated for every event in this
+        /// class, so a change to one accessor pair should be made to all of them.
+        /// </summary>
+        public event System.EventHandler<ICDSContractorInsertCompletedEventArgs> ICDSContractorInsertCompleted {
+            add {
+                // This first read may be stale by the time the exchange runs; the loop below
+                // tolerates that. Each retry starts from the value CompareExchange returned rather
+                // than reading the field again.
+                System.EventHandler<ICDSContractorInsertCompletedEventArgs> inHandler = this.onICDSContractorInsertCompleted;
+                System.EventHandler<ICDSContractorInsertCompletedEventArgs> comparand;
+                do {
+                    // comparand must be set on every pass, because it is both the expected value
+                    // for the exchange and the base the new list is built from. Building from one
+                    // snapshot and comparing against another would drop a concurrent change.
+                    comparand = inHandler;
+                    // Delegates are immutable, so Combine builds a new invocation list instead of
+                    // changing the one other threads may be reading. A null value makes Combine
+                    // return comparand itself, which leaves the field as it was. Adding the same
+                    // handler twice puts it in the list twice, so it would run twice per
+                    // completion.
+                    System.EventHandler<ICDSContractorInsertCompletedEventArgs> outHandler = ((System.EventHandler<ICDSContractorInsertCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    // CompareExchange writes outHandler only if the field still holds comparand,
+                    // and it returns whatever the field held at that moment. If another thread
+                    // subscribed or unsubscribed between the read and this call, the return
+                    // differs from comparand, nothing is written, and the loop retries with the
+                    // newer list. This keeps every concurrent add without a lock.
+                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.onICDSContractorInsertCompleted, outHandler, comparand);
+                }
+                while ((inHandler != comparand));
+            }
+            // Mirrors the add accessor but subtracts value. The same retry rule applies, so a
+            // removal racing an add on another thread cannot undo that add.
+            remove {
+                System.EventHandler<ICDSContractorInsertCompletedEventArgs> inHandler = this.onICDSContractorInsertCompleted;
+                System.EventHandler<ICDSContractorInsertCompletedEventArgs> comparand;
+                do {
+                    comparand = inHandler;
+                    // Remove also returns a new list and never alters comparand, so a thread
+                    // already holding the old list still sees every handler it read.
+                    System.EventHandler<ICDSContractorInsertCompletedEventArgs> outHandler = ((System.EventHandler<ICDSContractorInsertCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    // If value was never subscribed, Delegate.Remove returns comparand unchanged,
+                    // so the exchange writes back the same list and the loop ends on the first
+                    // pass. If value was added more than once, only its last occurrence goes per
+                    // removal. Removing the final handler leaves the field null.
+                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.onICDSContractorInsertCompleted, outHandler, comparand);
+                }
+                while ((inHandler != comparand));
+            }
+        }
+        
+        /// <summary>
+        /// Completion notice for listing all office-contractor links. Uses the same lock-free add
+        /// and remove loops as ICDSContractorInsertCompleted.
+        /// </summary>
+        public event System.EventHandler<ICDSOfficeContractorLinkGetAllCompletedEventArgs> ICDSOfficeContractorLinkGetAllCompleted {
+            add {
+                System.EventHandler<ICDSOfficeContractorLinkGetAllCompletedEventArgs> inHandler = this.onICDSOfficeContractorLinkGetAllCompleted;
+                System.EventHandler<ICDSOfficeContractorLinkGetAllCompletedEventArgs> comparand;
+                do {
+                    comparand = inHandler;
+                    System.EventHandler<ICDSOfficeContractorLinkGetAllCompletedEventArgs> outHandler = ((System.EventHandler<ICDSOfficeContractorLinkGetAllCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.onICDSOfficeContractorLinkGetAllCompleted, outHandler, comparand);
+                }
+                while ((inHandler != comparand));
+            }
+            remove {
+                System.EventHandler<ICDSOfficeContractorLinkGetAllCompletedEventArgs> inHandler = this.onICDSOfficeContractorLinkGetAllCompleted;
+                System.EventHandler<ICDSOfficeContractorLinkGetAllCompletedEventArgs> comparand;
+                do {
+                    comparand = inHandler;
+                    System.EventHandler<ICDSOfficeContractorLinkGetAllCompletedEventArgs> outHandler = ((System.EventHandler<ICDSOfficeContractorLinkGetAllCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.onICDSOfficeContractorLinkGetAllCompleted, outHandler, comparand);
+                }
+                while ((inHandler != comparand));
+            }
+        }
+        
+        /// <summary>
+        /// Completion notice for reading the office-contractor links of one office id. Uses the
+        /// same lock-free add and remove loops.
+        /// </summary>
+        public event System.EventHandler<ICDSOfficeContractorLinkGetByICDSOfficeIdCompletedEventArgs> ICDSOfficeContractorLinkGetByICDSOfficeIdCompleted {
+            add {
+                System.EventHandler<ICDSOfficeContractorLinkGetByICDSOfficeIdCompletedEventArgs> inHandler = this.onICDSOfficeContractorLinkGetByICDSOfficeIdCompleted;
+                System.EventHandler<ICDSOfficeContractorLinkGetByICDSOfficeIdCompletedEventArgs> comparand;
+                do {
+                    comparand = inHandler;
+                    System.EventHandler<ICDSOfficeContractorLinkGetByICDSOfficeIdCompletedEventArgs> outHandler = ((System.EventHandler<ICDSOfficeContractorLinkGetByICDSOfficeIdCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.onICDSOfficeContractorLinkGetByICDSOfficeIdCompleted, outHandler, comparand);
+                }
+                while ((inHandler != comparand));
+            }
+            remove {
+                System.EventHandler<ICDSOfficeContractorLinkGetByICDSOfficeIdCompletedEventArgs> inHandler = this.onICDSOfficeContractorLinkGetByICDSOfficeIdCompleted;
+                System.EventHandler<ICDSOfficeContractorLinkGetByICDSOfficeIdCompletedEventArgs> comparand;
+                do {
+                    comparand = inHandler;
+                    System.EventHandler<ICDSOfficeContractorLinkGetByICDSOfficeIdCompletedEventArgs> outHandler = ((System.EventHandler<ICDSOfficeContractorLinkGetByICDSOfficeIdCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.onICDSOfficeContractorLinkGetByICDSOfficeIdCompleted, outHandler, comparand);
+                }
+                while ((inHandler != comparand));
+            }
+        }
+        
+        /// <summary>
+        /// Completion notice for the logical delete of one office-contractor link. Uses the same
+        /// lock-free add and remove loops.
+        /// </summary>
+        public event System.EventHandler<ICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompletedEventArgs> ICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompleted {
+            add {
+                System.EventHandler<ICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompletedEventArgs> inHandler = this.onICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompleted;
+                System.EventHandler<ICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompletedEventArgs> comparand;
+                do {
+                    comparand = inHandler;
+                    System.EventHandler<ICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompletedEventArgs> outHandler = ((System.EventHandler<ICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.onICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompleted, outHandler, comparand);
+                }
+                while ((inHandler != comparand));
+            }
+            remove {
+                System.EventHandler<ICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompletedEventArgs> inHandler = this.onICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompleted;
+                System.EventHandler<ICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompletedEventArgs> comparand;
+                do {
+                    comparand = inHandler;
+                    System.EventHandler<ICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompletedEventArgs> outHandler = ((System.EventHandler<ICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.onICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompleted, outHandler, comparand);
+                }
+                while ((inHandler != comparand));
+            }
+        }
+        
+        /// <summary>
+        /// Completion notice for inserting an office-contractor link. Uses the same lock-free add
+        /// and remove loops.
+        /// </summary>
+        public event System.EventHandler<ICDSOfficeContractorLinkInsertCompletedEventArgs> ICDSOfficeContractorLinkInsertCompleted {
+            add {
+                System.EventHandler<ICDSOfficeContractorLinkInsertCompletedEventArgs> inHandler = this.onICDSOfficeContractorLinkInsertCompleted;
+                System.EventHandler<ICDSOfficeContractorLinkInsertCompletedEventArgs> comparand;
+                do {
+                    comparand = inHandler;
+                    System.EventHandler<ICDSOfficeContractorLinkInsertCompletedEventArgs> outHandler = ((System.EventHandler<ICDSOfficeContractorLinkInsertCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.onICDSOfficeContractorLinkInsertCompleted, outHandler, comparand);
+                }
+                while ((inHandler != comparand));
+            }
+            remove {
+                System.EventHandler<ICDSOfficeContractorLinkInsertCompletedEventArgs> inHandler = this.onICDSOfficeContractorLinkInsertCompleted;
+                System.EventHandler<ICDSOfficeContractorLinkInsertCompletedEventArgs> comparand;
+                do {
+                    comparand = inHandler;
+                    System.EventHandler<ICDSOfficeContractorLinkInsertCompletedEventArgs> outHandler = ((System.EventHandler<ICDSOfficeContractorLinkInsertCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.onICDSOfficeContractorLinkInsertCompleted, outHandler, comparand);
+                }
+                while ((inHandler != comparand));
+            }
+        }
+        
+        /// <summary>
+        /// Completion notice for listing the office-contractor link view. Uses the same lock-free
+        /// add and remove loops.
+        /// </summary>
+        public event System.EventHandler<ICDSOfficeContractorLinkViewGetAllCompletedEventArgs> ICDSOfficeContractorLinkViewGetAllCompleted {
+            add {
+                System.EventHandler<ICDSOfficeContractorLinkViewGetAllCompletedEventArgs> inHandler = this.onICDSOfficeContractorLinkViewGetAllCompleted;
+                System.EventHandler<ICDSOfficeContractorLinkViewGetAllCompletedEventArgs> comparand;
+                do {
+                    comparand = inHandler;
+                    System.EventHandler<ICDSOfficeContractorLinkViewGetAllCompletedEventArgs> outHandler = ((System.EventHandler<ICDSOfficeContractorLinkViewGetAllCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.onICDSOfficeContractorLinkViewGetAllCompleted, outHandler, comparand);
+                }
+                while ((inHandler != comparand));
+            }
+            remove {
+                System.EventHandler<ICDSOfficeContractorLinkViewGetAllCompletedEventArgs> inHandler = this.onICDSOfficeContractorLinkViewGetAllCompleted;
+                System.EventHandler<ICDSOfficeContractorLinkViewGetAllCompletedEventArgs> comparand;
+                do {
+                    comparand = inHandler;
+                    System.EventHandler<ICDSOfficeContractorLinkViewGetAllCompletedEventArgs> outHandler = ((System.EventHandler<ICDSOfficeContractorLinkViewGetAllCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.onICDSOfficeContractorLinkViewGetAllCompleted, outHandler, comparand);
+                }
+                while ((inHandler != comparand));
+            }
+        }
+        
+        /// <summary>
+        /// Completion notice for reading the contractor links of one MDMDDO id. Uses the same
+        /// lock-free add and remove loops.
+        /// </summary>
+        public event System.EventHandler<MDMDDOContractorLinkGetByMDMDDOIdCompletedEventArgs> MDMDDOContractorLinkGetByMDMDDOIdCompleted {
+            add {
+                System.EventHandler<MDMDDOContractorLinkGetByMDMDDOIdCompletedEventArgs> inHandler = this.onMDMDDOContractorLinkGetByMDMDDOIdCompleted;
+                System.EventHandler<MDMDDOContractorLinkGetByMDMDDOIdCompletedEventArgs> comparand;
+                do {
+                    comparand = inHandler;
+                    System.EventHandler<MDMDDOContractorLinkGetByMDMDDOIdCompletedEventArgs> outHandler = ((System.EventHandler<MDMDDOContractorLinkGetByMDMDDOIdCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.onMDMDDOContractorLinkGetByMDMDDOIdCompleted, outHandler, comparand);
+                }
+                while ((inHandler != comparand));
+            }
+            remove {
+                System.EventHandler<MDMDDOContractorLinkGetByMDMDDOIdCompletedEventArgs> inHandler = this.onMDMDDOContractorLinkGetByMDMDDOIdCompleted;
+                System.EventHandler<MDMDDOContractorLinkGetByMDMDDOIdCompletedEventArgs> comparand;
+                do {
+                    comparand = inHandler;
+                    System.EventHandler<MDMDDOContractorLinkGetByMDMDDOIdCompletedEventArgs> outHandler = ((System.EventHandler<MDMDDOContractorLinkGetByMDMDDOIdCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.onMDMDDOContractorLinkGetByMDMDDOIdCompleted, outHandler, comparand);
+                }
+                while ((inHandler != comparand));
+            }
+        }
+        
+        /// <summary>
+        /// Completion notice for the logical delete of one MDMDDO-contractor link. Uses the same
+        /// lock-free add and remove loops.
+        /// </summary>
+        public event System.EventHandler<MDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompletedEventArgs> MDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompleted {
+            add {
+                System.EventHandler<MDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompletedEventArgs> inHandler = this.onMDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompleted;
+                System.EventHandler<MDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompletedEventArgs> comparand;
+                do {
+                    comparand = inHandler;
+                    System.EventHandler<MDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompletedEventArgs> outHandler = ((System.EventHandler<MDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.onMDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompleted, outHandler, comparand);
+                }
+                while ((inHandler != comparand));
+            }
+            remove {
+                System.EventHandler<MDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompletedEventArgs> inHandler = this.onMDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompleted;
+                System.EventHandler<MDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompletedEventArgs> comparand;
+                do {
+                    comparand = inHandler;
+                    System.EventHandler<MDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompletedEventArgs> outHandler = ((System.EventHandler<MDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.onMDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompleted, outHandler, comparand);
+                }
+                while ((inHandler != comparand));
+            }
+        }
+        
+        /// <summary>
+        /// Completion notice for inserting an MDMDDO-contractor link. Uses the same lock-free add
+        /// and remove loops.
+        /// </summary>
+        public event System.EventHandler<MDMDDOContractorLinkInsertCompletedEventArgs> MDMDDOContractorLinkInsertCompleted {
+            add {
+                System.EventHandler<MDMDDOContractorLinkInsertCompletedEventArgs> inHandler = this.onMDMDDOContractorLinkInsertCompleted;
+                System.EventHandler<MDMDDOContractorLinkInsertCompletedEventArgs> comparand;
+                do {
+                    comparand = inHandler;
+                    System.EventHandler<MDMDDOContractorLinkInsertCompletedEventArgs> outHandler = ((System.EventHandler<MDMDDOContractorLinkInsertCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.onMDMDDOContractorLinkInsertCompleted, outHandler, comparand);
+                }
+                while ((inHandler != comparand));
+            }
+            remove {
+                System.EventHandler<MDMDDOContractorLinkInsertCompletedEventArgs> inHandler = this.onMDMDDOContractorLinkInsertCompleted;
+                System.EventHandler<MDMDDOContractorLinkInsertCompletedEventArgs> comparand;
+                do {
+                    comparand = inHandler;
+                    System.EventHandler<MDMDDOContractorLinkInsertCompletedEventArgs> outHandler = ((System.EventHandler<MDMDDOContractorLinkInsertCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.onMDMDDOContractorLinkInsertCompleted, outHandler, comparand);
+                }
+                while ((inHandler != comparand));
+            }
+        }
+        
+        /// <summary>
+        /// Completion notice for reading the contractor-school link of one contractor id and school
+        /// id pair. Uses the same lock-free add and remove loops.
+        /// </summary>
+        public event System.EventHandler<MDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompletedEventArgs> MDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompleted {
+            add {
+                System.EventHandler<MDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompletedEventArgs> inHandler = this.onMDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompleted;
+                System.EventHandler<MDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompletedEventArgs> comparand;
+                do {
+                    comparand = inHandler;
+                    System.EventHandler<MDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompletedEventArgs> outHandler = ((System.EventHandler<MDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.onMDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompleted, outHandler, comparand);
+                }
+                while ((inHandler != comparand));
+            }
+            remove {
+                System.EventHandler<MDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompletedEventArgs> inHandler = this.onMDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompleted;
+                System.EventHandler<MDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompletedEventArgs> comparand;
+                do {
+                    comparand = inHandler;
+                    System.EventHandler<MDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompletedEventArgs> outHandler = ((System.EventHandler<MDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.onMDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompleted, outHandler, comparand);
+                }
+                while ((inHandler != comparand));
+            }
+        }
+        
+        /// <summary>
+        /// Completion notice for reading the contractor name view by school id and contractor id.
+        /// Uses the same lock-free add and remove loops.
+        /// </summary>
+        public event System.EventHandler<GetContractorNameViewGetBySchoolIdContractorIdCompletedEventArgs> GetContractorNameViewGetBySchoolIdContractorIdCompleted {
+            add {
+                System.EventHandler<GetContractorNameViewGetBySchoolIdContractorIdCompletedEventArgs> inHandler = this.onGetContractorNameViewGetBySchoolIdContractorIdCompleted;
+                System.EventHandler<GetContractorNameViewGetBySchoolIdContractorIdCompletedEventArgs> comparand;
+                do {
+                    comparand = inHandler;
+                    System.EventHandler<GetContractorNameViewGetBySchoolIdContractorIdCompletedEventArgs> outHandler = ((System.EventHandler<GetContractorNameViewGetBySchoolIdContractorIdCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.onGetContractorNameViewGetBySchoolIdContractorIdCompleted, outHandler, comparand);
+                }
+                while ((inHandler != comparand));
+            }
+            remove {
+                System.EventHandler<GetContractorNameViewGetBySchoolIdContractorIdCompletedEventArgs> inHandler = this.onGetContractorNameViewGetBySchoolIdContractorIdCompleted;
+                System.EventHandler<GetContractorNameViewGetBySchoolIdContractorIdCompletedEventArgs> comparand;
+                do {
+                    comparand = inHandler;
+                    System.EventHandler<GetContractorNameViewGetBySchoolIdContractorIdCompletedEventArgs> outHandler = ((System.EventHandler<GetContractorNameViewGetBySchoolIdContractorIdCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.onGetContractorNameViewGetBySchoolIdContractorIdCompleted, outHandler, comparand);
+                }
+                while ((inHandler != comparand));
+            }
+        }
+        
+        /// <summary>
+        /// Completion notice for listing the contractor-school link view. Uses the same lock-free
+        /// add and remove loops.
+        /// </summary>
+        public event System.EventHandler<MDMContractorSchoolLinkViewGetAllCompletedEventArgs> MDMContractorSchoolLinkViewGetAllCompleted {
+            add {
+                System.EventHandler<MDMContractorSchoolLinkViewGetAllCompletedEventArgs> inHandler = this.onMDMContractorSchoolLinkViewGetAllCompleted;
+                System.EventHandler<MDMContractorSchoolLinkViewGetAllCompletedEventArgs> comparand;
+                do {
+                    comparand = inHandler;
+                    System.EventHandler<MDMContractorSchoolLinkViewGetAllCompletedEventArgs> outHandler = ((System.EventHandler<MDMContractorSchoolLinkViewGetAllCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.onMDMContractorSchoolLinkViewGetAllCompleted, outHandler, comparand);
+                }
+                while ((inHandler != comparand));
+            }
+            remove {
+                System.EventHandler<MDMContractorSchoolLinkViewGetAllCompletedEventArgs> inHandler = this.onMDMContractorSchoolLinkViewGetAllCompleted;
+                System.EventHandler<MDMContractorSchoolLinkViewGetAllCompletedEventArgs> comparand;
+                do {
+                    comparand = inHandler;
+                    System.EventHandler<MDMContractorSchoolLinkViewGetAllCompletedEventArgs> outHandler = ((System.EventHandler<MDMContractorSchoolLinkViewGetAllCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.onMDMContractorSchoolLinkViewGetAllCompleted, outHandler, comparand);
+                }
+                while ((inHandler != comparand));
+            }
+        }
+        
+        /// <summary>
+        /// Completion notice for editing a contractor-school link. Uses the same lock-free add and
+        /// remove loops.
+        /// </summary>
+        public event System.EventHandler<MDMContractorSchoolLinkEditCompletedEventArgs> MDMContractorSchoolLinkEditCompleted {
+            add {
+                System.EventHandler<MDMContractorSchoolLinkEditCompletedEventArgs> inHandler = this.onMDMContractorSchoolLinkEditCompleted;
+                System.EventHandler<MDMContractorSchoolLinkEditCompletedEventArgs> comparand;
+                do {
+                    comparand = inHandler;
+                    System.EventHandler<MDMContractorSchoolLinkEditCompletedEventArgs> outHandler = ((System.EventHandler<MDMContractorSchoolLinkEditCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.onMDMContractorSchoolLinkEditCompleted, outHandler, comparand);
+                }
+                while ((inHandler != comparand));
+            }
+            remove {
+                System.EventHandler<MDMContractorSchoolLinkEditCompletedEventArgs> inHandler = this.onMDMContractorSchoolLinkEditCompleted;
+                System.EventHandler<MDMContractorSchoolLinkEditCompletedEventArgs> comparand;
+                do {
+                    comparand = inHandler;
+                    System.EventHandler<MDMContractorSchoolLinkEditCompletedEventArgs> outHandler = ((System.EventHandler<MDMContractorSchoolLinkEditCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.onMDMContractorSchoolLinkEditCompleted, outHandler, comparand);
+                }
+                while ((inHandler != comparand));
+            }
+        }
+        
+        /// <summary>
+        /// Completion notice for deleting a contractor-school link. Uses the same lock-free add and
+        /// remove loops.
+        /// </summary>
+        public event System.EventHandler<MDMContractorSchoolLinkDeleteCompletedEventArgs> MDMContractorSchoolLinkDeleteCompleted {
+            add {
+                System.EventHandler<MDMContractorSchoolLinkDeleteCompletedEventArgs> inHandler = this.onMDMContractorSchoolLinkDeleteCompleted;
+                System.EventHandler<MDMContractorSchoolLinkDeleteCompletedEventArgs> comparand;
+                do {
+                    comparand = inHandler;
+                    System.EventHandler<MDMContractorSchoolLinkDeleteCompletedEventArgs> outHandler = ((System.EventHandler<MDMContractorSchoolLinkDeleteCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.onMDMContractorSchoolLinkDeleteCompleted, outHandler, comparand);
+                }
+                while ((inHandler != comparand));
+            }
+            remove {
+                System.EventHandler<MDMContractorSchoolLinkDeleteCompletedEventArgs> inHandler = this.onMDMContractorSchoolLinkDeleteCompleted;
+                System.EventHandler<MDMContractorSchoolLinkDeleteCompletedEventArgs> comparand;
+                do {
+                    comparand = inHandler;
+                    System.EventHandler<MDMContractorSchoolLinkDeleteCompletedEventArgs> outHandler = ((System.EventHandler<MDMContractorSchoolLinkDeleteCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.onMDMContractorSchoolLinkDeleteCompleted, outHandler, comparand);
+                }
+                while ((inHandler != comparand));
+            }
+        }
+        
+        /// <summary>
+        /// Completion notice for reading one contractor-school link by its own id. Uses the same
+        /// lock-free add and remove loops.
+        /// </summary>
+        public event System.EventHandler<MDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompletedEventArgs> MDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompleted {
+            add {
+                System.EventHandler<MDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompletedEventArgs> inHandler = this.onMDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompleted;
+                System.EventHandler<MDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompletedEventArgs> comparand;
+                do {
+                    comparand = inHandler;
+                    System.EventHandler<MDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompletedEventArgs> outHandler = ((System.EventHandler<MDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.onMDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompleted, outHandler, comparand);
+                }
+                while ((inHandler != comparand));
+            }
+            remove {
+                System.EventHandler<MDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompletedEventArgs> inHandler = this.onMDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompleted;
+                System.EventHandler<MDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompletedEventArgs> comparand;
+                do {
+                    comparand = inHandler;
+                    System.EventHandler<MDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompletedEventArgs> outHandler = ((System.EventHandler<MDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.onMDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompleted, outHandler, comparand);
+                }
+                while ((inHandler != comparand));
+            }
+        }
+        
+        /// <summary>
+        /// Completion notice for the detail edit of a contractor-school link. Uses the same
+        /// lock-free add and remove loops.
+        /// </summary>
+        public event System.EventHandler<MDMContractorSchoolLinkDetailEditCompletedEventArgs> MDMContractorSchoolLinkDetailEditCompleted {
+            add {
+                System.EventHandler<MDMContractorSchoolLinkDetailEditCompletedEventArgs> inHandler = this.onMDMContractorSchoolLinkDetailEditCompleted;
+                System.EventHandler<MDMContractorSchoolLinkDetailEditCompletedEventArgs> comparand;
+                do {
+                    comparand = inHandler;
+                    System.EventHandler<MDMContractorSchoolLinkDetailEditCompletedEventArgs> outHandler = ((System.EventHandler<MDMContractorSchoolLinkDetailEditCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.onMDMContractorSchoolLinkDetailEditCompleted, outHandler, comparand);
+                }
+                while ((inHandler != comparand));
+            }
+            remove {
+                System.EventHandler<MDMContractorSchoolLinkDetailEditCompletedEventArgs> inHandler = this.onMDMContractorSchoolLinkDetailEditCompleted;
+                System.EventHandler<MDMContractorSchoolLinkDetailEditCompletedEventArgs> comparand;
+                do {
+                    comparand = inHandler;
+                    System.EventHandler<MDMContractorSchoolLinkDetailEditCompletedEventArgs> outHandler = ((System.EventHandler<MDMContractorSchoolLinkDetailEditCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.onMDMContractorSchoolLinkDetailEditCompleted, outHandler, comparand);
+                }
+                while ((inHandler != comparand));
+            }
+        }
+        
+        /// <summary>
+        /// Completion notice for reading contractor-school links by MDMDDO id and contractor id.
+        /// Uses the same lock-free add and remove loops.
+        /// </summary>
+        public event System.EventHandler<MDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompletedEventArgs> MDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompleted {
+            add {
+                System.EventHandler<MDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompletedEventArgs> inHandler = this.onMDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompleted;
+                System.EventHandler<MDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompletedEventArgs> comparand;
+                do {
+                    comparand = inHandler;
+                    System.EventHandler<MDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompletedEventArgs> outHandler = ((System.EventHandler<MDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.onMDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompleted, outHandler, comparand);
+                }
+                while ((inHandler != comparand));
+            }
+            remove {
+                System.EventHandler<MDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompletedEventArgs> inHandler = this.onMDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompleted;
+                System.EventHandler<MDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompletedEventArgs> comparand;
+                do {
+                    comparand = inHandler;
+                    System.EventHandler<MDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompletedEventArgs> outHandler = ((System.EventHandler<MDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.onMDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompleted, outHandler, comparand);
+                }
+                while ((inHandler != comparand));
+            }
+        }
+    }
+}
