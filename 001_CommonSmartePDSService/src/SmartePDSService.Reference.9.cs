@@ -1,5 +1,4 @@
 namespace Common.SmartePDSService {
-    using Common.Communication;
     
     
     public partial class SmartePDSServiceClient : System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>, Common.SmartePDSService.ISmartePDSService {
@@ -9,7 +8,7 @@ namespace Common.SmartePDSService {
         /// and secuinfo are boxed into one array in this order, and OnBeginUserGroupLinkInsert must
         /// read them back by the same positions.
         /// </summary>
-        public void UserGroupLinkInsertAsync(int intUserGroupLinkId, int intUserGroupId, int intOfficeId, int intUserId, Common.Communication.SecurityInfo secuinfo, object userState) {
+        public void UserGroupLinkInsertAsync(int intUserGroupLinkId, int intUserGroupId, int intOfficeId, int intUserId, Common.SmartePDSService.SecurityInfo secuinfo, object userState) {
             // The three delegates are created on the first call and reused after that, so repeated
             // calls on this client allocate no new delegates. Each check only fills a null field
             // and never replaces a delegate that is already set.
@@ -38,13 +37,13 @@ namespace Common.SmartePDSService {
         /// failure or a fault from the service surfaces here as an exception, not as a returned
         /// value.
         /// </summary>
-        public returndbmlDaysConfiguration DaysConfigurationInsert(dbmlDaysConfiguration objdbmlDaysConfiguration, Common.Communication.SecurityInfo secuinfo) {
+        public returndbmlDaysConfiguration DaysConfigurationInsert(dbmlDaysConfiguration objdbmlDaysConfiguration, Common.SmartePDSService.SecurityInfo secuinfo) {
             return base.Channel.DaysConfigurationInsert(objdbmlDaysConfiguration, secuinfo);
         }
         
         /// <remarks/>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginDaysConfigurationInsert(dbmlDaysConfiguration objdbmlDaysConfiguration, Common.Communication.SecurityInfo secuinfo, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginDaysConfigurationInsert(dbmlDaysConfiguration objdbmlDaysConfiguration, Common.SmartePDSService.SecurityInfo secuinfo, System.AsyncCallback callback, object asyncState) {
             // Direct asynchronous start on the channel. The caller owns the IAsyncResult and must
             // pass it to EndDaysConfigurationInsert exactly once to get the result or the
             // exception.
@@ -65,7 +64,7 @@ namespace Common.SmartePDSService {
         /// </summary>
         private System.IAsyncResult OnBeginDaysConfigurationInsert(object[] inValues, System.AsyncCallback callback, object asyncState) {
             dbmlDaysConfiguration ptdbmlDaysConfiguration = ((dbmlDaysConfiguration)(inValues[0]));
-            Common.Communication.SecurityInfo secuinfo = ((Common.Communication.SecurityInfo)(inValues[1]));
+            Common.SmartePDSService.SecurityInfo secuinfo = ((Common.SmartePDSService.SecurityInfo)(inValues[1]));
             return this.BeginDaysConfigurationInsert(ptdbmlDaysConfiguration, secuinfo, callback, asyncState);
         }
         
@@ -93,14 +92,14 @@ namespace Common.SmartePDSService {
         }
         
         /// <remarks/>
-        public void DaysConfigurationInsertAsync(dbmlDaysConfiguration objdbmlDaysConfiguration, Common.Communication.SecurityInfo secuinfo) {
+        public void DaysConfigurationInsertAsync(dbmlDaysConfiguration objdbmlDaysConfiguration, Common.SmartePDSService.SecurityInfo secuinfo) {
             // Passes a null userState. Callers that run several calls at once can't tell the
             // completions apart unless they use the overload that takes a state.
             this.DaysConfigurationInsertAsync(objdbmlDaysConfiguration, secuinfo, null);
         }
         
         /// <remarks/>
-        public void DaysConfigurationInsertAsync(dbmlDaysConfiguration objdbmlDaysConfiguration, Common.Communication.SecurityInfo secuinfo, object userState) {
+        public void DaysConfigurationInsertAsync(dbmlDaysConfiguration objdbmlDaysConfiguration, Common.SmartePDSService.SecurityInfo secuinfo, object userState) {
             // Same lazy, reused delegate setup as the other Async methods, one set of fields per
             // operation.
             if ((this.onBeginDaysConfigurationInsertDelegate == null)) {
@@ -123,13 +122,13 @@ namespace Common.SmartePDSService {
         /// Blocking update that returns the same wrapper type as the insert. Exceptions reach the
         /// caller directly.
         /// </summary>
-        public returndbmlDaysConfiguration DaysConfigurationUpdate(dbmlDaysConfiguration objdbmlDaysConfiguration, Common.Communication.SecurityInfo secuinfo) {
+        public returndbmlDaysConfiguration DaysConfigurationUpdate(dbmlDaysConfiguration objdbmlDaysConfiguration, Common.SmartePDSService.SecurityInfo secuinfo) {
             return base.Channel.DaysConfigurationUpdate(objdbmlDaysConfiguration, secuinfo);
         }
         
         /// <remarks/>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginDaysConfigurationUpdate(dbmlDaysConfiguration objdbmlDaysConfiguration, Common.Communication.SecurityInfo secuinfo, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginDaysConfigurationUpdate(dbmlDaysConfiguration objdbmlDaysConfiguration, Common.SmartePDSService.SecurityInfo secuinfo, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginDaysConfigurationUpdate(objdbmlDaysConfiguration, secuinfo, callback, asyncState);
         }
         
@@ -145,7 +144,7 @@ namespace Common.SmartePDSService {
         /// </summary>
         private System.IAsyncResult OnBeginDaysConfigurationUpdate(object[] inValues, System.AsyncCallback callback, object asyncState) {
             dbmlDaysConfiguration ptdbmlDaysConfiguration = ((dbmlDaysConfiguration)(inValues[0]));
-            Common.Communication.SecurityInfo secuinfo = ((Common.Communication.SecurityInfo)(inValues[1]));
+            Common.SmartePDSService.SecurityInfo secuinfo = ((Common.SmartePDSService.SecurityInfo)(inValues[1]));
             return this.BeginDaysConfigurationUpdate(ptdbmlDaysConfiguration, secuinfo, callback, asyncState);
         }
         
@@ -170,12 +169,12 @@ namespace Common.SmartePDSService {
         }
         
         /// <remarks/>
-        public void DaysConfigurationUpdateAsync(dbmlDaysConfiguration objdbmlDaysConfiguration, Common.Communication.SecurityInfo secuinfo) {
+        public void DaysConfigurationUpdateAsync(dbmlDaysConfiguration objdbmlDaysConfiguration, Common.SmartePDSService.SecurityInfo secuinfo) {
             this.DaysConfigurationUpdateAsync(objdbmlDaysConfiguration, secuinfo, null);
         }
         
         /// <remarks/>
-        public void DaysConfigurationUpdateAsync(dbmlDaysConfiguration objdbmlDaysConfiguration, Common.Communication.SecurityInfo secuinfo, object userState) {
+        public void DaysConfigurationUpdateAsync(dbmlDaysConfiguration objdbmlDaysConfiguration, Common.SmartePDSService.SecurityInfo secuinfo, object userState) {
             // Delegates are built once per client and then reused for later calls.
             if ((this.onBeginDaysConfigurationUpdateDelegate == null)) {
                 this.onBeginDaysConfigurationUpdateDelegate = new System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.BeginOperationDelegate(this.OnBeginDaysConfigurationUpdate);
@@ -197,13 +196,13 @@ namespace Common.SmartePDSService {
         /// Unlike the other day-configuration calls, the delete returns a dbmlStatus rather than
         /// the configuration wrapper.
         /// </summary>
-        public dbmlStatus DaysConfigurationDelete(int Id, Common.Communication.SecurityInfo secuinfo) {
+        public dbmlStatus DaysConfigurationDelete(int Id, Common.SmartePDSService.SecurityInfo secuinfo) {
             return base.Channel.DaysConfigurationDelete(Id, secuinfo);
         }
         
         /// <remarks/>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginDaysConfigurationDelete(int Id, Common.Communication.SecurityInfo secuinfo, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginDaysConfigurationDelete(int Id, Common.SmartePDSService.SecurityInfo secuinfo, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginDaysConfigurationDelete(Id, secuinfo, callback, asyncState);
         }
         
@@ -219,7 +218,7 @@ namespace Common.SmartePDSService {
         /// </summary>
         private System.IAsyncResult OnBeginDaysConfigurationDelete(object[] inValues, System.AsyncCallback callback, object asyncState) {
             int intId = ((int)(inValues[0]));
-            Common.Communication.SecurityInfo secuinfo = ((Common.Communication.SecurityInfo)(inValues[1]));
+            Common.SmartePDSService.SecurityInfo secuinfo = ((Common.SmartePDSService.SecurityInfo)(inValues[1]));
             return this.BeginDaysConfigurationDelete(intId, secuinfo, callback, asyncState);
         }
         
@@ -245,12 +244,12 @@ namespace Common.SmartePDSService {
         }
         
         /// <remarks/>
-        public void DaysConfigurationDeleteAsync(int Id, Common.Communication.SecurityInfo secuinfo) {
+        public void DaysConfigurationDeleteAsync(int Id, Common.SmartePDSService.SecurityInfo secuinfo) {
             this.DaysConfigurationDeleteAsync(Id, secuinfo, null);
         }
         
         /// <remarks/>
-        public void DaysConfigurationDeleteAsync(int Id, Common.Communication.SecurityInfo secuinfo, object userState) {
+        public void DaysConfigurationDeleteAsync(int Id, Common.SmartePDSService.SecurityInfo secuinfo, object userState) {
             if ((this.onBeginDaysConfigurationDeleteDelegate == null)) {
                 this.onBeginDaysConfigurationDeleteDelegate = new System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.BeginOperationDelegate(this.OnBeginDaysConfigurationDelete);
             }
@@ -271,13 +270,13 @@ namespace Common.SmartePDSService {
         /// Takes only secuinfo. The whole set comes back in one returndbmlDaysConfiguration value
         /// rather than as a list type.
         /// </summary>
-        public returndbmlDaysConfiguration DaysConfigurationGetAll(Common.Communication.SecurityInfo secuinfo) {
+        public returndbmlDaysConfiguration DaysConfigurationGetAll(Common.SmartePDSService.SecurityInfo secuinfo) {
             return base.Channel.DaysConfigurationGetAll(secuinfo);
         }
         
         /// <remarks/>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginDaysConfigurationGetAll(Common.Communication.SecurityInfo secuinfo, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginDaysConfigurationGetAll(Common.SmartePDSService.SecurityInfo secuinfo, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginDaysConfigurationGetAll(secuinfo, callback, asyncState);
         }
         
@@ -292,7 +291,7 @@ namespace Common.SmartePDSService {
         /// the calls that take an entity.
         /// </summary>
         private System.IAsyncResult OnBeginDaysConfigurationGetAll(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            Common.Communication.SecurityInfo secuinfo = ((Common.Communication.SecurityInfo)(inValues[0]));
+            Common.SmartePDSService.SecurityInfo secuinfo = ((Common.SmartePDSService.SecurityInfo)(inValues[0]));
             return this.BeginDaysConfigurationGetAll(secuinfo, callback, asyncState);
         }
         
@@ -314,12 +313,12 @@ namespace Common.SmartePDSService {
         }
         
         /// <remarks/>
-        public void DaysConfigurationGetAllAsync(Common.Communication.SecurityInfo secuinfo) {
+        public void DaysConfigurationGetAllAsync(Common.SmartePDSService.SecurityInfo secuinfo) {
             this.DaysConfigurationGetAllAsync(secuinfo, null);
         }
         
         /// <remarks/>
-        public void DaysConfigurationGetAllAsync(Common.Communication.SecurityInfo secuinfo, object userState) {
+        public void DaysConfigurationGetAllAsync(Common.SmartePDSService.SecurityInfo secuinfo, object userState) {
             if ((this.onBeginDaysConfigurationGetAllDelegate == null)) {
                 this.onBeginDaysConfigurationGetAllDelegate = new System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.BeginOperationDelegate(this.OnBeginDaysConfigurationGetAll);
             }
@@ -337,13 +336,13 @@ namespace Common.SmartePDSService {
         /// <summary>
         /// Blocking insert of an escalation rule. Faults and timeouts are thrown to the caller.
         /// </summary>
-        public returndbmlEscalationMatrix EscalationMatrixInsert(dbmlEscalationMatrix objdbmlEscalationMatrix, Common.Communication.SecurityInfo secuinfo) {
+        public returndbmlEscalationMatrix EscalationMatrixInsert(dbmlEscalationMatrix objdbmlEscalationMatrix, Common.SmartePDSService.SecurityInfo secuinfo) {
             return base.Channel.EscalationMatrixInsert(objdbmlEscalationMatrix, secuinfo);
         }
         
         /// <remarks/>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginEscalationMatrixInsert(dbmlEscalationMatrix objdbmlEscalationMatrix, Common.Communication.SecurityInfo secuinfo, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginEscalationMatrixInsert(dbmlEscalationMatrix objdbmlEscalationMatrix, Common.SmartePDSService.SecurityInfo secuinfo, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginEscalationMatrixInsert(objdbmlEscalationMatrix, secuinfo, callback, asyncState);
         }
         
@@ -359,7 +358,7 @@ namespace Common.SmartePDSService {
         /// </summary>
         private System.IAsyncResult OnBeginEscalationMatrixInsert(object[] inValues, System.AsyncCallback callback, object asyncState) {
             dbmlEscalationMatrix ptdbmlEscalationMatrix = ((dbmlEscalationMatrix)(inValues[0]));
-            Common.Communication.SecurityInfo secuinfo = ((Common.Communication.SecurityInfo)(inValues[1]));
+            Common.SmartePDSService.SecurityInfo secuinfo = ((Common.SmartePDSService.SecurityInfo)(inValues[1]));
             return this.BeginEscalationMatrixInsert(ptdbmlEscalationMatrix, secuinfo, callback, asyncState);
         }
         
@@ -384,12 +383,12 @@ namespace Common.SmartePDSService {
         }
         
         /// <remarks/>
-        public void EscalationMatrixInsertAsync(dbmlEscalationMatrix objdbmlEscalationMatrix, Common.Communication.SecurityInfo secuinfo) {
+        public void EscalationMatrixInsertAsync(dbmlEscalationMatrix objdbmlEscalationMatrix, Common.SmartePDSService.SecurityInfo secuinfo) {
             this.EscalationMatrixInsertAsync(objdbmlEscalationMatrix, secuinfo, null);
         }
         
         /// <remarks/>
-        public void EscalationMatrixInsertAsync(dbmlEscalationMatrix objdbmlEscalationMatrix, Common.Communication.SecurityInfo secuinfo, object userState) {
+        public void EscalationMatrixInsertAsync(dbmlEscalationMatrix objdbmlEscalationMatrix, Common.SmartePDSService.SecurityInfo secuinfo, object userState) {
             if ((this.onBeginEscalationMatrixInsertDelegate == null)) {
                 this.onBeginEscalationMatrixInsertDelegate = new System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.BeginOperationDelegate(this.OnBeginEscalationMatrixInsert);
             }
@@ -409,13 +408,13 @@ namespace Common.SmartePDSService {
         /// The change operation is named Edit here, where the day configuration uses Update. The
         /// name must match the service contract method.
         /// </summary>
-        public returndbmlEscalationMatrix EscalationMatrixEdit(dbmlEscalationMatrix objdbmlEscalationMatrix, Common.Communication.SecurityInfo secuinfo) {
+        public returndbmlEscalationMatrix EscalationMatrixEdit(dbmlEscalationMatrix objdbmlEscalationMatrix, Common.SmartePDSService.SecurityInfo secuinfo) {
             return base.Channel.EscalationMatrixEdit(objdbmlEscalationMatrix, secuinfo);
         }
         
         /// <remarks/>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginEscalationMatrixEdit(dbmlEscalationMatrix objdbmlEscalationMatrix, Common.Communication.SecurityInfo secuinfo, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginEscalationMatrixEdit(dbmlEscalationMatrix objdbmlEscalationMatrix, Common.SmartePDSService.SecurityInfo secuinfo, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginEscalationMatrixEdit(objdbmlEscalationMatrix, secuinfo, callback, asyncState);
         }
         
@@ -430,7 +429,7 @@ namespace Common.SmartePDSService {
         /// </summary>
         private System.IAsyncResult OnBeginEscalationMatrixEdit(object[] inValues, System.AsyncCallback callback, object asyncState) {
             dbmlEscalationMatrix ptdbmlEscalationMatrix = ((dbmlEscalationMatrix)(inValues[0]));
-            Common.Communication.SecurityInfo secuinfo = ((Common.Communication.SecurityInfo)(inValues[1]));
+            Common.SmartePDSService.SecurityInfo secuinfo = ((Common.SmartePDSService.SecurityInfo)(inValues[1]));
             return this.BeginEscalationMatrixEdit(ptdbmlEscalationMatrix, secuinfo, callback, asyncState);
         }
         
@@ -455,12 +454,12 @@ namespace Common.SmartePDSService {
         }
         
         /// <remarks/>
-        public void EscalationMatrixEditAsync(dbmlEscalationMatrix objdbmlEscalationMatrix, Common.Communication.SecurityInfo secuinfo) {
+        public void EscalationMatrixEditAsync(dbmlEscalationMatrix objdbmlEscalationMatrix, Common.SmartePDSService.SecurityInfo secuinfo) {
             this.EscalationMatrixEditAsync(objdbmlEscalationMatrix, secuinfo, null);
         }
         
         /// <remarks/>
-        public void EscalationMatrixEditAsync(dbmlEscalationMatrix objdbmlEscalationMatrix, Common.Communication.SecurityInfo secuinfo, object userState) {
+        public void EscalationMatrixEditAsync(dbmlEscalationMatrix objdbmlEscalationMatrix, Common.SmartePDSService.SecurityInfo secuinfo, object userState) {
             if ((this.onBeginEscalationMatrixEditDelegate == null)) {
                 this.onBeginEscalationMatrixEditDelegate = new System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.BeginOperationDelegate(this.OnBeginEscalationMatrixEdit);
             }
@@ -480,13 +479,13 @@ namespace Common.SmartePDSService {
         /// This delete returns the escalation-matrix wrapper, while DaysConfigurationDelete returns
         /// dbmlStatus. Callers must handle the two result types differently.
         /// </summary>
-        public returndbmlEscalationMatrix EscalationMatrixDelete(int intEscalationMatrixId, Common.Communication.SecurityInfo secuinfo) {
+        public returndbmlEscalationMatrix EscalationMatrixDelete(int intEscalationMatrixId, Common.SmartePDSService.SecurityInfo secuinfo) {
             return base.Channel.EscalationMatrixDelete(intEscalationMatrixId, secuinfo);
         }
         
         /// <remarks/>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginEscalationMatrixDelete(int intEscalationMatrixId, Common.Communication.SecurityInfo secuinfo, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginEscalationMatrixDelete(int intEscalationMatrixId, Common.SmartePDSService.SecurityInfo secuinfo, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginEscalationMatrixDelete(intEscalationMatrixId, secuinfo, callback, asyncState);
         }
         
@@ -502,7 +501,7 @@ namespace Common.SmartePDSService {
         /// </summary>
         private System.IAsyncResult OnBeginEscalationMatrixDelete(object[] inValues, System.AsyncCallback callback, object asyncState) {
             int intEscalationMatrixId = ((int)(inValues[0]));
-            Common.Communication.SecurityInfo secuinfo = ((Common.Communication.SecurityInfo)(inValues[1]));
+            Common.SmartePDSService.SecurityInfo secuinfo = ((Common.SmartePDSService.SecurityInfo)(inValues[1]));
             return this.BeginEscalationMatrixDelete(intEscalationMatrixId, secuinfo, callback, asyncState);
         }
         
@@ -526,12 +525,12 @@ namespace Common.SmartePDSService {
         }
         
         /// <remarks/>
-        public void EscalationMatrixDeleteAsync(int intEscalationMatrixId, Common.Communication.SecurityInfo secuinfo) {
+        public void EscalationMatrixDeleteAsync(int intEscalationMatrixId, Common.SmartePDSService.SecurityInfo secuinfo) {
             this.EscalationMatrixDeleteAsync(intEscalationMatrixId, secuinfo, null);
         }
         
         /// <remarks/>
-        public void EscalationMatrixDeleteAsync(int intEscalationMatrixId, Common.Communication.SecurityInfo secuinfo, object userState) {
+        public void EscalationMatrixDeleteAsync(int intEscalationMatrixId, Common.SmartePDSService.SecurityInfo secuinfo, object userState) {
             if ((this.onBeginEscalationMatrixDeleteDelegate == null)) {
                 this.onBeginEscalationMatrixDeleteDelegate = new System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.BeginOperationDelegate(this.OnBeginEscalationMatrixDelete);
             }
@@ -550,13 +549,13 @@ namespace Common.SmartePDSService {
         /// <summary>
         /// Returns all rules in one wrapper object, like DaysConfigurationGetAll.
         /// </summary>
-        public returndbmlEscalationMatrix EscalationMatrixGetAll(Common.Communication.SecurityInfo secuinfo) {
+        public returndbmlEscalationMatrix EscalationMatrixGetAll(Common.SmartePDSService.SecurityInfo secuinfo) {
             return base.Channel.EscalationMatrixGetAll(secuinfo);
         }
         
         /// <remarks/>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginEscalationMatrixGetAll(Common.Communication.SecurityInfo secuinfo, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginEscalationMatrixGetAll(Common.SmartePDSService.SecurityInfo secuinfo, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginEscalationMatrixGetAll(secuinfo, callback, asyncState);
         }
         
@@ -570,7 +569,7 @@ namespace Common.SmartePDSService {
         /// Single-element array: secuinfo is at index 0.
         /// </summary>
         private System.IAsyncResult OnBeginEscalationMatrixGetAll(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            Common.Communication.SecurityInfo secuinfo = ((Common.Communication.SecurityInfo)(inValues[0]));
+            Common.SmartePDSService.SecurityInfo secuinfo = ((Common.SmartePDSService.SecurityInfo)(inValues[0]));
             return this.BeginEscalationMatrixGetAll(secuinfo, callback, asyncState);
         }
         
@@ -591,12 +590,12 @@ namespace Common.SmartePDSService {
         }
         
         /// <remarks/>
-        public void EscalationMatrixGetAllAsync(Common.Communication.SecurityInfo secuinfo) {
+        public void EscalationMatrixGetAllAsync(Common.SmartePDSService.SecurityInfo secuinfo) {
             this.EscalationMatrixGetAllAsync(secuinfo, null);
         }
         
         /// <remarks/>
-        public void EscalationMatrixGetAllAsync(Common.Communication.SecurityInfo secuinfo, object userState) {
+        public void EscalationMatrixGetAllAsync(Common.SmartePDSService.SecurityInfo secuinfo, object userState) {
             if ((this.onBeginEscalationMatrixGetAllDelegate == null)) {
                 this.onBeginEscalationMatrixGetAllDelegate = new System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.BeginOperationDelegate(this.OnBeginEscalationMatrixGetAll);
             }
@@ -615,13 +614,13 @@ namespace Common.SmartePDSService {
         /// Lookup by id. The reply uses the same wrapper type as GetAll, so the caller reads it the
         /// same way.
         /// </summary>
-        public returndbmlEscalationMatrix EscalationMatrixGetByEscalationMatrixId(int intEscalationMatrixId, Common.Communication.SecurityInfo secuinfo) {
+        public returndbmlEscalationMatrix EscalationMatrixGetByEscalationMatrixId(int intEscalationMatrixId, Common.SmartePDSService.SecurityInfo secuinfo) {
             return base.Channel.EscalationMatrixGetByEscalationMatrixId(intEscalationMatrixId, secuinfo);
         }
         
         /// <remarks/>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginEscalationMatrixGetByEscalationMatrixId(int intEscalationMatrixId, Common.Communication.SecurityInfo secuinfo, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginEscalationMatrixGetByEscalationMatrixId(int intEscalationMatrixId, Common.SmartePDSService.SecurityInfo secuinfo, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginEscalationMatrixGetByEscalationMatrixId(intEscalationMatrixId, secuinfo, callback, asyncState);
         }
         
@@ -636,7 +635,7 @@ namespace Common.SmartePDSService {
         /// </summary>
         private System.IAsyncResult OnBeginEscalationMatrixGetByEscalationMatrixId(object[] inValues, System.AsyncCallback callback, object asyncState) {
             int intEscalationMatrixId = ((int)(inValues[0]));
-            Common.Communication.SecurityInfo secuinfo = ((Common.Communication.SecurityInfo)(inValues[1]));
+            Common.SmartePDSService.SecurityInfo secuinfo = ((Common.SmartePDSService.SecurityInfo)(inValues[1]));
             return this.BeginEscalationMatrixGetByEscalationMatrixId(intEscalationMatrixId, secuinfo, callback, asyncState);
         }
         

@@ -5,7 +5,7 @@ namespace Common.SmartePDSService {
         /// arrive here as exceptions, and a faulted channel cannot be reused by later calls on this
         /// client.
         /// </summary>
-        public Common.SmartePDSService.returndbmlSqlQuery SqlQueryEdit(Common.SmartePDSService.dbmlSqlQuery objdbmlSqlQuery, Common.SecurityInfo secuinfo) {
+        public Common.SmartePDSService.returndbmlSqlQuery SqlQueryEdit(Common.SmartePDSService.dbmlSqlQuery objdbmlSqlQuery, Common.SmartePDSService.SecurityInfo secuinfo) {
             return base.Channel.SqlQueryEdit(objdbmlSqlQuery, secuinfo);
         }
         
@@ -14,7 +14,7 @@ namespace Common.SmartePDSService {
         /// EndSqlQueryEdit, passing the IAsyncResult returned here.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginSqlQueryEdit(Common.SmartePDSService.dbmlSqlQuery objdbmlSqlQuery, Common.SecurityInfo secuinfo, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginSqlQueryEdit(Common.SmartePDSService.dbmlSqlQuery objdbmlSqlQuery, Common.SmartePDSService.SecurityInfo secuinfo, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginSqlQueryEdit(objdbmlSqlQuery, secuinfo, callback, asyncState);
         }
         
@@ -29,7 +29,7 @@ namespace Common.SmartePDSService {
         /// </summary>
         private System.IAsyncResult OnBeginSqlQueryEdit(object[] inValues, System.AsyncCallback callback, object asyncState) {
             Common.SmartePDSService.dbmlSqlQuery objdbmlSqlQuery = ((Common.SmartePDSService.dbmlSqlQuery)(inValues[0]));
-            Common.SecurityInfo secuinfo = ((Common.SecurityInfo)(inValues[1]));
+            Common.SmartePDSService.SecurityInfo secuinfo = ((Common.SmartePDSService.SecurityInfo)(inValues[1]));
             return  BeginSqlQueryEdit(objdbmlSqlQuery, secuinfo, callback, asyncState);
         }
         
@@ -63,7 +63,7 @@ namespace Common.SmartePDSService {
         /// <summary>
         /// Passes a null userState, so handlers cannot tell concurrent calls apart by UserState.
         /// </summary>
-        public void SqlQueryEditAsync(Common.SmartePDSService.dbmlSqlQuery objdbmlSqlQuery, Common.SecurityInfo secuinfo) {
+        public void SqlQueryEditAsync(Common.SmartePDSService.dbmlSqlQuery objdbmlSqlQuery, Common.SmartePDSService.SecurityInfo secuinfo) {
             this.SqlQueryEditAsync(objdbmlSqlQuery, secuinfo, null);
         }
         
@@ -72,7 +72,7 @@ namespace Common.SmartePDSService {
         /// here must stay objdbmlSqlQuery then secuinfo. Reordering either side alone would make
         /// the casts there fail or pass the wrong argument.
         /// </summary>
-        public void SqlQueryEditAsync(Common.SmartePDSService.dbmlSqlQuery objdbmlSqlQuery, Common.SecurityInfo secuinfo, object userState) {
+        public void SqlQueryEditAsync(Common.SmartePDSService.dbmlSqlQuery objdbmlSqlQuery, Common.SmartePDSService.SecurityInfo secuinfo, object userState) {
             // The three delegates are created on first use and cached in fields. Later calls reuse
             // them instead of allocating new ones each time.
             if ((this.onBeginSqlQueryEditDelegate == null)) {
@@ -96,7 +96,7 @@ namespace Common.SmartePDSService {
         /// <summary>
         /// Blocking call on the shared channel. It returns the same wrapper type as SqlQueryEdit.
         /// </summary>
-        public Common.SmartePDSService.returndbmlSqlQuery SqlQueryInsert(Common.SmartePDSService.dbmlSqlQuery objdbmlSqlQuery, Common.SecurityInfo secuinfo) {
+        public Common.SmartePDSService.returndbmlSqlQuery SqlQueryInsert(Common.SmartePDSService.dbmlSqlQuery objdbmlSqlQuery, Common.SmartePDSService.SecurityInfo secuinfo) {
             return base.Channel.SqlQueryInsert(objdbmlSqlQuery, secuinfo);
         }
         
@@ -105,7 +105,7 @@ namespace Common.SmartePDSService {
         /// overloads, the callback here is not marshalled to the caller's context.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginSqlQueryInsert(Common.SmartePDSService.dbmlSqlQuery objdbmlSqlQuery, Common.SecurityInfo secuinfo, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginSqlQueryInsert(Common.SmartePDSService.dbmlSqlQuery objdbmlSqlQuery, Common.SmartePDSService.SecurityInfo secuinfo, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginSqlQueryInsert(objdbmlSqlQuery, secuinfo, callback, asyncState);
         }
         
@@ -119,7 +119,7 @@ namespace Common.SmartePDSService {
         /// </summary>
         private System.IAsyncResult OnBeginSqlQueryInsert(object[] inValues, System.AsyncCallback callback, object asyncState) {
             Common.SmartePDSService.dbmlSqlQuery objdbmlSqlQuery = ((Common.SmartePDSService.dbmlSqlQuery)(inValues[0]));
-            Common.SecurityInfo secuinfo = ((Common.SecurityInfo)(inValues[1]));
+            Common.SmartePDSService.SecurityInfo secuinfo = ((Common.SmartePDSService.SecurityInfo)(inValues[1]));
             return  BeginSqlQueryInsert(objdbmlSqlQuery, secuinfo, callback, asyncState);
         }
         
@@ -147,7 +147,7 @@ namespace Common.SmartePDSService {
         /// Delegates with a null userState, so overlapping calls cannot be told apart in the
         /// handler.
         /// </summary>
-        public void SqlQueryInsertAsync(Common.SmartePDSService.dbmlSqlQuery objdbmlSqlQuery, Common.SecurityInfo secuinfo) {
+        public void SqlQueryInsertAsync(Common.SmartePDSService.dbmlSqlQuery objdbmlSqlQuery, Common.SmartePDSService.SecurityInfo secuinfo) {
             this.SqlQueryInsertAsync(objdbmlSqlQuery, secuinfo, null);
         }
         
@@ -155,7 +155,7 @@ namespace Common.SmartePDSService {
         /// The values are read back by position in OnBeginSqlQueryInsert, so objdbmlSqlQuery must
         /// stay at index 0 and secuinfo at index 1.
         /// </summary>
-        public void SqlQueryInsertAsync(Common.SmartePDSService.dbmlSqlQuery objdbmlSqlQuery, Common.SecurityInfo secuinfo, object userState) {
+        public void SqlQueryInsertAsync(Common.SmartePDSService.dbmlSqlQuery objdbmlSqlQuery, Common.SmartePDSService.SecurityInfo secuinfo, object userState) {
             if ((this.onBeginSqlQueryInsertDelegate == null)) {
                 this.onBeginSqlQueryInsertDelegate = new System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.BeginOperationDelegate(this.OnBeginSqlQueryInsert);
             }
@@ -174,12 +174,12 @@ namespace Common.SmartePDSService {
         /// Blocking lookup by strRationCardNo. Communication errors and faults are thrown here
         /// rather than returned.
         /// </summary>
-        public Common.SmartePDSService.returndbmlMemberDetail_KYR MemberDetailGetByRationCardNoForKYR(string strRationCardNo, Common.SecurityInfo secuinfo) {
+        public Common.SmartePDSService.returndbmlMemberDetail_KYR MemberDetailGetByRationCardNoForKYR(string strRationCardNo, Common.SmartePDSService.SecurityInfo secuinfo) {
             return base.Channel.MemberDetailGetByRationCardNoForKYR(strRationCardNo, secuinfo);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginMemberDetailGetByRationCardNoForKYR(string strRationCardNo, Common.SecurityInfo secuinfo, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginMemberDetailGetByRationCardNoForKYR(string strRationCardNo, Common.SmartePDSService.SecurityInfo secuinfo, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginMemberDetailGetByRationCardNoForKYR(strRationCardNo, secuinfo, callback, asyncState);
         }
         
@@ -193,7 +193,7 @@ namespace Common.SmartePDSService {
         /// </summary>
         private System.IAsyncResult OnBeginMemberDetailGetByRationCardNoForKYR(object[] inValues, System.AsyncCallback callback, object asyncState) {
             string strRationCardNo = ((string)(inValues[0]));
-            Common.SecurityInfo secuinfo = ((Common.SecurityInfo)(inValues[1]));
+            Common.SmartePDSService.SecurityInfo secuinfo = ((Common.SmartePDSService.SecurityInfo)(inValues[1]));
             return  BeginMemberDetailGetByRationCardNoForKYR(strRationCardNo, secuinfo, callback, asyncState);
         }
         
@@ -217,11 +217,11 @@ namespace Common.SmartePDSService {
         /// <summary>
         /// Passes a null userState.
         /// </summary>
-        public void MemberDetailGetByRationCardNoForKYRAsync(string strRationCardNo, Common.SecurityInfo secuinfo) {
+        public void MemberDetailGetByRationCardNoForKYRAsync(string strRationCardNo, Common.SmartePDSService.SecurityInfo secuinfo) {
             this.MemberDetailGetByRationCardNoForKYRAsync(strRationCardNo, secuinfo, null);
         }
         
-        public void MemberDetailGetByRationCardNoForKYRAsync(string strRationCardNo, Common.SecurityInfo secuinfo, object userState) {
+        public void MemberDetailGetByRationCardNoForKYRAsync(string strRationCardNo, Common.SmartePDSService.SecurityInfo secuinfo, object userState) {
             if ((this.onBeginMemberDetailGetByRationCardNoForKYRDelegate == null)) {
                 this.onBeginMemberDetailGetByRationCardNoForKYRDelegate = new System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.BeginOperationDelegate(this.OnBeginMemberDetailGetByRationCardNoForKYR);
             }
@@ -242,7 +242,7 @@ namespace Common.SmartePDSService {
         /// Blocking call. All five identity values and secuinfo are sent in this order. The service
         /// reply is a returndbmlStatus, and faults surface as exceptions here.
         /// </summary>
-        public Common.SmartePDSService.returndbmlStatus KYR_EID_MATCHInsert(int intUnqiueMemberId, int intKYRId, string strEID, int intAadhaarId, string strAadhaarNo, Common.SecurityInfo secuinfo) {
+        public Common.SmartePDSService.returndbmlStatus KYR_EID_MATCHInsert(int intUnqiueMemberId, int intKYRId, string strEID, int intAadhaarId, string strAadhaarNo, Common.SmartePDSService.SecurityInfo secuinfo) {
             return base.Channel.KYR_EID_MATCHInsert(intUnqiueMemberId, intKYRId, strEID, intAadhaarId, strAadhaarNo, secuinfo);
         }
         
@@ -251,7 +251,7 @@ namespace Common.SmartePDSService {
         /// on a channel thread, not the caller's context.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginKYR_EID_MATCHInsert(int intUnqiueMemberId, int intKYRId, string strEID, int intAadhaarId, string strAadhaarNo, Common.SecurityInfo secuinfo, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginKYR_EID_MATCHInsert(int intUnqiueMemberId, int intKYRId, string strEID, int intAadhaarId, string strAadhaarNo, Common.SmartePDSService.SecurityInfo secuinfo, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginKYR_EID_MATCHInsert(intUnqiueMemberId, intKYRId, strEID, intAadhaarId, strAadhaarNo, secuinfo, callback, asyncState);
         }
         
@@ -271,7 +271,7 @@ namespace Common.SmartePDSService {
             string strEID = ((string)(inValues[2]));
             int intAadhaarId = ((int)(inValues[3]));
             string strAadhaarNo = ((string)(inValues[4]));
-            Common.SecurityInfo secuinfo = ((Common.SecurityInfo)(inValues[5]));
+            Common.SmartePDSService.SecurityInfo secuinfo = ((Common.SmartePDSService.SecurityInfo)(inValues[5]));
             return  BeginKYR_EID_MATCHInsert(intUnqiueMemberId, intKYRId, strEID, intAadhaarId, strAadhaarNo, secuinfo, callback, asyncState);
         }
         
@@ -291,11 +291,11 @@ namespace Common.SmartePDSService {
         /// <summary>
         /// Passes a null userState.
         /// </summary>
-        public void KYR_EID_MATCHInsertAsync(int intUnqiueMemberId, int intKYRId, string strEID, int intAadhaarId, string strAadhaarNo, Common.SecurityInfo secuinfo) {
+        public void KYR_EID_MATCHInsertAsync(int intUnqiueMemberId, int intKYRId, string strEID, int intAadhaarId, string strAadhaarNo, Common.SmartePDSService.SecurityInfo secuinfo) {
             this.KYR_EID_MATCHInsertAsync(intUnqiueMemberId, intKYRId, strEID, intAadhaarId, strAadhaarNo, secuinfo, null);
         }
         
-        public void KYR_EID_MATCHInsertAsync(int intUnqiueMemberId, int intKYRId, string strEID, int intAadhaarId, string strAadhaarNo, Common.SecurityInfo secuinfo, object userState) {
+        public void KYR_EID_MATCHInsertAsync(int intUnqiueMemberId, int intKYRId, string strEID, int intAadhaarId, string strAadhaarNo, Common.SmartePDSService.SecurityInfo secuinfo, object userState) {
             if ((this.onBeginKYR_EID_MATCHInsertDelegate == null)) {
                 this.onBeginKYR_EID_MATCHInsertDelegate = new System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.BeginOperationDelegate(this.OnBeginKYR_EID_MATCHInsert);
             }
@@ -322,12 +322,12 @@ namespace Common.SmartePDSService {
         /// Blocking call that sends intKYRId and intEIDStatus to the service. Channel faults are
         /// thrown to the caller.
         /// </summary>
-        public Common.SmartePDSService.returndbmlStatus REG_KYR_PLUS_INFOEdit(int intKYRId, int intEIDStatus, Common.SecurityInfo secuinfo) {
+        public Common.SmartePDSService.returndbmlStatus REG_KYR_PLUS_INFOEdit(int intKYRId, int intEIDStatus, Common.SmartePDSService.SecurityInfo secuinfo) {
             return base.Channel.REG_KYR_PLUS_INFOEdit(intKYRId, intEIDStatus, secuinfo);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginREG_KYR_PLUS_INFOEdit(int intKYRId, int intEIDStatus, Common.SecurityInfo secuinfo, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginREG_KYR_PLUS_INFOEdit(int intKYRId, int intEIDStatus, Common.SmartePDSService.SecurityInfo secuinfo, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginREG_KYR_PLUS_INFOEdit(intKYRId, intEIDStatus, secuinfo, callback, asyncState);
         }
         
@@ -341,7 +341,7 @@ namespace Common.SmartePDSService {
             // of converting.
             int intKYRId = ((int)(inValues[0]));
             int intEIDStatus = ((int)(inValues[1]));
-            Common.SecurityInfo secuinfo = ((Common.SecurityInfo)(inValues[2]));
+            Common.SmartePDSService.SecurityInfo secuinfo = ((Common.SmartePDSService.SecurityInfo)(inValues[2]));
             return  BeginREG_KYR_PLUS_INFOEdit(intKYRId, intEIDStatus, secuinfo, callback, asyncState);
         }
         
@@ -365,11 +365,11 @@ namespace Common.SmartePDSService {
         /// <summary>
         /// Passes a null userState.
         /// </summary>
-        public void REG_KYR_PLUS_INFOEditAsync(int intKYRId, int intEIDStatus, Common.SecurityInfo secuinfo) {
+        public void REG_KYR_PLUS_INFOEditAsync(int intKYRId, int intEIDStatus, Common.SmartePDSService.SecurityInfo secuinfo) {
             this.REG_KYR_PLUS_INFOEditAsync(intKYRId, intEIDStatus, secuinfo, null);
         }
         
-        public void REG_KYR_PLUS_INFOEditAsync(int intKYRId, int intEIDStatus, Common.SecurityInfo secuinfo, object userState) {
+        public void REG_KYR_PLUS_INFOEditAsync(int intKYRId, int intEIDStatus, Common.SmartePDSService.SecurityInfo secuinfo, object userState) {
             if ((this.onBeginREG_KYR_PLUS_INFOEditDelegate == null)) {
                 this.onBeginREG_KYR_PLUS_INFOEditDelegate = new System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.BeginOperationDelegate(this.OnBeginREG_KYR_PLUS_INFOEdit);
             }
@@ -387,12 +387,12 @@ namespace Common.SmartePDSService {
                         secuinfo}, this.onEndREG_KYR_PLUS_INFOEditDelegate, this.onREG_KYR_PLUS_INFOEditCompletedDelegate, userState);
         }
         
-        public Common.SmartePDSService.returndbmlKYR_EID_MATCH KYR_EID_MATCHGetByUniqueMemberId(int intUniqueMemberId, Common.SecurityInfo secuinfo) {
+        public Common.SmartePDSService.returndbmlKYR_EID_MATCH KYR_EID_MATCHGetByUniqueMemberId(int intUniqueMemberId, Common.SmartePDSService.SecurityInfo secuinfo) {
             return base.Channel.KYR_EID_MATCHGetByUniqueMemberId(intUniqueMemberId, secuinfo);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginKYR_EID_MATCHGetByUniqueMemberId(int intUniqueMemberId, Common.SecurityInfo secuinfo, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginKYR_EID_MATCHGetByUniqueMemberId(int intUniqueMemberId, Common.SmartePDSService.SecurityInfo secuinfo, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginKYR_EID_MATCHGetByUniqueMemberId(intUniqueMemberId, secuinfo, callback, asyncState);
         }
         
@@ -406,7 +406,7 @@ namespace Common.SmartePDSService {
         /// </summary>
         private System.IAsyncResult OnBeginKYR_EID_MATCHGetByUniqueMemberId(object[] inValues, System.AsyncCallback callback, object asyncState) {
             int intUniqueMemberId = ((int)(inValues[0]));
-            Common.SecurityInfo secuinfo = ((Common.SecurityInfo)(inValues[1]));
+            Common.SmartePDSService.SecurityInfo secuinfo = ((Common.SmartePDSService.SecurityInfo)(inValues[1]));
             return  BeginKYR_EID_MATCHGetByUniqueMemberId(intUniqueMemberId, secuinfo, callback, asyncState);
         }
         
@@ -429,11 +429,11 @@ namespace Common.SmartePDSService {
         /// <summary>
         /// Passes a null userState.
         /// </summary>
-        public void KYR_EID_MATCHGetByUniqueMemberIdAsync(int intUniqueMemberId, Common.SecurityInfo secuinfo) {
+        public void KYR_EID_MATCHGetByUniqueMemberIdAsync(int intUniqueMemberId, Common.SmartePDSService.SecurityInfo secuinfo) {
             this.KYR_EID_MATCHGetByUniqueMemberIdAsync(intUniqueMemberId, secuinfo, null);
         }
         
-        public void KYR_EID_MATCHGetByUniqueMemberIdAsync(int intUniqueMemberId, Common.SecurityInfo secuinfo, object userState) {
+        public void KYR_EID_MATCHGetByUniqueMemberIdAsync(int intUniqueMemberId, Common.SmartePDSService.SecurityInfo secuinfo, object userState) {
             if ((this.onBeginKYR_EID_MATCHGetByUniqueMemberIdDelegate == null)) {
                 this.onBeginKYR_EID_MATCHGetByUniqueMemberIdDelegate = new System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.BeginOperationDelegate(this.OnBeginKYR_EID_MATCHGetByUniqueMemberId);
             }
@@ -454,12 +454,12 @@ namespace Common.SmartePDSService {
         /// This operation returns dbmlStatus directly, not a return wrapper like the others.
         /// Callers and DatabaseDailyBackupCompletedEventArgs must use that type.
         /// </summary>
-        public Common.SmartePDSService.dbmlStatus DatabaseDailyBackup(string strDBName, string strPathName, Common.SecurityInfo secuinfo) {
+        public Common.SmartePDSService.dbmlStatus DatabaseDailyBackup(string strDBName, string strPathName, Common.SmartePDSService.SecurityInfo secuinfo) {
             return base.Channel.DatabaseDailyBackup(strDBName, strPathName, secuinfo);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginDatabaseDailyBackup(string strDBName, string strPathName, Common.SecurityInfo secuinfo, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginDatabaseDailyBackup(string strDBName, string strPathName, Common.SmartePDSService.SecurityInfo secuinfo, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginDatabaseDailyBackup(strDBName, strPathName, secuinfo, callback, asyncState);
         }
         
@@ -476,7 +476,7 @@ namespace Common.SmartePDSService {
             // service with the arguments reversed.
             string strDBName = ((string)(inValues[0]));
             string strPathName = ((string)(inValues[1]));
-            Common.SecurityInfo secuinfo = ((Common.SecurityInfo)(inValues[2]));
+            Common.SmartePDSService.SecurityInfo secuinfo = ((Common.SmartePDSService.SecurityInfo)(inValues[2]));
             return  BeginDatabaseDailyBackup(strDBName, strPathName, secuinfo, callback, asyncState);
         }
         
@@ -500,11 +500,11 @@ namespace Common.SmartePDSService {
         /// <summary>
         /// Passes a null userState.
         /// </summary>
-        public void DatabaseDailyBackupAsync(string strDBName, string strPathName, Common.SecurityInfo secuinfo) {
+        public void DatabaseDailyBackupAsync(string strDBName, string strPathName, Common.SmartePDSService.SecurityInfo secuinfo) {
             this.DatabaseDailyBackupAsync(strDBName, strPathName, secuinfo, null);
         }
         
-        public void DatabaseDailyBackupAsync(string strDBName, string strPathName, Common.SecurityInfo secuinfo, object userState) {
+        public void DatabaseDailyBackupAsync(string strDBName, string strPathName, Common.SmartePDSService.SecurityInfo secuinfo, object userState) {
             if ((this.onBeginDatabaseDailyBackupDelegate == null)) {
                 this.onBeginDatabaseDailyBackupDelegate = new System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.BeginOperationDelegate(this.OnBeginDatabaseDailyBackup);
             }
@@ -526,12 +526,12 @@ namespace Common.SmartePDSService {
         /// <summary>
         /// Blocking call with no filter. secuinfo is the only argument sent.
         /// </summary>
-        public Common.SmartePDSService.returndbmlArea AreaGetAll(Common.SecurityInfo secuinfo) {
+        public Common.SmartePDSService.returndbmlArea AreaGetAll(Common.SmartePDSService.SecurityInfo secuinfo) {
             return base.Channel.AreaGetAll(secuinfo);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginAreaGetAll(Common.SecurityInfo secuinfo, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginAreaGetAll(Common.SmartePDSService.SecurityInfo secuinfo, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginAreaGetAll(secuinfo, callback, asyncState);
         }
         
@@ -541,7 +541,7 @@ namespace Common.SmartePDSService {
         }
         
         private System.IAsyncResult OnBeginAreaGetAll(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            Common.SecurityInfo secuinfo = ((Common.SecurityInfo)(inValues[0]));
+            Common.SmartePDSService.SecurityInfo secuinfo = ((Common.SmartePDSService.SecurityInfo)(inValues[0]));
             return  BeginAreaGetAll(secuinfo, callback, asyncState);
         }
         
@@ -564,11 +564,11 @@ namespace Common.SmartePDSService {
         /// <summary>
         /// Passes a null userState.
         /// </summary>
-        public void AreaGetAllAsync(Common.SecurityInfo secuinfo) {
+        public void AreaGetAllAsync(Common.SmartePDSService.SecurityInfo secuinfo) {
             this.AreaGetAllAsync(secuinfo, null);
         }
         
-        public void AreaGetAllAsync(Common.SecurityInfo secuinfo, object userState) {
+        public void AreaGetAllAsync(Common.SmartePDSService.SecurityInfo secuinfo, object userState) {
             if ((this.onBeginAreaGetAllDelegate == null)) {
                 this.onBeginAreaGetAllDelegate = new System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.BeginOperationDelegate(this.OnBeginAreaGetAll);
             }
@@ -587,12 +587,12 @@ namespace Common.SmartePDSService {
         /// Blocking lookup by intAreaId. Errors surface as exceptions, as with the other blocking
         /// calls.
         /// </summary>
-        public Common.SmartePDSService.returndbmlArea AreaGetByAreaId(int intAreaId, Common.SecurityInfo secuinfo) {
+        public Common.SmartePDSService.returndbmlArea AreaGetByAreaId(int intAreaId, Common.SmartePDSService.SecurityInfo secuinfo) {
             return base.Channel.AreaGetByAreaId(intAreaId, secuinfo);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginAreaGetByAreaId(int intAreaId, Common.SecurityInfo secuinfo, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginAreaGetByAreaId(int intAreaId, Common.SmartePDSService.SecurityInfo secuinfo, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginAreaGetByAreaId(intAreaId, secuinfo, callback, asyncState);
         }
         
@@ -606,7 +606,7 @@ namespace Common.SmartePDSService {
         /// </summary>
         private System.IAsyncResult OnBeginAreaGetByAreaId(object[] inValues, System.AsyncCallback callback, object asyncState) {
             int intAreaId = ((int)(inValues[0]));
-            Common.SecurityInfo secuinfo = ((Common.SecurityInfo)(inValues[1]));
+            Common.SmartePDSService.SecurityInfo secuinfo = ((Common.SmartePDSService.SecurityInfo)(inValues[1]));
             return  BeginAreaGetByAreaId(intAreaId, secuinfo, callback, asyncState);
         }
         

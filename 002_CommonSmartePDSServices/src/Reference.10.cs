@@ -1,4 +1,4 @@
-namespace Common.SmartePDSServices {
+namespace Common.SmartePDSService {
     using System.Runtime.Serialization;
     using System;
     
@@ -13,19 +13,19 @@ namespace Common.SmartePDSServices {
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlPKTable objPKTableField;
+        private Common.SmartePDSService.dbmlPKTable objPKTableField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlFPSHeader[] objdbmlFPSHeaderListField;
+        private Common.SmartePDSService.dbmlFPSHeader[] objdbmlFPSHeaderListField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlFPSInspection[] objdbmlFPSInspectionField;
+        private Common.SmartePDSService.dbmlFPSInspection[] objdbmlFPSInspectionField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlStatus objdbmlStatusField;
+        private Common.SmartePDSService.dbmlStatus objdbmlStatusField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlWorkFlowActivityView[] objdbmlWorkFlowActivityViewField;
+        private Common.SmartePDSService.dbmlWorkFlowActivityView[] objdbmlWorkFlowActivityViewField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -38,7 +38,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlPKTable objPKTable {
+        public Common.SmartePDSService.dbmlPKTable objPKTable {
             get {
                 return this.objPKTableField;
             }
@@ -51,7 +51,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlFPSHeader[] objdbmlFPSHeaderList {
+        public Common.SmartePDSService.dbmlFPSHeader[] objdbmlFPSHeaderList {
             get {
                 return this.objdbmlFPSHeaderListField;
             }
@@ -64,7 +64,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlFPSInspection[] objdbmlFPSInspection {
+        public Common.SmartePDSService.dbmlFPSInspection[] objdbmlFPSInspection {
             get {
                 return this.objdbmlFPSInspectionField;
             }
@@ -77,7 +77,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlStatus objdbmlStatus {
+        public Common.SmartePDSService.dbmlStatus objdbmlStatus {
             get {
                 return this.objdbmlStatusField;
             }
@@ -90,7 +90,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlWorkFlowActivityView[] objdbmlWorkFlowActivityView {
+        public Common.SmartePDSService.dbmlWorkFlowActivityView[] objdbmlWorkFlowActivityView {
             get {
                 return this.objdbmlWorkFlowActivityViewField;
             }

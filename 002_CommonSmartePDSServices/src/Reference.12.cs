@@ -1,4 +1,4 @@
-namespace Common.SmartePDSServices {
+namespace Common.SmartePDSService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="dbmlFPSSuspension", Namespace="http://schemas.datacontract.org/2004/07/WCFSmartePDS")]
@@ -326,16 +326,16 @@ namespace Common.SmartePDSServices {
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlActiveRCViewForTransfer[] objdbmlActiveRCViewForTransferField;
+        private Common.SmartePDSService.dbmlActiveRCViewForTransfer[] objdbmlActiveRCViewForTransferField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlFPSRCTransfer[] objdbmlFPSRCTransferField;
+        private Common.SmartePDSService.dbmlFPSRCTransfer[] objdbmlFPSRCTransferField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlFPSRCTransferView[] objdbmlFPSRCTransferViewField;
+        private Common.SmartePDSService.dbmlFPSRCTransferView[] objdbmlFPSRCTransferViewField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlStatus objdbmlStatusField;
+        private Common.SmartePDSService.dbmlStatus objdbmlStatusField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -348,7 +348,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlActiveRCViewForTransfer[] objdbmlActiveRCViewForTransfer {
+        public Common.SmartePDSService.dbmlActiveRCViewForTransfer[] objdbmlActiveRCViewForTransfer {
             get {
                 return this.objdbmlActiveRCViewForTransferField;
             }
@@ -361,7 +361,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlFPSRCTransfer[] objdbmlFPSRCTransfer {
+        public Common.SmartePDSService.dbmlFPSRCTransfer[] objdbmlFPSRCTransfer {
             get {
                 return this.objdbmlFPSRCTransferField;
             }
@@ -374,7 +374,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlFPSRCTransferView[] objdbmlFPSRCTransferView {
+        public Common.SmartePDSService.dbmlFPSRCTransferView[] objdbmlFPSRCTransferView {
             get {
                 return this.objdbmlFPSRCTransferViewField;
             }
@@ -387,7 +387,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlStatus objdbmlStatus {
+        public Common.SmartePDSService.dbmlStatus objdbmlStatus {
             get {
                 return this.objdbmlStatusField;
             }

@@ -1,4 +1,4 @@
-namespace Common.SmartePDSServices {
+namespace Common.SmartePDSService {
     
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -280,25 +280,25 @@ namespace Common.SmartePDSServices {
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
 
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlMemberDetailView[] objdbmlMemberDetailViewField;
+        private Common.SmartePDSService.dbmlMemberDetailView[] objdbmlMemberDetailViewField;
 
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlRCHeader[] objdbmlRCHeaderField;
+        private Common.SmartePDSService.dbmlRCHeader[] objdbmlRCHeaderField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlRationCardComponentView[] objdbmlRationCardComponentViewField;
+        private Common.SmartePDSService.dbmlRationCardComponentView[] objdbmlRationCardComponentViewField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlRationCardSelfView[] objdbmlRationCardSelfViewField;
+        private Common.SmartePDSService.dbmlRationCardSelfView[] objdbmlRationCardSelfViewField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlStatus objdbmlStatusField;
+        private Common.SmartePDSService.dbmlStatus objdbmlStatusField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlMemberDetailView[] objdbmlTransferMemberDetailViewField;
+        private Common.SmartePDSService.dbmlMemberDetailView[] objdbmlTransferMemberDetailViewField;
 
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlWorkFlowActivityView[] objdbmlWorkFlowActivityViewField;
+        private Common.SmartePDSService.dbmlWorkFlowActivityView[] objdbmlWorkFlowActivityViewField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -311,7 +311,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlMemberDetailView[] objdbmlMemberDetailView {
+        public Common.SmartePDSService.dbmlMemberDetailView[] objdbmlMemberDetailView {
             get {
                 return this.objdbmlMemberDetailViewField;
             }
@@ -324,7 +324,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlRCHeader[] objdbmlRCHeader {
+        public Common.SmartePDSService.dbmlRCHeader[] objdbmlRCHeader {
             get {
                 return this.objdbmlRCHeaderField;
             }
@@ -337,7 +337,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlRationCardComponentView[] objdbmlRationCardComponentView {
+        public Common.SmartePDSService.dbmlRationCardComponentView[] objdbmlRationCardComponentView {
             get {
                 return this.objdbmlRationCardComponentViewField;
             }
@@ -350,7 +350,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlRationCardSelfView[] objdbmlRationCardSelfView {
+        public Common.SmartePDSService.dbmlRationCardSelfView[] objdbmlRationCardSelfView {
             get {
                 return this.objdbmlRationCardSelfViewField;
             }
@@ -363,7 +363,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlStatus objdbmlStatus {
+        public Common.SmartePDSService.dbmlStatus objdbmlStatus {
             get {
                 return this.objdbmlStatusField;
             }
@@ -376,7 +376,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlMemberDetailView[] objdbmlTransferMemberDetailView {
+        public Common.SmartePDSService.dbmlMemberDetailView[] objdbmlTransferMemberDetailView {
             get {
                 return this.objdbmlTransferMemberDetailViewField;
             }
@@ -389,7 +389,7 @@ namespace Common.SmartePDSServices {
         }
 
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlWorkFlowActivityView[] objdbmlWorkFlowActivityView {
+        public Common.SmartePDSService.dbmlWorkFlowActivityView[] objdbmlWorkFlowActivityView {
             get {
                 return this.objdbmlWorkFlowActivityViewField;
             }

@@ -1,4 +1,4 @@
-namespace Common.SmartePDSServices {
+namespace Common.SmartePDSService {
     using System.Runtime.Serialization;
     using System;
     
@@ -804,13 +804,13 @@ namespace Common.SmartePDSServices {
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlIndentPlannerDetail[] objdbmlIndentPlannerDetailField;
+        private Common.SmartePDSService.dbmlIndentPlannerDetail[] objdbmlIndentPlannerDetailField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlIndentPlannerDetailView[] objdbmlIndentPlannerDetailViewField;
+        private Common.SmartePDSService.dbmlIndentPlannerDetailView[] objdbmlIndentPlannerDetailViewField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlStatus objdbmlStatusField;
+        private Common.SmartePDSService.dbmlStatus objdbmlStatusField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -823,7 +823,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlIndentPlannerDetail[] objdbmlIndentPlannerDetail {
+        public Common.SmartePDSService.dbmlIndentPlannerDetail[] objdbmlIndentPlannerDetail {
             get {
                 return this.objdbmlIndentPlannerDetailField;
             }
@@ -836,7 +836,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlIndentPlannerDetailView[] objdbmlIndentPlannerDetailView {
+        public Common.SmartePDSService.dbmlIndentPlannerDetailView[] objdbmlIndentPlannerDetailView {
             get {
                 return this.objdbmlIndentPlannerDetailViewField;
             }
@@ -849,7 +849,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlStatus objdbmlStatus {
+        public Common.SmartePDSService.dbmlStatus objdbmlStatus {
             get {
                 return this.objdbmlStatusField;
             }

@@ -1,4 +1,4 @@
-namespace Common.SmartePDSServices {
+namespace Common.SmartePDSService {
 
     [System.Serializable]
     [System.Diagnostics.DebuggerStepThrough]
@@ -620,13 +620,13 @@ namespace Common.SmartePDSServices {
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlReleaseOrderDetail[] objdbmlRODetailListField;
+        private Common.SmartePDSService.dbmlReleaseOrderDetail[] objdbmlRODetailListField;
 
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlReleaseOrderMonthlyDetail[] objdbmlROMonDetailListField;
+        private Common.SmartePDSService.dbmlReleaseOrderMonthlyDetail[] objdbmlROMonDetailListField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlStatus objdbmlStatusField;
+        private Common.SmartePDSService.dbmlStatus objdbmlStatusField;
         
         private System.ComponentModel.PropertyChangedEventHandler PropertyChangedE;
         [global::System.ComponentModel.BrowsableAttribute(false)]
@@ -640,7 +640,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlReleaseOrderDetail[] objdbmlRODetailList {
+        public Common.SmartePDSService.dbmlReleaseOrderDetail[] objdbmlRODetailList {
             get {
                 return this.objdbmlRODetailListField;
             }
@@ -653,7 +653,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlReleaseOrderMonthlyDetail[] objdbmlROMonDetailList {
+        public Common.SmartePDSService.dbmlReleaseOrderMonthlyDetail[] objdbmlROMonDetailList {
             get {
                 return this.objdbmlROMonDetailListField;
             }
@@ -666,7 +666,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlStatus objdbmlStatus {
+        public Common.SmartePDSService.dbmlStatus objdbmlStatus {
             get {
                 return this.objdbmlStatusField;
             }
@@ -717,25 +717,25 @@ namespace Common.SmartePDSServices {
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlDocument[] objdbmlDocumentField;
+        private Common.SmartePDSService.dbmlDocument[] objdbmlDocumentField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlIssueOrderChallan[] objdbmlIssueOrderChallanListField;
+        private Common.SmartePDSService.dbmlIssueOrderChallan[] objdbmlIssueOrderChallanListField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlIssueOrderForFPS[] objdbmlIssueOrderForFPSListField;
+        private Common.SmartePDSService.dbmlIssueOrderForFPS[] objdbmlIssueOrderForFPSListField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlIssueOrderIndent[] objdbmlIssueOrderIndentListField;
+        private Common.SmartePDSService.dbmlIssueOrderIndent[] objdbmlIssueOrderIndentListField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlPKTable objdbmlPKTableField;
+        private Common.SmartePDSService.dbmlPKTable objdbmlPKTableField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlStatus objdbmlStatusField;
+        private Common.SmartePDSService.dbmlStatus objdbmlStatusField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlWorkFlowActivityView[] objdbmlWorkFlowActivityViewField;
+        private Common.SmartePDSService.dbmlWorkFlowActivityView[] objdbmlWorkFlowActivityViewField;
         
         private System.ComponentModel.PropertyChangedEventHandler PropertyChangedE;
         [global::System.ComponentModel.BrowsableAttribute(false)]
@@ -749,7 +749,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlDocument[] objdbmlDocument {
+        public Common.SmartePDSService.dbmlDocument[] objdbmlDocument {
             get {
                 return this.objdbmlDocumentField;
             }
@@ -762,7 +762,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlIssueOrderChallan[] objdbmlIssueOrderChallanList {
+        public Common.SmartePDSService.dbmlIssueOrderChallan[] objdbmlIssueOrderChallanList {
             get {
                 return this.objdbmlIssueOrderChallanListField;
             }
@@ -775,7 +775,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlIssueOrderForFPS[] objdbmlIssueOrderForFPSList {
+        public Common.SmartePDSService.dbmlIssueOrderForFPS[] objdbmlIssueOrderForFPSList {
             get {
                 return this.objdbmlIssueOrderForFPSListField;
             }
@@ -788,7 +788,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlIssueOrderIndent[] objdbmlIssueOrderIndentList {
+        public Common.SmartePDSService.dbmlIssueOrderIndent[] objdbmlIssueOrderIndentList {
             get {
                 return this.objdbmlIssueOrderIndentListField;
             }
@@ -801,7 +801,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlPKTable objdbmlPKTable {
+        public Common.SmartePDSService.dbmlPKTable objdbmlPKTable {
             get {
                 return this.objdbmlPKTableField;
             }
@@ -814,7 +814,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlStatus objdbmlStatus {
+        public Common.SmartePDSService.dbmlStatus objdbmlStatus {
             get {
                 return this.objdbmlStatusField;
             }
@@ -827,7 +827,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlWorkFlowActivityView[] objdbmlWorkFlowActivityView {
+        public Common.SmartePDSService.dbmlWorkFlowActivityView[] objdbmlWorkFlowActivityView {
             get {
                 return this.objdbmlWorkFlowActivityViewField;
             }

@@ -1,4 +1,4 @@
-namespace Common.SmartePDSServices {
+namespace Common.SmartePDSService {
     
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -11,10 +11,10 @@ namespace Common.SmartePDSServices {
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlIssueOrderForMDMSummary[] objIssueOrderForMDMSummaryField;
+        private Common.SmartePDSService.dbmlIssueOrderForMDMSummary[] objIssueOrderForMDMSummaryField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlStatus objdbmlStatusField;
+        private Common.SmartePDSService.dbmlStatus objdbmlStatusField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -27,7 +27,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlIssueOrderForMDMSummary[] objIssueOrderForMDMSummary {
+        public Common.SmartePDSService.dbmlIssueOrderForMDMSummary[] objIssueOrderForMDMSummary {
             get {
                 return this.objIssueOrderForMDMSummaryField;
             }
@@ -40,7 +40,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlStatus objdbmlStatus {
+        public Common.SmartePDSService.dbmlStatus objdbmlStatus {
             get {
                 return this.objdbmlStatusField;
             }
@@ -245,28 +245,28 @@ namespace Common.SmartePDSServices {
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlDocument[] objdbmlDocumentField;
+        private Common.SmartePDSService.dbmlDocument[] objdbmlDocumentField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlGoodsIssue[] objdbmlGoodsIssueField;
+        private Common.SmartePDSService.dbmlGoodsIssue[] objdbmlGoodsIssueField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlGoodsIssueCommodityCategoryWise[] objdbmlGoodsIssueCommodityCategoryWiseField;
+        private Common.SmartePDSService.dbmlGoodsIssueCommodityCategoryWise[] objdbmlGoodsIssueCommodityCategoryWiseField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlGoodsIssueLoadingDetail[] objdbmlGoodsIssueLoadingDetailField;
+        private Common.SmartePDSService.dbmlGoodsIssueLoadingDetail[] objdbmlGoodsIssueLoadingDetailField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlGoodsIssueLoadingSummary[] objdbmlGoodsIssueLoadingSummaryField;
+        private Common.SmartePDSService.dbmlGoodsIssueLoadingSummary[] objdbmlGoodsIssueLoadingSummaryField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlPKTable objdbmlPKTableField;
+        private Common.SmartePDSService.dbmlPKTable objdbmlPKTableField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlStatus objdbmlStatusField;
+        private Common.SmartePDSService.dbmlStatus objdbmlStatusField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlWorkFlowActivityView[] objdbmlWorkFlowActivityViewField;
+        private Common.SmartePDSService.dbmlWorkFlowActivityView[] objdbmlWorkFlowActivityViewField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -279,7 +279,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlDocument[] objdbmlDocument {
+        public Common.SmartePDSService.dbmlDocument[] objdbmlDocument {
             get {
                 return this.objdbmlDocumentField;
             }
@@ -292,7 +292,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlGoodsIssue[] objdbmlGoodsIssue {
+        public Common.SmartePDSService.dbmlGoodsIssue[] objdbmlGoodsIssue {
             get {
                 return this.objdbmlGoodsIssueField;
             }
@@ -305,7 +305,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlGoodsIssueCommodityCategoryWise[] objdbmlGoodsIssueCommodityCategoryWise {
+        public Common.SmartePDSService.dbmlGoodsIssueCommodityCategoryWise[] objdbmlGoodsIssueCommodityCategoryWise {
             get {
                 return this.objdbmlGoodsIssueCommodityCategoryWiseField;
             }
@@ -318,7 +318,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlGoodsIssueLoadingDetail[] objdbmlGoodsIssueLoadingDetail {
+        public Common.SmartePDSService.dbmlGoodsIssueLoadingDetail[] objdbmlGoodsIssueLoadingDetail {
             get {
                 return this.objdbmlGoodsIssueLoadingDetailField;
             }
@@ -331,7 +331,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlGoodsIssueLoadingSummary[] objdbmlGoodsIssueLoadingSummary {
+        public Common.SmartePDSService.dbmlGoodsIssueLoadingSummary[] objdbmlGoodsIssueLoadingSummary {
             get {
                 return this.objdbmlGoodsIssueLoadingSummaryField;
             }
@@ -344,7 +344,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlPKTable objdbmlPKTable {
+        public Common.SmartePDSService.dbmlPKTable objdbmlPKTable {
             get {
                 return this.objdbmlPKTableField;
             }
@@ -357,7 +357,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlStatus objdbmlStatus {
+        public Common.SmartePDSService.dbmlStatus objdbmlStatus {
             get {
                 return this.objdbmlStatusField;
             }
@@ -370,7 +370,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlWorkFlowActivityView[] objdbmlWorkFlowActivityView {
+        public Common.SmartePDSService.dbmlWorkFlowActivityView[] objdbmlWorkFlowActivityView {
             get {
                 return this.objdbmlWorkFlowActivityViewField;
             }

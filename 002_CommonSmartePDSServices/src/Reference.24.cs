@@ -1,4 +1,4 @@
-namespace Common.SmartePDSServices {
+namespace Common.SmartePDSService {
     [System.Serializable()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="dbmlPendingReleaseOrderView", Namespace="http://schemas.datacontract.org/2004/07/WCFSmartePDS")]
@@ -516,34 +516,34 @@ namespace Common.SmartePDSServices {
         private dbmlPKTable objPKTableField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlAddress[] objdbmlAddressField;
+        private Common.SmartePDSService.dbmlAddress[] objdbmlAddressField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlDocument[] objdbmlFPSDocumentField;
+        private Common.SmartePDSService.dbmlDocument[] objdbmlFPSDocumentField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlFPSInspection[] objdbmlFPSInspectionField;
+        private Common.SmartePDSService.dbmlFPSInspection[] objdbmlFPSInspectionField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlFPSRCTransferView[] objdbmlFPSRCTransferViewField;
+        private Common.SmartePDSService.dbmlFPSRCTransferView[] objdbmlFPSRCTransferViewField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlFPSSuspension[] objdbmlFPSSuspensionField;
+        private Common.SmartePDSService.dbmlFPSSuspension[] objdbmlFPSSuspensionField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlFPSHeader[] objdbmlHeaderField;
+        private Common.SmartePDSService.dbmlFPSHeader[] objdbmlHeaderField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlFPSLicenseDetail[] objdbmlLicenseDetailField;
+        private Common.SmartePDSService.dbmlFPSLicenseDetail[] objdbmlLicenseDetailField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlPraposedRationCardView[] objdbmlPraposedRationCardViewField;
+        private Common.SmartePDSService.dbmlPraposedRationCardView[] objdbmlPraposedRationCardViewField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlStatus objdbmlStatusField;
+        private Common.SmartePDSService.dbmlStatus objdbmlStatusField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlWorkFlowActivityView[] objdbmlWorkFlowActivityViewField;
+        private Common.SmartePDSService.dbmlWorkFlowActivityView[] objdbmlWorkFlowActivityViewField;
         
         private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
         
@@ -558,7 +558,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlPKTable objPKTable {
+        public Common.SmartePDSService.dbmlPKTable objPKTable {
             get {
                 return this.objPKTableField;
             }
@@ -571,7 +571,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlAddress[] objdbmlAddress {
+        public Common.SmartePDSService.dbmlAddress[] objdbmlAddress {
             get {
                 return this.objdbmlAddressField;
             }
@@ -584,7 +584,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlDocument[] objdbmlFPSDocument {
+        public Common.SmartePDSService.dbmlDocument[] objdbmlFPSDocument {
             get {
                 return this.objdbmlFPSDocumentField;
             }
@@ -597,7 +597,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlFPSInspection[] objdbmlFPSInspection {
+        public Common.SmartePDSService.dbmlFPSInspection[] objdbmlFPSInspection {
             get {
                 return this.objdbmlFPSInspectionField;
             }
@@ -610,7 +610,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlFPSRCTransferView[] objdbmlFPSRCTransferView {
+        public Common.SmartePDSService.dbmlFPSRCTransferView[] objdbmlFPSRCTransferView {
             get {
                 return this.objdbmlFPSRCTransferViewField;
             }
@@ -623,7 +623,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlFPSSuspension[] objdbmlFPSSuspension {
+        public Common.SmartePDSService.dbmlFPSSuspension[] objdbmlFPSSuspension {
             get {
                 return this.objdbmlFPSSuspensionField;
             }
@@ -636,7 +636,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlFPSHeader[] objdbmlHeader {
+        public Common.SmartePDSService.dbmlFPSHeader[] objdbmlHeader {
             get {
                 return this.objdbmlHeaderField;
             }
@@ -649,7 +649,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlFPSLicenseDetail[] objdbmlLicenseDetail {
+        public Common.SmartePDSService.dbmlFPSLicenseDetail[] objdbmlLicenseDetail {
             get {
                 return this.objdbmlLicenseDetailField;
             }
@@ -662,7 +662,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlPraposedRationCardView[] objdbmlPraposedRationCardView {
+        public Common.SmartePDSService.dbmlPraposedRationCardView[] objdbmlPraposedRationCardView {
             get {
                 return this.objdbmlPraposedRationCardViewField;
             }
@@ -675,7 +675,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlStatus objdbmlStatus {
+        public Common.SmartePDSService.dbmlStatus objdbmlStatus {
             get {
                 return this.objdbmlStatusField;
             }
@@ -688,7 +688,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlWorkFlowActivityView[] objdbmlWorkFlowActivityView {
+        public Common.SmartePDSService.dbmlWorkFlowActivityView[] objdbmlWorkFlowActivityView {
             get {
                 return this.objdbmlWorkFlowActivityViewField;
             }

@@ -1,5 +1,5 @@
-namespace Common.SmartePDSServices {
-    #region Common.SmartePDSServices
+namespace Common.SmartePDSService {
+    #region Common.SmartePDSService
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -238,16 +238,16 @@ namespace Common.SmartePDSServices {
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlAddress[] objdbmlAddressField;
+        private Common.SmartePDSService.dbmlAddress[] objdbmlAddressField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlMDMDDO[] objdbmlMDMDDOField;
+        private Common.SmartePDSService.dbmlMDMDDO[] objdbmlMDMDDOField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlPKTable objdbmlPKTableField;
+        private Common.SmartePDSService.dbmlPKTable objdbmlPKTableField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlStatus objdbmlStatusField;
+        private Common.SmartePDSService.dbmlStatus objdbmlStatusField;
         
         private System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
         
@@ -262,7 +262,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlAddress[] objdbmlAddress {
+        public Common.SmartePDSService.dbmlAddress[] objdbmlAddress {
             get {
                 return this.objdbmlAddressField;
             }
@@ -275,7 +275,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlMDMDDO[] objdbmlMDMDDO {
+        public Common.SmartePDSService.dbmlMDMDDO[] objdbmlMDMDDO {
             get {
                 return this.objdbmlMDMDDOField;
             }
@@ -288,7 +288,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlPKTable objdbmlPKTable {
+        public Common.SmartePDSService.dbmlPKTable objdbmlPKTable {
             get {
                 return this.objdbmlPKTableField;
             }
@@ -301,7 +301,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlStatus objdbmlStatus {
+        public Common.SmartePDSService.dbmlStatus objdbmlStatus {
             get {
                 return this.objdbmlStatusField;
             }
@@ -346,8 +346,8 @@ namespace Common.SmartePDSServices {
     #endregion
 }
 
-namespace Common.SmartePDSServices {
-    #region Common.SmartePDSServices
+namespace Common.SmartePDSService {
+    #region Common.SmartePDSService
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -358,10 +358,10 @@ namespace Common.SmartePDSServices {
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlMDMContractor[] objdbmlMDMContractorField;
+        private Common.SmartePDSService.dbmlMDMContractor[] objdbmlMDMContractorField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlStatus objdbmlStatusField;
+        private Common.SmartePDSService.dbmlStatus objdbmlStatusField;
 
         private System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
 
@@ -376,7 +376,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlMDMContractor[] objdbmlMDMContractor {
+        public Common.SmartePDSService.dbmlMDMContractor[] objdbmlMDMContractor {
             get {
                 return this.objdbmlMDMContractorField;
             }
@@ -389,7 +389,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlStatus objdbmlStatus {
+        public Common.SmartePDSService.dbmlStatus objdbmlStatus {
             get {
                 return this.objdbmlStatusField;
             }

@@ -1,4 +1,4 @@
-namespace Common.SmartePDSServices {
+namespace Common.SmartePDSService {
     
     
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]

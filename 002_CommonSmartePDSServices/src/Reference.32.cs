@@ -1,4 +1,4 @@
-namespace Common.SmartePDSServices {
+namespace Common.SmartePDSService {
     [global::System.Runtime.Serialization.DataContractAttribute(Name="dbmlBPElement", Namespace="http://schemas.datacontract.org/2004/07/WCFSmartePDS")]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [global::System.SerializableAttribute()]
@@ -231,10 +231,10 @@ namespace Common.SmartePDSServices {
         /// objdbmlUser, which may be null when the call reports a failure.
         /// </summary>
         [global::System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlStatus objdbmlStatusField;
+        private Common.SmartePDSService.dbmlStatus objdbmlStatusField;
         
         [global::System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlUser[] objdbmlUserField;
+        private Common.SmartePDSService.dbmlUser[] objdbmlUserField;
         
         [global::System.ComponentModel.Browsable(false)]
         public global::System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -250,7 +250,7 @@ namespace Common.SmartePDSServices {
         /// Compare by reference; a fresh status object from each call always raises a change.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlStatus objdbmlStatus {
+        public Common.SmartePDSService.dbmlStatus objdbmlStatus {
             get {
                 return this.objdbmlStatusField;
             }
@@ -268,7 +268,7 @@ namespace Common.SmartePDSServices {
         /// May be null or empty; bound lists should handle both.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlUser[] objdbmlUser {
+        public Common.SmartePDSService.dbmlUser[] objdbmlUser {
             get {
                 return this.objdbmlUserField;
             }
@@ -309,10 +309,10 @@ namespace Common.SmartePDSServices {
         /// Call outcome for this result; check it before reading objdbmlUserView.
         /// </summary>
         [global::System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlStatus objdbmlStatusField;
+        private Common.SmartePDSService.dbmlStatus objdbmlStatusField;
         
         [global::System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlUserView[] objdbmlUserViewField;
+        private Common.SmartePDSService.dbmlUserView[] objdbmlUserViewField;
         
         [global::System.ComponentModel.Browsable(false)]
         public global::System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -325,7 +325,7 @@ namespace Common.SmartePDSServices {
         }
         
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlStatus objdbmlStatus {
+        public Common.SmartePDSService.dbmlStatus objdbmlStatus {
             get {
                 return this.objdbmlStatusField;
             }
@@ -340,7 +340,7 @@ namespace Common.SmartePDSServices {
         }
         
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlUserView[] objdbmlUserView {
+        public Common.SmartePDSService.dbmlUserView[] objdbmlUserView {
             get {
                 return this.objdbmlUserViewField;
             }
@@ -380,10 +380,10 @@ namespace Common.SmartePDSServices {
         /// Call outcome for this result; check it before reading objdbmlUserGroup.
         /// </summary>
         [global::System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlStatus objdbmlStatusField;
+        private Common.SmartePDSService.dbmlStatus objdbmlStatusField;
         
         [global::System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlUserGroup[] objdbmlUserGroupField;
+        private Common.SmartePDSService.dbmlUserGroup[] objdbmlUserGroupField;
         
         [global::System.ComponentModel.Browsable(false)]
         public global::System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -396,7 +396,7 @@ namespace Common.SmartePDSServices {
         }
         
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlStatus objdbmlStatus {
+        public Common.SmartePDSService.dbmlStatus objdbmlStatus {
             get {
                 return this.objdbmlStatusField;
             }
@@ -411,7 +411,7 @@ namespace Common.SmartePDSServices {
         }
         
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlUserGroup[] objdbmlUserGroup {
+        public Common.SmartePDSService.dbmlUserGroup[] objdbmlUserGroup {
             get {
                 return this.objdbmlUserGroupField;
             }

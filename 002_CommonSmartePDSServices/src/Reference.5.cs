@@ -1,4 +1,4 @@
-namespace Common.SmartePDSServices {
+namespace Common.SmartePDSService {
     using System.Runtime.Serialization;
     using System;
     
@@ -874,19 +874,19 @@ namespace Common.SmartePDSServices {
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlPKTable objPKTableField;
+        private Common.SmartePDSService.dbmlPKTable objPKTableField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlAddress[] objdbmlAddressField;
+        private Common.SmartePDSService.dbmlAddress[] objdbmlAddressField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlManufacturer[] objdbmlManufacturerField;
+        private Common.SmartePDSService.dbmlManufacturer[] objdbmlManufacturerField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlStatus objdbmlStatusField;
+        private Common.SmartePDSService.dbmlStatus objdbmlStatusField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlWorkFlowActivityView[] objdbmlWorkFlowActivityViewField;
+        private Common.SmartePDSService.dbmlWorkFlowActivityView[] objdbmlWorkFlowActivityViewField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -899,7 +899,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlPKTable objPKTable {
+        public Common.SmartePDSService.dbmlPKTable objPKTable {
             get {
                 return this.objPKTableField;
             }
@@ -912,7 +912,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlAddress[] objdbmlAddress {
+        public Common.SmartePDSService.dbmlAddress[] objdbmlAddress {
             get {
                 return this.objdbmlAddressField;
             }
@@ -925,7 +925,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlManufacturer[] objdbmlManufacturer {
+        public Common.SmartePDSService.dbmlManufacturer[] objdbmlManufacturer {
             get {
                 return this.objdbmlManufacturerField;
             }
@@ -938,7 +938,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlStatus objdbmlStatus {
+        public Common.SmartePDSService.dbmlStatus objdbmlStatus {
             get {
                 return this.objdbmlStatusField;
             }
@@ -951,7 +951,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlWorkFlowActivityView[] objdbmlWorkFlowActivityView {
+        public Common.SmartePDSService.dbmlWorkFlowActivityView[] objdbmlWorkFlowActivityView {
             get {
                 return this.objdbmlWorkFlowActivityViewField;
             }

@@ -1,4 +1,4 @@
-namespace Common.SmartePDSServices {
+namespace Common.SmartePDSService {
     /// <summary>
     /// The indent planner line the service sends for one GodownId, CommodityId and SchemeId.
     /// Besides change notification it has no logic. Every quantity and price is stored exactly as

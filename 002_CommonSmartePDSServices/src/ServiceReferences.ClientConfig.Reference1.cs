@@ -1,2 +1,2 @@
-namespace Common.SmartePDSServices {
+namespace Common.SmartePDSService {
 }

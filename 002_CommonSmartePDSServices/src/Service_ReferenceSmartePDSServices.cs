@@ -1,4 +1,4 @@
-namespace Common.SmartePDSServices {
+namespace Common.SmartePDSService {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
@@ -323,7 +323,7 @@ namespace Common.SmartePDSServices {
         }
     }
 }
-namespace Common.SmartePDSServices {
+namespace Common.SmartePDSService {
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="returndbmlGOIAllocationPaymentProcessView", Namespace="http://schemas.datacontract.org/2004/07/WCFSmartePDS")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -424,7 +424,7 @@ namespace Common.SmartePDSServices {
         }
     }
 }
-namespace Common.SmartePDSServices {
+namespace Common.SmartePDSService {
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="dbmlGOIAllocationPaymentProcessView", Namespace="http://schemas.datacontract.org/2004/07/WCFSmartePDS")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace Common.SmartePDSServices {
+namespace Common.SmartePDSService {
     using System.Data.Linq.Mapping;
     using System.Data.Linq;
     using System.ComponentModel;

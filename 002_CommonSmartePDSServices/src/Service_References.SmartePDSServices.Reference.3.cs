@@ -1,4 +1,4 @@
-namespace Common.SmartePDSServices {
+namespace Common.SmartePDSService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="returndbmlRationCardDeactivation", Namespace="http://schemas.datacontract.org/2004/07/WCFSmartePDS")]
@@ -9,25 +9,25 @@ namespace Common.SmartePDSServices {
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlPKTable objdbmlPKTableField;
+        private Common.SmartePDSService.dbmlPKTable objdbmlPKTableField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlRCDeactivation[] objdbmlRCDeactivationField;
+        private Common.SmartePDSService.dbmlRCDeactivation[] objdbmlRCDeactivationField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlRCDeactivationDetail[] objdbmlRCDeactivationDetailField;
+        private Common.SmartePDSService.dbmlRCDeactivationDetail[] objdbmlRCDeactivationDetailField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlRCDeactivationDetailView[] objdbmlRCDeactivationDetailViewField;
+        private Common.SmartePDSService.dbmlRCDeactivationDetailView[] objdbmlRCDeactivationDetailViewField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlRCDeactivationView[] objdbmlRCDeactivationViewField;
+        private Common.SmartePDSService.dbmlRCDeactivationView[] objdbmlRCDeactivationViewField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlStatus objdbmlStatusField;
+        private Common.SmartePDSService.dbmlStatus objdbmlStatusField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlWorkFlowActivityView[] objdbmlWorkFlowActivityViewField;
+        private Common.SmartePDSService.dbmlWorkFlowActivityView[] objdbmlWorkFlowActivityViewField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -40,7 +40,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlPKTable objdbmlPKTable {
+        public Common.SmartePDSService.dbmlPKTable objdbmlPKTable {
             get {
                 return this.objdbmlPKTableField;
             }
@@ -53,7 +53,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlRCDeactivation[] objdbmlRCDeactivation {
+        public Common.SmartePDSService.dbmlRCDeactivation[] objdbmlRCDeactivation {
             get {
                 return this.objdbmlRCDeactivationField;
             }
@@ -66,7 +66,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlRCDeactivationDetail[] objdbmlRCDeactivationDetail {
+        public Common.SmartePDSService.dbmlRCDeactivationDetail[] objdbmlRCDeactivationDetail {
             get {
                 return this.objdbmlRCDeactivationDetailField;
             }
@@ -79,7 +79,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlRCDeactivationDetailView[] objdbmlRCDeactivationDetailView {
+        public Common.SmartePDSService.dbmlRCDeactivationDetailView[] objdbmlRCDeactivationDetailView {
             get {
                 return this.objdbmlRCDeactivationDetailViewField;
             }
@@ -92,7 +92,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlRCDeactivationView[] objdbmlRCDeactivationView {
+        public Common.SmartePDSService.dbmlRCDeactivationView[] objdbmlRCDeactivationView {
             get {
                 return this.objdbmlRCDeactivationViewField;
             }
@@ -105,7 +105,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlStatus objdbmlStatus {
+        public Common.SmartePDSService.dbmlStatus objdbmlStatus {
             get {
                 return this.objdbmlStatusField;
             }
@@ -118,7 +118,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlWorkFlowActivityView[] objdbmlWorkFlowActivityView {
+        public Common.SmartePDSService.dbmlWorkFlowActivityView[] objdbmlWorkFlowActivityView {
             get {
                 return this.objdbmlWorkFlowActivityViewField;
             }

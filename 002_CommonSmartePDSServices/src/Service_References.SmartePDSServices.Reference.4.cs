@@ -1,4 +1,4 @@
-namespace Common.SmartePDSServices {
+namespace Common.SmartePDSService {
     [System.Serializable]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="dbmlGOIAllocationDetailView", Namespace="http://schemas.datacontract.org/2004/07/WCFSmartePDS")]
@@ -393,19 +393,19 @@ namespace Common.SmartePDSServices {
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
 
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlPKTable objdbmlPKTableField;
+        private Common.SmartePDSService.dbmlPKTable objdbmlPKTableField;
 
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlPaymentProcess[] objdbmlPaymentProcessField;
+        private Common.SmartePDSService.dbmlPaymentProcess[] objdbmlPaymentProcessField;
 
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlPaymentProcessDetail[] objdbmlPaymentProcessDetailField;
+        private Common.SmartePDSService.dbmlPaymentProcessDetail[] objdbmlPaymentProcessDetailField;
 
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlStatus objdbmlStatusField;
+        private Common.SmartePDSService.dbmlStatus objdbmlStatusField;
 
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlWorkFlowActivityView[] objdbmlWorkFlowActivityViewField;
+        private Common.SmartePDSService.dbmlWorkFlowActivityView[] objdbmlWorkFlowActivityViewField;
 
         private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
 
@@ -420,7 +420,7 @@ namespace Common.SmartePDSServices {
         }
 
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlPKTable objdbmlPKTable {
+        public Common.SmartePDSService.dbmlPKTable objdbmlPKTable {
             get {
                 return this.objdbmlPKTableField;
             }
@@ -433,7 +433,7 @@ namespace Common.SmartePDSServices {
         }
 
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlPaymentProcess[] objdbmlPaymentProcess {
+        public Common.SmartePDSService.dbmlPaymentProcess[] objdbmlPaymentProcess {
             get {
                 return this.objdbmlPaymentProcessField;
             }
@@ -446,7 +446,7 @@ namespace Common.SmartePDSServices {
         }
 
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlPaymentProcessDetail[] objdbmlPaymentProcessDetail {
+        public Common.SmartePDSService.dbmlPaymentProcessDetail[] objdbmlPaymentProcessDetail {
             get {
                 return this.objdbmlPaymentProcessDetailField;
             }
@@ -459,7 +459,7 @@ namespace Common.SmartePDSServices {
         }
 
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlStatus objdbmlStatus {
+        public Common.SmartePDSService.dbmlStatus objdbmlStatus {
             get {
                 return this.objdbmlStatusField;
             }
@@ -472,7 +472,7 @@ namespace Common.SmartePDSServices {
         }
 
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlWorkFlowActivityView[] objdbmlWorkFlowActivityView {
+        public Common.SmartePDSService.dbmlWorkFlowActivityView[] objdbmlWorkFlowActivityView {
             get {
                 return this.objdbmlWorkFlowActivityViewField;
             }

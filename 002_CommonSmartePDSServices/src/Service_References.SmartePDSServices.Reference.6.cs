@@ -1,4 +1,4 @@
-namespace Common.SmartePDSServices {
+namespace Common.SmartePDSService {
     using System.Runtime.Serialization;
     using System;
     
@@ -13,10 +13,10 @@ namespace Common.SmartePDSServices {
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlGodownView[] objdbmlGodownViewField;
+        private Common.SmartePDSService.dbmlGodownView[] objdbmlGodownViewField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlStatus objdbmlStatusField;
+        private Common.SmartePDSService.dbmlStatus objdbmlStatusField;
 
         private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
         
@@ -31,7 +31,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlGodownView[] objdbmlGodownView {
+        public Common.SmartePDSService.dbmlGodownView[] objdbmlGodownView {
             get {
                 return this.objdbmlGodownViewField;
             }
@@ -44,7 +44,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlStatus objdbmlStatus {
+        public Common.SmartePDSService.dbmlStatus objdbmlStatus {
             get {
                 return this.objdbmlStatusField;
             }
@@ -517,16 +517,16 @@ namespace Common.SmartePDSServices {
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlEquipement[] objdbmlEquipementField;
+        private Common.SmartePDSService.dbmlEquipement[] objdbmlEquipementField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlEquipementTree[] objdbmlEquipementTreeField;
+        private Common.SmartePDSService.dbmlEquipementTree[] objdbmlEquipementTreeField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlEquipementView[] objdbmlEquipementViewField;
+        private Common.SmartePDSService.dbmlEquipementView[] objdbmlEquipementViewField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlStatus objdbmlStatusField;
+        private Common.SmartePDSService.dbmlStatus objdbmlStatusField;
 
         private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
         
@@ -541,7 +541,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlEquipement[] objdbmlEquipement {
+        public Common.SmartePDSService.dbmlEquipement[] objdbmlEquipement {
             get {
                 return this.objdbmlEquipementField;
             }
@@ -554,7 +554,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlEquipementTree[] objdbmlEquipementTree {
+        public Common.SmartePDSService.dbmlEquipementTree[] objdbmlEquipementTree {
             get {
                 return this.objdbmlEquipementTreeField;
             }
@@ -567,7 +567,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlEquipementView[] objdbmlEquipementView {
+        public Common.SmartePDSService.dbmlEquipementView[] objdbmlEquipementView {
             get {
                 return this.objdbmlEquipementViewField;
             }
@@ -580,7 +580,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlStatus objdbmlStatus {
+        public Common.SmartePDSService.dbmlStatus objdbmlStatus {
             get {
                 return this.objdbmlStatusField;
             }

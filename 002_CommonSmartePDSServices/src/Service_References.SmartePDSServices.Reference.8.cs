@@ -1,4 +1,4 @@
-namespace Common.SmartePDSServices {
+namespace Common.SmartePDSService {
     [System.Serializable]
     [System.Runtime.Serialization.DataContractAttribute(Name="dbmlGasAgency", Namespace="http://schemas.datacontract.org/2004/07/WCFSmartePDS")]
     [System.Diagnostics.DebuggerStepThrough]

@@ -1,4 +1,4 @@
-namespace Common.SmartePDSServices {
+namespace Common.SmartePDSService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
@@ -9,10 +9,10 @@ namespace Common.SmartePDSServices {
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlStatus objdbmlStatusField;
+        private Common.SmartePDSService.dbmlStatus objdbmlStatusField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlWorkFlowActivityView[] objdbmlWorkFlowActivityField;
+        private Common.SmartePDSService.dbmlWorkFlowActivityView[] objdbmlWorkFlowActivityField;
         
         [System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -25,7 +25,7 @@ namespace Common.SmartePDSServices {
         }
 
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlStatus objdbmlStatus {
+        public Common.SmartePDSService.dbmlStatus objdbmlStatus {
             get {
                 return this.objdbmlStatusField;
             }
@@ -38,7 +38,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlWorkFlowActivityView[] objdbmlWorkFlowActivity {
+        public Common.SmartePDSService.dbmlWorkFlowActivityView[] objdbmlWorkFlowActivity {
             get {
                 return this.objdbmlWorkFlowActivityField;
             }
@@ -70,25 +70,25 @@ namespace Common.SmartePDSServices {
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlApplicantDetailView[] objdbmlApplicantDetailViewField;
+        private Common.SmartePDSService.dbmlApplicantDetailView[] objdbmlApplicantDetailViewField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlFAQGrievanceLink[] objdbmlFAQGrievanceLinkField;
+        private Common.SmartePDSService.dbmlFAQGrievanceLink[] objdbmlFAQGrievanceLinkField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlFAQGrievanceView[] objdbmlFAQGrievanceViewField;
+        private Common.SmartePDSService.dbmlFAQGrievanceView[] objdbmlFAQGrievanceViewField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlGrievanceRegistration[] objdbmlGrievanceRegistrationField;
+        private Common.SmartePDSService.dbmlGrievanceRegistration[] objdbmlGrievanceRegistrationField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlPKTable objdbmlPKTableField;
+        private Common.SmartePDSService.dbmlPKTable objdbmlPKTableField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlStatus objdbmlStatusField;
+        private Common.SmartePDSService.dbmlStatus objdbmlStatusField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlWorkFlowGrievanceLink[] objdbmlWorkFlowGrievanceLinkField;
+        private Common.SmartePDSService.dbmlWorkFlowGrievanceLink[] objdbmlWorkFlowGrievanceLinkField;
         
         [System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -101,7 +101,7 @@ namespace Common.SmartePDSServices {
         }
 
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlApplicantDetailView[] objdbmlApplicantDetailView {
+        public Common.SmartePDSService.dbmlApplicantDetailView[] objdbmlApplicantDetailView {
             get {
                 return this.objdbmlApplicantDetailViewField;
             }
@@ -114,7 +114,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlFAQGrievanceLink[] objdbmlFAQGrievanceLink {
+        public Common.SmartePDSService.dbmlFAQGrievanceLink[] objdbmlFAQGrievanceLink {
             get {
                 return this.objdbmlFAQGrievanceLinkField;
             }
@@ -127,7 +127,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlFAQGrievanceView[] objdbmlFAQGrievanceView {
+        public Common.SmartePDSService.dbmlFAQGrievanceView[] objdbmlFAQGrievanceView {
             get {
                 return this.objdbmlFAQGrievanceViewField;
             }
@@ -140,7 +140,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlGrievanceRegistration[] objdbmlGrievanceRegistration {
+        public Common.SmartePDSService.dbmlGrievanceRegistration[] objdbmlGrievanceRegistration {
             get {
                 return this.objdbmlGrievanceRegistrationField;
             }
@@ -153,7 +153,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlPKTable objdbmlPKTable {
+        public Common.SmartePDSService.dbmlPKTable objdbmlPKTable {
             get {
                 return this.objdbmlPKTableField;
             }
@@ -166,7 +166,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlStatus objdbmlStatus {
+        public Common.SmartePDSService.dbmlStatus objdbmlStatus {
             get {
                 return this.objdbmlStatusField;
             }
@@ -179,7 +179,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlWorkFlowGrievanceLink[] objdbmlWorkFlowGrievanceLink {
+        public Common.SmartePDSService.dbmlWorkFlowGrievanceLink[] objdbmlWorkFlowGrievanceLink {
             get {
                 return this.objdbmlWorkFlowGrievanceLinkField;
             }

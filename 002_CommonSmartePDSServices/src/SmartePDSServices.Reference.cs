@@ -1,4 +1,4 @@
-namespace Common.SmartePDSServices {
+namespace Common.SmartePDSService {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
@@ -11,31 +11,31 @@ namespace Common.SmartePDSServices {
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlAddress[] objdbmlAddressField;
+        private Common.SmartePDSService.dbmlAddress[] objdbmlAddressField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlInspectionView[] objdbmlInspectionViewField;
+        private Common.SmartePDSService.dbmlInspectionView[] objdbmlInspectionViewField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlMemberDetailView[] objdbmlMemberDetailViewField;
+        private Common.SmartePDSService.dbmlMemberDetailView[] objdbmlMemberDetailViewField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlPKTable objdbmlPKTableField;
+        private Common.SmartePDSService.dbmlPKTable objdbmlPKTableField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlRCHeader[] objdbmlRCHeaderField;
+        private Common.SmartePDSService.dbmlRCHeader[] objdbmlRCHeaderField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlRCModiTypeLink[] objdbmlRCModiTypeLinkField;
+        private Common.SmartePDSService.dbmlRCModiTypeLink[] objdbmlRCModiTypeLinkField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlRationCardSelfView[] objdbmlRationCardSelfViewField;
+        private Common.SmartePDSService.dbmlRationCardSelfView[] objdbmlRationCardSelfViewField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlStatus objdbmlStatusField;
+        private Common.SmartePDSService.dbmlStatus objdbmlStatusField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlWorkFlowActivityView[] objdbmlWorkFlowActivityViewField;
+        private Common.SmartePDSService.dbmlWorkFlowActivityView[] objdbmlWorkFlowActivityViewField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -48,7 +48,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlAddress[] objdbmlAddress {
+        public Common.SmartePDSService.dbmlAddress[] objdbmlAddress {
             get {
                 return this.objdbmlAddressField;
             }
@@ -61,7 +61,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlInspectionView[] objdbmlInspectionView {
+        public Common.SmartePDSService.dbmlInspectionView[] objdbmlInspectionView {
             get {
                 return this.objdbmlInspectionViewField;
             }
@@ -74,7 +74,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlMemberDetailView[] objdbmlMemberDetailView {
+        public Common.SmartePDSService.dbmlMemberDetailView[] objdbmlMemberDetailView {
             get {
                 return this.objdbmlMemberDetailViewField;
             }
@@ -87,7 +87,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlPKTable objdbmlPKTable {
+        public Common.SmartePDSService.dbmlPKTable objdbmlPKTable {
             get {
                 return this.objdbmlPKTableField;
             }
@@ -100,7 +100,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlRCHeader[] objdbmlRCHeader {
+        public Common.SmartePDSService.dbmlRCHeader[] objdbmlRCHeader {
             get {
                 return this.objdbmlRCHeaderField;
             }
@@ -113,7 +113,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlRCModiTypeLink[] objdbmlRCModiTypeLink {
+        public Common.SmartePDSService.dbmlRCModiTypeLink[] objdbmlRCModiTypeLink {
             get {
                 return this.objdbmlRCModiTypeLinkField;
             }
@@ -126,7 +126,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlRationCardSelfView[] objdbmlRationCardSelfView {
+        public Common.SmartePDSService.dbmlRationCardSelfView[] objdbmlRationCardSelfView {
             get {
                 return this.objdbmlRationCardSelfViewField;
             }
@@ -139,7 +139,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlStatus objdbmlStatus {
+        public Common.SmartePDSService.dbmlStatus objdbmlStatus {
             get {
                 return this.objdbmlStatusField;
             }
@@ -152,7 +152,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlWorkFlowActivityView[] objdbmlWorkFlowActivityView {
+        public Common.SmartePDSService.dbmlWorkFlowActivityView[] objdbmlWorkFlowActivityView {
             get {
                 return this.objdbmlWorkFlowActivityViewField;
             }
@@ -626,10 +626,10 @@ namespace Common.SmartePDSServices {
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlRCSMSView[] objdbmlRCSMSViewField;
+        private Common.SmartePDSService.dbmlRCSMSView[] objdbmlRCSMSViewField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlStatus objdbmlStatusField;
+        private Common.SmartePDSService.dbmlStatus objdbmlStatusField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -642,7 +642,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlRCSMSView[] objdbmlRCSMSView {
+        public Common.SmartePDSService.dbmlRCSMSView[] objdbmlRCSMSView {
             get {
                 return this.objdbmlRCSMSViewField;
             }
@@ -655,7 +655,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlStatus objdbmlStatus {
+        public Common.SmartePDSService.dbmlStatus objdbmlStatus {
             get {
                 return this.objdbmlStatusField;
             }

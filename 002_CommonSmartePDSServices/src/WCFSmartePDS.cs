@@ -1,4 +1,4 @@
-namespace Common.SmartePDSServices {
+namespace Common.SmartePDSService {
     using System.Runtime.Serialization;
     using System;
     
@@ -13,22 +13,22 @@ namespace Common.SmartePDSServices {
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlIndentVendor[] objdbmlIndentVendorField;
+        private Common.SmartePDSService.dbmlIndentVendor[] objdbmlIndentVendorField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlIndentVendorDetail[] objdbmlIndentVendorDetailField;
+        private Common.SmartePDSService.dbmlIndentVendorDetail[] objdbmlIndentVendorDetailField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlPKTable objdbmlPKTableField;
+        private Common.SmartePDSService.dbmlPKTable objdbmlPKTableField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlPaymentProcessDetailView[] objdbmlPaymentProcessDetailViewField;
+        private Common.SmartePDSService.dbmlPaymentProcessDetailView[] objdbmlPaymentProcessDetailViewField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlStatus objdbmlStatusField;
+        private Common.SmartePDSService.dbmlStatus objdbmlStatusField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlWorkFlowActivityView[] objdbmlWorkFlowActivityViewField;
+        private Common.SmartePDSService.dbmlWorkFlowActivityView[] objdbmlWorkFlowActivityViewField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -41,7 +41,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlIndentVendor[] objdbmlIndentVendor {
+        public Common.SmartePDSService.dbmlIndentVendor[] objdbmlIndentVendor {
             get {
                 return this.objdbmlIndentVendorField;
             }
@@ -54,7 +54,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlIndentVendorDetail[] objdbmlIndentVendorDetail {
+        public Common.SmartePDSService.dbmlIndentVendorDetail[] objdbmlIndentVendorDetail {
             get {
                 return this.objdbmlIndentVendorDetailField;
             }
@@ -67,7 +67,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlPKTable objdbmlPKTable {
+        public Common.SmartePDSService.dbmlPKTable objdbmlPKTable {
             get {
                 return this.objdbmlPKTableField;
             }
@@ -80,7 +80,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlPaymentProcessDetailView[] objdbmlPaymentProcessDetailView {
+        public Common.SmartePDSService.dbmlPaymentProcessDetailView[] objdbmlPaymentProcessDetailView {
             get {
                 return this.objdbmlPaymentProcessDetailViewField;
             }
@@ -93,7 +93,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlStatus objdbmlStatus {
+        public Common.SmartePDSService.dbmlStatus objdbmlStatus {
             get {
                 return this.objdbmlStatusField;
             }
@@ -106,7 +106,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlWorkFlowActivityView[] objdbmlWorkFlowActivityView {
+        public Common.SmartePDSService.dbmlWorkFlowActivityView[] objdbmlWorkFlowActivityView {
             get {
                 return this.objdbmlWorkFlowActivityViewField;
             }
@@ -772,13 +772,13 @@ namespace Common.SmartePDSServices {
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlIndentVendorDetail[] objdbmlIndentVendorDetailField;
+        private Common.SmartePDSService.dbmlIndentVendorDetail[] objdbmlIndentVendorDetailField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlIndentVendorDetailView[] objdbmlIndentVendorDetailViewField;
+        private Common.SmartePDSService.dbmlIndentVendorDetailView[] objdbmlIndentVendorDetailViewField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Common.SmartePDSServices.dbmlStatus objdbmlStatusField;
+        private Common.SmartePDSService.dbmlStatus objdbmlStatusField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -791,7 +791,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlIndentVendorDetail[] objdbmlIndentVendorDetail {
+        public Common.SmartePDSService.dbmlIndentVendorDetail[] objdbmlIndentVendorDetail {
             get {
                 return this.objdbmlIndentVendorDetailField;
             }
@@ -804,7 +804,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlIndentVendorDetailView[] objdbmlIndentVendorDetailView {
+        public Common.SmartePDSService.dbmlIndentVendorDetailView[] objdbmlIndentVendorDetailView {
             get {
                 return this.objdbmlIndentVendorDetailViewField;
             }
@@ -817,7 +817,7 @@ namespace Common.SmartePDSServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Common.SmartePDSServices.dbmlStatus objdbmlStatus {
+        public Common.SmartePDSService.dbmlStatus objdbmlStatus {
             get {
                 return this.objdbmlStatusField;
             }

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace Common.SmartePDSServices {
+namespace Common.SmartePDSService {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [global::System.SerializableAttribute()]
     [global::System.Runtime.Serialization.DataContractAttribute(Name="dbmlMDMDDO", Namespace="http://schemas.datacontract.org/2004/07/WCFSmartePDS")]

@@ -1,4 +1,4 @@
-namespace Common.SmartePDSServices {
+namespace Common.SmartePDSService {
     using System.Diagnostics;
     using System.Data.Linq;
     using System.Data.Linq.Mapping;

@@ -1,4 +1,4 @@
-namespace Common.SmartePDSServices {
+namespace Common.SmartePDSService {
     /// <summary>
     /// Marks the type as produced by the service reference tool. Hand edits here are lost when the
     /// reference is regenerated.
