@@ -2,8 +2,6 @@ namespace Common.SmartePDSService {
     using System;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class SmartePDSServiceClient : System.ServiceModel.ClientBase<ISmartePDSService>, ISmartePDSService {
         private System.IAsyncResult OnBeginPendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDate(object[] inValues, System.AsyncCallback callback, object asyncState) {
             int GodownId = ((int)(inValues[0]));

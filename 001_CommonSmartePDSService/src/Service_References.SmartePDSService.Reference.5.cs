@@ -1,7 +1,5 @@
 namespace Common.SmartePDSService {
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class SmartePDSServiceClient : System.ServiceModel.ClientBase<ISmartePDSService>, ISmartePDSService {
         private void OnWMHeaderRenewalViewGetByBPIdReceiptNoCompleted(object state) {
             if ((this.WMHeaderRenewalViewGetByBPIdReceiptNoCompleted != null)) {

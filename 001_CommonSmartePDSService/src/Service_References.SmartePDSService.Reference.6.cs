@@ -2,8 +2,6 @@ namespace Common.SmartePDSService {
     using System;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class SmartePDSServiceClient : System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>, Common.SmartePDSService.ISmartePDSService {
         public void MemberDetailEditAsync(Common.SmartePDSService.dbmlMemberDetailView objdbmlMemberDetail, Common.SmartePDSService.SecurityInfo secuinfo, object userState) {
             if ((this.onBeginMemberDetailEditDelegate == null)) {

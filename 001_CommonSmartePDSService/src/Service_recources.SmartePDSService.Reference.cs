@@ -1,10 +1,6 @@
 namespace Common.SmartePDSService
 {
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-
     public partial class SmartePDSServiceClient : System.ServiceModel.ClientBase<ISmartePDSService>, ISmartePDSService
 
     {

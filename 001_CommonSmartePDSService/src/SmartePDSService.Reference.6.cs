@@ -5,8 +5,6 @@ namespace Common.SmartePDSService {
     using System.ServiceModel;
     
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class SmartePDSServiceClient : System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>, Common.SmartePDSService.ISmartePDSService {
         
         public void GasCompanyInsertAsync(Common.SmartePDSService.dbmlGasCompany objdbmlGasCompany, Common.SmartePDSService.SecurityInfo secuinfo, object userState) {

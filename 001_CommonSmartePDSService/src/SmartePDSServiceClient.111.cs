@@ -1,7 +1,5 @@
 namespace Common.SmartePDSService {
     #pragma warning disable 1591
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class SmartePDSServiceClient : System.ServiceModel.ClientBase<ISmartePDSService>, ISmartePDSService {
         public void UserEditAsync(Common.SmartePDSService.dbmlUser objdbmlUser, Common.SmartePDSService.SecurityInfo SecuInfo, object userState) {
             if ((this.onBeginUserEditDelegate == null)) {

@@ -1,6 +1,4 @@
 namespace Common.SmartePDSService {
-    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class SmartePDSServiceClient : System.ServiceModel.ClientBase<ISmartePDSService>, ISmartePDSService {
         private System.EventHandler<EmployeeUserNotCreateCompletedEventArgs> employeeUserNotCreateCompleted;
 

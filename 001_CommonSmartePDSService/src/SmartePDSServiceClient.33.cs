@@ -55,9 +55,6 @@ namespace Common.SmartePDSService {
         
         /// <remarks/>
         public event System.EventHandler<FPSGetAllCompletedEventArgs> FPSGetAllCompleted;
-        
-        /// <remarks/>
-        public event System.EventHandler<FPSGetByTehsilIdCompletedEventArgs> FPSGetByTehsilIdCompleted;
         /// <remarks/>
         public returndbmlRCHeaderSearchView RCHeaderSearchViewGetByBPIdAcknowledgementId(int intBPId, int intAckId, SecurityInfo secuinfo) {
             // This is a blocking call on the channel. A communication failure or service fault

@@ -3,8 +3,6 @@ namespace Common.SmartePDSService {
     
 
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class SmartePDSServiceClient : System.ServiceModel.ClientBase<ISmartePDSService>, ISmartePDSService {
         
         public void RCHeaderSearchViewGetByBPIdOldRCNoAsync(int intBPId, string strOldRCNo, SecurityInfo secuinfo, object userState) {

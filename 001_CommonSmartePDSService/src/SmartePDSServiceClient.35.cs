@@ -1,7 +1,5 @@
 namespace Common.SmartePDSService {
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class SmartePDSServiceClient : System.ServiceModel.ClientBase<ISmartePDSService>, ISmartePDSService {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         public System.IAsyncResult BeginFPSHeaderSearchViewGetByBPIdAcknowledgementId(int intBPId, int intAckId, SecurityInfo secuinfo, System.AsyncCallback callback, object asyncState) {

@@ -2,8 +2,6 @@ namespace Common.SmartePDSService {
     /// <summary>
     /// Generated client proxy for the SmartePDSService service.
     /// </summary>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class SmartePDSServiceClient : System.ServiceModel.ClientBase<ISmartePDSService>, ISmartePDSService {
         /// <summary>
         /// Begin the asynchronous execution of the BulkTransferRCHeaderGetByBullkTransHeaderId operation.

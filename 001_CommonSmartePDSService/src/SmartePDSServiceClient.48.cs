@@ -1,6 +1,4 @@
 namespace Common.SmartePDSService {
-        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-        [System.Diagnostics.DebuggerStepThroughAttribute()]
         public partial class SmartePDSServiceClient : System.ServiceModel.ClientBase<ISmartePDSService>, ISmartePDSService {
 		public void FPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdAsync(int FPSId, int CommodityId, int AllocationTypeId, int SchemeId, int CategoryId, System.DateTime StockTalyDate, System.DateTime IssueMonth, int IssueOrderId, SecurityInfo secuinfo, object userState) {
 			if ((this.onBeginFPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdDelegate == null)) {

@@ -1,6 +1,4 @@
 namespace Common.SmartePDSService {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class SmartePDSServiceClient : System.ServiceModel.ClientBase<ISmartePDSService>, ISmartePDSService {
         
         public void CategoryWiseCommodityInwardGetByGoodIssueIdAsync(int GoodsIssueId, int FPSId, int intMM, int intYYYY, SecurityInfo secuinfo, object userState) {

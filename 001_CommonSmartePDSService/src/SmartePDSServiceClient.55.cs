@@ -1,8 +1,6 @@
 namespace Common.SmartePDSService {
     using System;
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class SmartePDSServiceClient : System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>, Common.SmartePDSService.ISmartePDSService {
         
         public void InspectionDocumentInsertAsync(Common.SmartePDSService.dbmlDocument objdbmlDocument, Common.SmartePDSService.SecurityInfo secuinfo, object userState) {

@@ -4,8 +4,6 @@ namespace Common.SmartePDSService {
     using System.ComponentModel;
     
     
-    [GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class SmartePDSServiceClient : System.ServiceModel.ClientBase<ISmartePDSService>, ISmartePDSService {
         
         private System.IAsyncResult OnBeginRationCardComponentGetByRCNo(object[] inValues, System.AsyncCallback callback, object asyncState) {

@@ -4,8 +4,6 @@ namespace Common.SmartePDSService {
     using System.ServiceModel;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class SmartePDSServiceClient : System.ServiceModel.ClientBase<ISmartePDSService>, ISmartePDSService {
         
         public void IndentVendorDetailViewGetByGodownIdCommIdFromToDateAsync(int intVendorId, int intGodownId, int intCommodityId, System.DateTime dtFromDate, System.DateTime dtToDate, SecurityInfo secuinfo, object userState) {

@@ -1,6 +1,4 @@
 namespace Common.SmartePDSService {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class SmartePDSServiceClient : System.ServiceModel.ClientBase<ISmartePDSService>, ISmartePDSService {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         public returndbmlBPAddTypePropertyLinkView EndBPAddTypePropertyLinkInsert(System.IAsyncResult result) {

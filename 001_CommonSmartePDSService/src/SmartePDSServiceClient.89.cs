@@ -1,7 +1,5 @@
 namespace Common.SmartePDSService {
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class SmartePDSServiceClient : System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>, Common.SmartePDSService.ISmartePDSService {
         /// <remarks/>
         public void AreaGetByAreaIdAsync(int intAreaId, SecurityInfo secuinfo) {

@@ -2,8 +2,6 @@
 
 namespace Common.SmartePDSService {
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class SmartePDSServiceClient : System.ServiceModel.ClientBase<ISmartePDSService>, ISmartePDSService {
         /// <remarks/>
         public void VendorRegistrationGetByVendorRegistrationIdAsync(int intBPId, int intOfficeId, int intVendorRegistrationId, SecurityInfo secuinfo, object userState) {

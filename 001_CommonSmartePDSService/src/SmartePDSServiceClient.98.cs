@@ -1,6 +1,4 @@
 namespace Common.SmartePDSService {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class SmartePDSServiceClient : System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>, Common.SmartePDSService.ISmartePDSService {
         
         public Common.SmartePDSService.returndbmlICDSOffice ICDSOfficeInsert(Common.SmartePDSService.returndbmlICDSOffice objreturndbmlICDSOffice, Common.SmartePDSService.SecurityInfo secuinfo) {

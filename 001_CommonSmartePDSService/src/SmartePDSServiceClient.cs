@@ -42,12 +42,6 @@ namespace Common.SmartePDSService {
                 base(binding, remoteAddress) {
         }
         
-        public event System.EventHandler<RCHeaderSearchViewGetByBPIdAcknowledgementIdCompletedEventArgs> RCHeaderSearchViewGetByBPIdAcknowledgementIdCompleted;
-        
-        public event System.EventHandler<RCHeaderSearchViewGetByBPIdManualRCNoCompletedEventArgs> RCHeaderSearchViewGetByBPIdManualRCNoCompleted;
-        
-        public event System.EventHandler<RCHeaderSearchViewGetByBPIdOldRCNoCompletedEventArgs> RCHeaderSearchViewGetByBPIdOldRCNoCompleted;
-        
         public event System.EventHandler<RCHeaderSearchViewGetByOfficeIdAcknowledgementIdCompletedEventArgs> RCHeaderSearchViewGetByOfficeIdAcknowledgementIdCompleted;
         
         public event System.EventHandler<RCHeaderSearchViewGetByOfficeIdManualRCNoCompletedEventArgs> RCHeaderSearchViewGetByOfficeIdManualRCNoCompleted;
