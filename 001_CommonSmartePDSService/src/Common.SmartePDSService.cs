@@ -21,9 +21,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnPendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompleted(object state) {
-            if ((this.PendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompleted != null)) {
+            if ((this.pendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.PendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompleted(this, new PendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.pendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompleted(this, new PendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -83,9 +83,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnPendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompleted(object state) {
-            if ((this.PendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompleted != null)) {
+            if ((this.pendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.PendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompleted(this, new PendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.pendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompleted(this, new PendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -141,9 +141,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnAvailableCapacityOfGodownGetByGodownIdCompleted(object state) {
-            if ((this.AvailableCapacityOfGodownGetByGodownIdCompleted != null)) {
+            if ((this.availableCapacityOfGodownGetByGodownIdCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.AvailableCapacityOfGodownGetByGodownIdCompleted(this, new AvailableCapacityOfGodownGetByGodownIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.availableCapacityOfGodownGetByGodownIdCompleted(this, new AvailableCapacityOfGodownGetByGodownIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -195,9 +195,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnRequiementGetByPlanMonthStockTallyDateCompleted(object state) {
-            if ((this.RequiementGetByPlanMonthStockTallyDateCompleted != null)) {
+            if ((this.requiementGetByPlanMonthStockTallyDateCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.RequiementGetByPlanMonthStockTallyDateCompleted(this, new RequiementGetByPlanMonthStockTallyDateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.requiementGetByPlanMonthStockTallyDateCompleted(this, new RequiementGetByPlanMonthStockTallyDateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -249,9 +249,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnGodownStockGetByGodownIdCompleted(object state) {
-            if ((this.GodownStockGetByGodownIdCompleted != null)) {
+            if ((this.godownStockGetByGodownIdCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GodownStockGetByGodownIdCompleted(this, new GodownStockGetByGodownIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.godownStockGetByGodownIdCompleted(this, new GodownStockGetByGodownIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -302,9 +302,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnGetGodownStockAsOnDateCompleted(object state) {
-            if ((this.GetGodownStockAsOnDateCompleted != null)) {
+            if ((this.getGodownStockAsOnDateCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetGodownStockAsOnDateCompleted(this, new GetGodownStockAsOnDateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getGodownStockAsOnDateCompleted(this, new GetGodownStockAsOnDateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -361,9 +361,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnFPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompleted(object state) {
-            if ((this.FPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompleted != null)) {
+            if ((this.fpsQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.FPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompleted(this, new FPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.fpsQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompleted(this, new FPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

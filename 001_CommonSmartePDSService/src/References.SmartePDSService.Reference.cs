@@ -21,9 +21,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnRationCardCategoryGetAllCompleted(object state) {
-            if ((this.RationCardCategoryGetAllCompleted != null)) {
+            if ((this.rationCardCategoryGetAllCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.RationCardCategoryGetAllCompleted(this, new RationCardCategoryGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.rationCardCategoryGetAllCompleted(this, new RationCardCategoryGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -93,9 +93,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnCommodityCategoryGetBySchemeTypeIdsInListCompleted(object state) {
-            if ((this.CommodityCategoryGetBySchemeTypeIdsInListCompleted != null)) {
+            if ((this.commodityCategoryGetBySchemeTypeIdsInListCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CommodityCategoryGetBySchemeTypeIdsInListCompleted(this, new CommodityCategoryGetBySchemeTypeIdsInListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.commodityCategoryGetBySchemeTypeIdsInListCompleted(this, new CommodityCategoryGetBySchemeTypeIdsInListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -164,9 +164,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnDistinctSchemeCategoryViewGetBySchemeTypeIdsInListCompleted(object state) {
-            if ((this.DistinctSchemeCategoryViewGetBySchemeTypeIdsInListCompleted != null)) {
+            if ((this.distinctSchemeCategoryViewGetBySchemeTypeIdsInListCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.DistinctSchemeCategoryViewGetBySchemeTypeIdsInListCompleted(this, new DistinctSchemeCategoryViewGetBySchemeTypeIdsInListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.distinctSchemeCategoryViewGetBySchemeTypeIdsInListCompleted(this, new DistinctSchemeCategoryViewGetBySchemeTypeIdsInListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -230,9 +230,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnSchemeCategoryViewGetAllCompleted(object state) {
-            if ((this.SchemeCategoryViewGetAllCompleted != null)) {
+            if ((this.schemeCategoryViewGetAllCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.SchemeCategoryViewGetAllCompleted(this, new SchemeCategoryViewGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.schemeCategoryViewGetAllCompleted(this, new SchemeCategoryViewGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -295,9 +295,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnDistinctRateCategoryGetAllCompleted(object state) {
-            if ((this.DistinctRateCategoryGetAllCompleted != null)) {
+            if ((this.distinctRateCategoryGetAllCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.DistinctRateCategoryGetAllCompleted(this, new DistinctRateCategoryGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.distinctRateCategoryGetAllCompleted(this, new DistinctRateCategoryGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -366,9 +366,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnReqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompleted(object state) {
-            if ((this.ReqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompleted != null)) {
+            if ((this.reqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.ReqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompleted(this, new ReqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.reqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompleted(this, new ReqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -443,9 +443,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnStockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompleted(object state) {
-            if ((this.StockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompleted != null)) {
+            if ((this.stockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.StockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompleted(this, new StockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.stockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompleted(this, new StockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

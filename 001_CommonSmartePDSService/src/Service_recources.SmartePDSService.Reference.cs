@@ -7,10 +7,10 @@ namespace Common.SmartePDSService
 
         private void OnActiveFPSGetBySmartCardNoCompleted(object state)
         {
-            if ((this.ActiveFPSGetBySmartCardNoCompleted != null))
+            if ((this.activeFPSGetBySmartCardNoCompleted != null))
             {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.ActiveFPSGetBySmartCardNoCompleted(this, new ActiveFPSGetBySmartCardNoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.activeFPSGetBySmartCardNoCompleted(this, new ActiveFPSGetBySmartCardNoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 

@@ -85,9 +85,9 @@ namespace Common.SmartePDSService {
         /// reading the result, because a failed call leaves no usable value.
         /// </summary>
         private void OnDaysConfigurationInsertCompleted(object state) {
-            if ((this.DaysConfigurationInsertCompleted != null)) {
+            if ((this.DaysConfigurationInsertCompletedField != null)) {
                 System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.DaysConfigurationInsertCompleted(this, new DaysConfigurationInsertCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.DaysConfigurationInsertCompletedField(this, new DaysConfigurationInsertCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -162,9 +162,9 @@ namespace Common.SmartePDSService {
         /// is subscribed, the outcome is discarded.
         /// </summary>
         private void OnDaysConfigurationUpdateCompleted(object state) {
-            if ((this.DaysConfigurationUpdateCompleted != null)) {
+            if ((this.DaysConfigurationUpdateCompletedField != null)) {
                 System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.DaysConfigurationUpdateCompleted(this, new DaysConfigurationUpdateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.DaysConfigurationUpdateCompletedField(this, new DaysConfigurationUpdateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -237,9 +237,9 @@ namespace Common.SmartePDSService {
         /// unnoticed.
         /// </summary>
         private void OnDaysConfigurationDeleteCompleted(object state) {
-            if ((this.DaysConfigurationDeleteCompleted != null)) {
+            if ((this.DaysConfigurationDeleteCompletedField != null)) {
                 System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.DaysConfigurationDeleteCompleted(this, new DaysConfigurationDeleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.DaysConfigurationDeleteCompletedField(this, new DaysConfigurationDeleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -306,9 +306,9 @@ namespace Common.SmartePDSService {
         /// the result.
         /// </summary>
         private void OnDaysConfigurationGetAllCompleted(object state) {
-            if ((this.DaysConfigurationGetAllCompleted != null)) {
+            if ((this.DaysConfigurationGetAllCompletedField != null)) {
                 System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.DaysConfigurationGetAllCompleted(this, new DaysConfigurationGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.DaysConfigurationGetAllCompletedField(this, new DaysConfigurationGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -376,9 +376,9 @@ namespace Common.SmartePDSService {
         /// Without a subscriber, the result of the background insert is discarded.
         /// </summary>
         private void OnEscalationMatrixInsertCompleted(object state) {
-            if ((this.EscalationMatrixInsertCompleted != null)) {
+            if ((this.EscalationMatrixInsertCompletedField != null)) {
                 System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.EscalationMatrixInsertCompleted(this, new EscalationMatrixInsertCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.EscalationMatrixInsertCompletedField(this, new EscalationMatrixInsertCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -447,9 +447,9 @@ namespace Common.SmartePDSService {
         /// shows only through Error.
         /// </summary>
         private void OnEscalationMatrixEditCompleted(object state) {
-            if ((this.EscalationMatrixEditCompleted != null)) {
+            if ((this.EscalationMatrixEditCompletedField != null)) {
                 System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.EscalationMatrixEditCompleted(this, new EscalationMatrixEditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.EscalationMatrixEditCompletedField(this, new EscalationMatrixEditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -518,9 +518,9 @@ namespace Common.SmartePDSService {
         /// A delete that fails with no handler attached leaves no trace on the client.
         /// </summary>
         private void OnEscalationMatrixDeleteCompleted(object state) {
-            if ((this.EscalationMatrixDeleteCompleted != null)) {
+            if ((this.EscalationMatrixDeleteCompletedField != null)) {
                 System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.EscalationMatrixDeleteCompleted(this, new EscalationMatrixDeleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.EscalationMatrixDeleteCompletedField(this, new EscalationMatrixDeleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -583,9 +583,9 @@ namespace Common.SmartePDSService {
         /// Runs on the captured context. The handler must test Error and Cancelled first.
         /// </summary>
         private void OnEscalationMatrixGetAllCompleted(object state) {
-            if ((this.EscalationMatrixGetAllCompleted != null)) {
+            if ((this.EscalationMatrixGetAllCompletedField != null)) {
                 System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.EscalationMatrixGetAllCompleted(this, new EscalationMatrixGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.EscalationMatrixGetAllCompletedField(this, new EscalationMatrixGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

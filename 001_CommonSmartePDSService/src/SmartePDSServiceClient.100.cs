@@ -48,13 +48,13 @@ namespace Common.SmartePDSService {
         private void OnMDMSchoolLogicalDeleteByMDMSchoolIdCompleted(object state) {
             // With no handler attached, the result and any error are dropped silently. Attach the
             // handler before calling the Async method, or the outcome of that call is lost.
-            if ((this.onMDMSchoolLogicalDeleteByMDMSchoolIdCompleted != null)) {
+            if ((this.MDMSchoolLogicalDeleteByMDMSchoolIdCompleted != null)) {
                 // The state posted by InvokeAsync carries the end delegate's object array as
                 // Results, together with any exception and the cancel flag. A fault from the
                 // service arrives here in Error instead of being thrown to the code that started
                 // the call.
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.onMDMSchoolLogicalDeleteByMDMSchoolIdCompleted(this, new MDMSchoolLogicalDeleteByMDMSchoolIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.MDMSchoolLogicalDeleteByMDMSchoolIdCompleted(this, new MDMSchoolLogicalDeleteByMDMSchoolIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -121,9 +121,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnMDMSchoolInsertCompleted(object state) {
-            if ((this.onMDMSchoolInsertCompleted != null)) {
+            if ((this.MDMSchoolInsertCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.onMDMSchoolInsertCompleted(this, new MDMSchoolInsertCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.MDMSchoolInsertCompleted(this, new MDMSchoolInsertCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -179,9 +179,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnMDMSchoolEditCompleted(object state) {
-            if ((this.onMDMSchoolEditCompleted != null)) {
+            if ((this.MDMSchoolEditCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.onMDMSchoolEditCompleted(this, new MDMSchoolEditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.MDMSchoolEditCompleted(this, new MDMSchoolEditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -242,9 +242,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnMDMSchoolDeleteCompleted(object state) {
-            if ((this.onMDMSchoolDeleteCompleted != null)) {
+            if ((this.MDMSchoolDeleteCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.onMDMSchoolDeleteCompleted(this, new MDMSchoolDeleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.MDMSchoolDeleteCompleted(this, new MDMSchoolDeleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -304,9 +304,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnICDSContractorGetAllCompleted(object state) {
-            if ((this.onICDSContractorGetAllCompleted != null)) {
+            if ((this.ICDSContractorGetAllCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.onICDSContractorGetAllCompleted(this, new ICDSContractorGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ICDSContractorGetAllCompleted(this, new ICDSContractorGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -369,11 +369,11 @@ namespace Common.SmartePDSService {
         }
         
         private void OnICDSContractorGetByICDSContractorIdCompleted(object state) {
-            if ((this.onICDSContractorGetByICDSContractorIdCompleted != null)) {
+            if ((this.ICDSContractorGetByICDSContractorIdCompleted != null)) {
                 // Errors and cancellation come through e, so a handler should check Error before
                 // reading the result.
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.onICDSContractorGetByICDSContractorIdCompleted(this, new ICDSContractorGetByICDSContractorIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ICDSContractorGetByICDSContractorIdCompleted(this, new ICDSContractorGetByICDSContractorIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -430,9 +430,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnICDSContractorLogicalDeleteByICDSContractorIdCompleted(object state) {
-            if ((this.onICDSContractorLogicalDeleteByICDSContractorIdCompleted != null)) {
+            if ((this.ICDSContractorLogicalDeleteByICDSContractorIdCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.onICDSContractorLogicalDeleteByICDSContractorIdCompleted(this, new ICDSContractorLogicalDeleteByICDSContractorIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ICDSContractorLogicalDeleteByICDSContractorIdCompleted(this, new ICDSContractorLogicalDeleteByICDSContractorIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -489,9 +489,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnICDSContractorEditCompleted(object state) {
-            if ((this.onICDSContractorEditCompleted != null)) {
+            if ((this.ICDSContractorEditCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.onICDSContractorEditCompleted(this, new ICDSContractorEditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ICDSContractorEditCompleted(this, new ICDSContractorEditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -47,9 +47,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnICDSOfficeContractorLinkGetAllCompleted(object state) {
-            if ((this.ICDSOfficeContractorLinkGetAllCompleted != null)) {
+            if ((this.onICDSOfficeContractorLinkGetAllCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.ICDSOfficeContractorLinkGetAllCompleted(this, new ICDSOfficeContractorLinkGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.onICDSOfficeContractorLinkGetAllCompleted(this, new ICDSOfficeContractorLinkGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -103,9 +103,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnICDSOfficeContractorLinkGetByICDSOfficeIdCompleted(object state) {
-            if ((this.ICDSOfficeContractorLinkGetByICDSOfficeIdCompleted != null)) {
+            if ((this.onICDSOfficeContractorLinkGetByICDSOfficeIdCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.ICDSOfficeContractorLinkGetByICDSOfficeIdCompleted(this, new ICDSOfficeContractorLinkGetByICDSOfficeIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.onICDSOfficeContractorLinkGetByICDSOfficeIdCompleted(this, new ICDSOfficeContractorLinkGetByICDSOfficeIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -160,9 +160,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompleted(object state) {
-            if ((this.ICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompleted != null)) {
+            if ((this.onICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.ICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompleted(this, new ICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.onICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompleted(this, new ICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -217,9 +217,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnICDSOfficeContractorLinkInsertCompleted(object state) {
-            if ((this.ICDSOfficeContractorLinkInsertCompleted != null)) {
+            if ((this.onICDSOfficeContractorLinkInsertCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.ICDSOfficeContractorLinkInsertCompleted(this, new ICDSOfficeContractorLinkInsertCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.onICDSOfficeContractorLinkInsertCompleted(this, new ICDSOfficeContractorLinkInsertCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -273,9 +273,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnICDSOfficeContractorLinkViewGetAllCompleted(object state) {
-            if ((this.ICDSOfficeContractorLinkViewGetAllCompleted != null)) {
+            if ((this.onICDSOfficeContractorLinkViewGetAllCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.ICDSOfficeContractorLinkViewGetAllCompleted(this, new ICDSOfficeContractorLinkViewGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.onICDSOfficeContractorLinkViewGetAllCompleted(this, new ICDSOfficeContractorLinkViewGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -329,9 +329,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnMDMDDOContractorLinkGetByMDMDDOIdCompleted(object state) {
-            if ((this.MDMDDOContractorLinkGetByMDMDDOIdCompleted != null)) {
+            if ((this.onMDMDDOContractorLinkGetByMDMDDOIdCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.MDMDDOContractorLinkGetByMDMDDOIdCompleted(this, new MDMDDOContractorLinkGetByMDMDDOIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.onMDMDDOContractorLinkGetByMDMDDOIdCompleted(this, new MDMDDOContractorLinkGetByMDMDDOIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -386,9 +386,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnMDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompleted(object state) {
-            if ((this.MDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompleted != null)) {
+            if ((this.onMDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.MDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompleted(this, new MDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.onMDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompleted(this, new MDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -28,9 +28,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnMDMDDOContractorLinkInsertCompleted(object state) {
-            if ((this.MDMDDOContractorLinkInsertCompleted != null)) {
+            if ((this.onMDMDDOContractorLinkInsertCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.MDMDDOContractorLinkInsertCompleted(this, new MDMDDOContractorLinkInsertCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.onMDMDDOContractorLinkInsertCompleted(this, new MDMDDOContractorLinkInsertCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -81,9 +81,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnMDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompleted(object state) {
-            if ((this.MDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompleted != null)) {
+            if ((this.onMDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.MDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompleted(this, new MDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.onMDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompleted(this, new MDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -135,9 +135,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnGetContractorNameViewGetBySchoolIdContractorIdCompleted(object state) {
-            if ((this.GetContractorNameViewGetBySchoolIdContractorIdCompleted != null)) {
+            if ((this.onGetContractorNameViewGetBySchoolIdContractorIdCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetContractorNameViewGetBySchoolIdContractorIdCompleted(this, new GetContractorNameViewGetBySchoolIdContractorIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.onGetContractorNameViewGetBySchoolIdContractorIdCompleted(this, new GetContractorNameViewGetBySchoolIdContractorIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -187,9 +187,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnMDMContractorSchoolLinkViewGetAllCompleted(object state) {
-            if ((this.MDMContractorSchoolLinkViewGetAllCompleted != null)) {
+            if ((this.onMDMContractorSchoolLinkViewGetAllCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.MDMContractorSchoolLinkViewGetAllCompleted(this, new MDMContractorSchoolLinkViewGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.onMDMContractorSchoolLinkViewGetAllCompleted(this, new MDMContractorSchoolLinkViewGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -238,9 +238,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnMDMContractorSchoolLinkEditCompleted(object state) {
-            if ((this.MDMContractorSchoolLinkEditCompleted != null)) {
+            if ((this.onMDMContractorSchoolLinkEditCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.MDMContractorSchoolLinkEditCompleted(this, new MDMContractorSchoolLinkEditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.onMDMContractorSchoolLinkEditCompleted(this, new MDMContractorSchoolLinkEditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -290,9 +290,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnMDMContractorSchoolLinkDeleteCompleted(object state) {
-            if ((this.MDMContractorSchoolLinkDeleteCompleted != null)) {
+            if ((this.onMDMContractorSchoolLinkDeleteCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.MDMContractorSchoolLinkDeleteCompleted(this, new MDMContractorSchoolLinkDeleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.onMDMContractorSchoolLinkDeleteCompleted(this, new MDMContractorSchoolLinkDeleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -342,9 +342,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnMDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompleted(object state) {
-            if ((this.MDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompleted != null)) {
+            if ((this.onMDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.MDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompleted(this, new MDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.onMDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompleted(this, new MDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -13,9 +13,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnMDMContractorSchoolLinkDetailEditCompleted(object state) {
-            if ((this.MDMContractorSchoolLinkDetailEditCompleted != null)) {
+            if ((this.onMDMContractorSchoolLinkDetailEditCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.MDMContractorSchoolLinkDetailEditCompleted(this, new MDMContractorSchoolLinkDetailEditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.onMDMContractorSchoolLinkDetailEditCompleted(this, new MDMContractorSchoolLinkDetailEditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -66,9 +66,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnMDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompleted(object state) {
-            if ((this.MDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompleted != null)) {
+            if ((this.onMDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.MDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompleted(this, new MDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.onMDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompleted(this, new MDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -333,9 +333,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnGrievanceDeleteCompleted(object state) {
-            if ((this.GrievanceDeleteCompleted != null)) {
+            if ((this.grievanceDeleteCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GrievanceDeleteCompleted(this, new GrievanceDeleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.grievanceDeleteCompleted(this, new GrievanceDeleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -391,9 +391,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnGrievanceEditCompleted(object state) {
-            if ((this.GrievanceEditCompleted != null)) {
+            if ((this.grievanceEditCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GrievanceEditCompleted(this, new GrievanceEditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.grievanceEditCompleted(this, new GrievanceEditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -448,9 +448,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnGrievanceInsertCompleted(object state) {
-            if ((this.GrievanceInsertCompleted != null)) {
+            if ((this.grievanceInsertCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GrievanceInsertCompleted(this, new GrievanceInsertCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.grievanceInsertCompleted(this, new GrievanceInsertCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -505,9 +505,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnFAQInsertCompleted(object state) {
-            if ((this.FAQInsertCompleted != null)) {
+            if ((this.faqInsertCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.FAQInsertCompleted(this, new FAQInsertCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.faqInsertCompleted(this, new FAQInsertCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

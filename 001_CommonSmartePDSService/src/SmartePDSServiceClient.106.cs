@@ -80,11 +80,11 @@ namespace Common.SmartePDSService {
             // The event is tested against null and then raised through the same field, so a
             // handler removed on another thread between the two steps could still leave a null to
             // be invoked.
-            if ((this.FAQEditCompleted != null)) {
+            if ((this.faqEditCompleted != null)) {
                 System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
                 // Reading the result property of these arguments when Error is set or the call was
                 // cancelled throws, so handlers must check Error first.
-                this.FAQEditCompleted(this, new FAQEditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.faqEditCompleted(this, new FAQEditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -155,9 +155,9 @@ namespace Common.SmartePDSService {
         /// Fires on the captured synchronization context once the delete call finishes or fails.
         /// </summary>
         private void OnFAQDeleteCompleted(object state) {
-            if ((this.FAQDeleteCompleted != null)) {
+            if ((this.faqDeleteCompleted != null)) {
                 System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.FAQDeleteCompleted(this, new FAQDeleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.faqDeleteCompleted(this, new FAQDeleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -221,9 +221,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnFAQGetAllCompleted(object state) {
-            if ((this.FAQGetAllCompleted != null)) {
+            if ((this.faqGetAllCompleted != null)) {
                 System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.FAQGetAllCompleted(this, new FAQGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.faqGetAllCompleted(this, new FAQGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -282,9 +282,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnFAQGetByFAQIdCompleted(object state) {
-            if ((this.FAQGetByFAQIdCompleted != null)) {
+            if ((this.faqGetByFAQIdCompleted != null)) {
                 System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.FAQGetByFAQIdCompleted(this, new FAQGetByFAQIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.faqGetByFAQIdCompleted(this, new FAQGetByFAQIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -343,9 +343,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnFAQGetByGrivancePropIdCompleted(object state) {
-            if ((this.FAQGetByGrivancePropIdCompleted != null)) {
+            if ((this.faqGetByGrivancePropIdCompleted != null)) {
                 System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.FAQGetByGrivancePropIdCompleted(this, new FAQGetByGrivancePropIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.faqGetByGrivancePropIdCompleted(this, new FAQGetByGrivancePropIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -407,9 +407,9 @@ namespace Common.SmartePDSService {
         /// is read.
         /// </summary>
         private void OnGasCompanyGetAllCompleted(object state) {
-            if ((this.GasCompanyGetAllCompleted != null)) {
+            if ((this.gasCompanyGetAllCompleted != null)) {
                 System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GasCompanyGetAllCompleted(this, new GasCompanyGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gasCompanyGetAllCompleted(this, new GasCompanyGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -467,9 +467,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnGasCompanyGetByGasCompanyIdCompleted(object state) {
-            if ((this.GasCompanyGetByGasCompanyIdCompleted != null)) {
+            if ((this.gasCompanyGetByGasCompanyIdCompleted != null)) {
                 System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GasCompanyGetByGasCompanyIdCompleted(this, new GasCompanyGetByGasCompanyIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gasCompanyGetByGasCompanyIdCompleted(this, new GasCompanyGetByGasCompanyIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -528,9 +528,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnGasCompanyDeleteCompleted(object state) {
-            if ((this.GasCompanyDeleteCompleted != null)) {
+            if ((this.gasCompanyDeleteCompleted != null)) {
                 System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GasCompanyDeleteCompleted(this, new GasCompanyDeleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gasCompanyDeleteCompleted(this, new GasCompanyDeleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -592,9 +592,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnGasCompanyEditCompleted(object state) {
-            if ((this.GasCompanyEditCompleted != null)) {
+            if ((this.gasCompanyEditCompleted != null)) {
                 System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GasCompanyEditCompleted(this, new GasCompanyEditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gasCompanyEditCompleted(this, new GasCompanyEditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

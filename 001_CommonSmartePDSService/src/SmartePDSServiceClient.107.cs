@@ -29,12 +29,12 @@ namespace Common.SmartePDSService {
             // With no subscriber, the completed state is dropped. That includes e.Error, so a
             // failed call made through the Async pattern passes silently unless a handler is
             // attached.
-            if ((this.GetDataCompleted != null)) {
+            if ((this.getDataCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
                 // Error, Cancelled and UserState are copied through unchanged. When Error is set,
                 // Results may not hold a usable value, so handlers should check Error before
                 // reading the result.
-                this.GetDataCompleted(this, new GetDataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getDataCompleted(this, new GetDataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -103,9 +103,9 @@ namespace Common.SmartePDSService {
         }
 
         private void OnGetDataUsingDataContractCompleted(object state) {
-            if ((this.GetDataUsingDataContractCompleted != null)) {
+            if ((this.getDataUsingDataContractCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetDataUsingDataContractCompleted(this, new GetDataUsingDataContractCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getDataUsingDataContractCompleted(this, new GetDataUsingDataContractCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -162,9 +162,9 @@ namespace Common.SmartePDSService {
         }
 
         private void OnCheckWebserverCompleted(object state) {
-            if ((this.CheckWebserverCompleted != null)) {
+            if ((this.checkWebserverCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CheckWebserverCompleted(this, new CheckWebserverCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.checkWebserverCompleted(this, new CheckWebserverCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -227,9 +227,9 @@ namespace Common.SmartePDSService {
         }
 
         private void OnGetServerDateCompleted(object state) {
-            if ((this.GetServerDateCompleted != null)) {
+            if ((this.getServerDateCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetServerDateCompleted(this, new GetServerDateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getServerDateCompleted(this, new GetServerDateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -288,9 +288,9 @@ namespace Common.SmartePDSService {
         }
 
         private void OnBusinessProcessGetAllCompleted(object state) {
-            if ((this.BusinessProcessGetAllCompleted != null)) {
+            if ((this.businessProcessGetAllCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.BusinessProcessGetAllCompleted(this, new BusinessProcessGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.businessProcessGetAllCompleted(this, new BusinessProcessGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -348,9 +348,9 @@ namespace Common.SmartePDSService {
         }
 
         private void OnBusinessProcessGetByBPIDCompleted(object state) {
-            if ((this.BusinessProcessGetByBPIDCompleted != null)) {
+            if ((this.businessProcessGetByBPIDCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.BusinessProcessGetByBPIDCompleted(this, new BusinessProcessGetByBPIDCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.businessProcessGetByBPIDCompleted(this, new BusinessProcessGetByBPIDCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -409,9 +409,9 @@ namespace Common.SmartePDSService {
         }
 
         private void OnBusinessProcessGetByParentBPIdCompleted(object state) {
-            if ((this.BusinessProcessGetByParentBPIdCompleted != null)) {
+            if ((this.businessProcessGetByParentBPIdCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.BusinessProcessGetByParentBPIdCompleted(this, new BusinessProcessGetByParentBPIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.businessProcessGetByParentBPIdCompleted(this, new BusinessProcessGetByParentBPIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -474,9 +474,9 @@ namespace Common.SmartePDSService {
         }
 
         private void OnBusinessProcessDeleteCompleted(object state) {
-            if ((this.BusinessProcessDeleteCompleted != null)) {
+            if ((this.businessProcessDeleteCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.BusinessProcessDeleteCompleted(this, new BusinessProcessDeleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.businessProcessDeleteCompleted(this, new BusinessProcessDeleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -541,9 +541,9 @@ namespace Common.SmartePDSService {
         }
 
         private void OnBusinessProcessEditCompleted(object state) {
-            if ((this.BusinessProcessEditCompleted != null)) {
+            if ((this.businessProcessEditCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.BusinessProcessEditCompleted(this, new BusinessProcessEditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.businessProcessEditCompleted(this, new BusinessProcessEditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 

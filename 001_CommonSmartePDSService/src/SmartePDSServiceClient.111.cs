@@ -362,9 +362,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnUserViewGetAllCompleted(object state) {
-            if ((this.UserViewGetAllCompleted != null)) {
+            if ((this.UserViewGetAllCompletedField != null)) {
                 System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.UserViewGetAllCompleted(this, new UserViewGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.UserViewGetAllCompletedField(this, new UserViewGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -414,9 +414,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnSeedUserGetByLoginIdCompleted(object state) {
-            if ((this.SeedUserGetByLoginIdCompleted != null)) {
+            if ((this.SeedUserGetByLoginIdCompletedField != null)) {
                 System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.SeedUserGetByLoginIdCompleted(this, new SeedUserGetByLoginIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.SeedUserGetByLoginIdCompletedField(this, new SeedUserGetByLoginIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -468,9 +468,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnNortaVexUserGetByLoginIdCompleted(object state) {
-            if ((this.NortaVexUserGetByLoginIdCompleted != null)) {
+            if ((this.NortaVexUserGetByLoginIdCompletedField != null)) {
                 System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.NortaVexUserGetByLoginIdCompleted(this, new NortaVexUserGetByLoginIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.NortaVexUserGetByLoginIdCompletedField(this, new NortaVexUserGetByLoginIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -26,9 +26,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnUserGroupGetByUserGroupIdCompleted(object state) {
-            if ((this.UserGroupGetByUserGroupIdCompleted != null)) {
+            if ((this.UserGroupGetByUserGroupIdCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.UserGroupGetByUserGroupIdCompleted(this, new UserGroupGetByUserGroupIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.UserGroupGetByUserGroupIdCompletedField(this, new UserGroupGetByUserGroupIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -77,9 +77,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnUserGroupGetAllCompleted(object state) {
-            if ((this.UserGroupGetAllCompleted != null)) {
+            if ((this.UserGroupGetAllCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.UserGroupGetAllCompleted(this, new UserGroupGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.UserGroupGetAllCompletedField(this, new UserGroupGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -128,9 +128,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnUserGroupDeleteCompleted(object state) {
-            if ((this.UserGroupDeleteCompleted != null)) {
+            if ((this.UserGroupDeleteCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.UserGroupDeleteCompleted(this, new UserGroupDeleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.UserGroupDeleteCompletedField(this, new UserGroupDeleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -180,9 +180,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnUserGroupEditCompleted(object state) {
-            if ((this.UserGroupEditCompleted != null)) {
+            if ((this.UserGroupEditCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.UserGroupEditCompleted(this, new UserGroupEditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.UserGroupEditCompletedField(this, new UserGroupEditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -232,9 +232,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnUserGroupInsertCompleted(object state) {
-            if ((this.UserGroupInsertCompleted != null)) {
+            if ((this.UserGroupInsertCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.UserGroupInsertCompleted(this, new UserGroupInsertCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.UserGroupInsertCompletedField(this, new UserGroupInsertCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -285,9 +285,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnUserGroupUserRightsGetByBPIdWorkFlowIdCompleted(object state) {
-            if ((this.UserGroupUserRightsGetByBPIdWorkFlowIdCompleted != null)) {
+            if ((this.UserGroupUserRightsGetByBPIdWorkFlowIdCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.UserGroupUserRightsGetByBPIdWorkFlowIdCompleted(this, new UserGroupUserRightsGetByBPIdWorkFlowIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.UserGroupUserRightsGetByBPIdWorkFlowIdCompletedField(this, new UserGroupUserRightsGetByBPIdWorkFlowIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -339,9 +339,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnUserGetByUserGroupIdOfficeIdCompleted(object state) {
-            if ((this.UserGetByUserGroupIdOfficeIdCompleted != null)) {
+            if ((this.UserGetByUserGroupIdOfficeIdCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.UserGetByUserGroupIdOfficeIdCompleted(this, new UserGetByUserGroupIdOfficeIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.UserGetByUserGroupIdOfficeIdCompletedField(this, new UserGetByUserGroupIdOfficeIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -394,9 +394,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnUserGroupLinkDeleteCompleted(object state) {
-            if ((this.UserGroupLinkDeleteCompleted != null)) {
+            if ((this.UserGroupLinkDeleteCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.UserGroupLinkDeleteCompleted(this, new UserGroupLinkDeleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.UserGroupLinkDeleteCompletedField(this, new UserGroupLinkDeleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -451,9 +451,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnUserGroupLinkInsertCompleted(object state) {
-            if ((this.UserGroupLinkInsertCompleted != null)) {
+            if ((this.UserGroupLinkInsertCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.UserGroupLinkInsertCompleted(this, new UserGroupLinkInsertCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.UserGroupLinkInsertCompletedField(this, new UserGroupLinkInsertCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

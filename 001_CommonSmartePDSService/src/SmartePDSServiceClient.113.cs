@@ -1,9 +1,9 @@
 namespace Common.SmartePDSService {
     public partial class SmartePDSServiceClient : System.ServiceModel.ClientBase<ISmartePDSService>, ISmartePDSService {
         private void OnEscalationMatrixGetByEscalationMatrixIdCompleted(object state) {
-            if ((this.EscalationMatrixGetByEscalationMatrixIdCompleted != null)) {
+            if ((this.EscalationMatrixGetByEscalationMatrixIdCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.EscalationMatrixGetByEscalationMatrixIdCompleted(this, new EscalationMatrixGetByEscalationMatrixIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.EscalationMatrixGetByEscalationMatrixIdCompletedField(this, new EscalationMatrixGetByEscalationMatrixIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         public void EscalationMatrixGetByEscalationMatrixIdAsync(int intEscalationMatrixId, SecurityInfo secuinfo) {

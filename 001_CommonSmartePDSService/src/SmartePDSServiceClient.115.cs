@@ -228,9 +228,9 @@ namespace Common.SmartePDSService {
         }
 
         private void OnEmployeeUserNotCreateCompleted(object state) {
-            if ((this.EmployeeUserNotCreateCompleted != null)) {
+            if ((this.employeeUserNotCreateCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.EmployeeUserNotCreateCompleted(this, new EmployeeUserNotCreateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.employeeUserNotCreateCompleted(this, new EmployeeUserNotCreateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -278,9 +278,9 @@ namespace Common.SmartePDSService {
         }
 
         private void OnDistributionMatrixGetAllCompleted(object state) {
-            if ((this.DistributionMatrixGetAllCompleted != null)) {
+            if ((this.distributionMatrixGetAllCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.DistributionMatrixGetAllCompleted(this, new DistributionMatrixGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.distributionMatrixGetAllCompleted(this, new DistributionMatrixGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -329,9 +329,9 @@ namespace Common.SmartePDSService {
         }
 
         private void OnDistributionMatrixGetByDistributionMatrixIdCompleted(object state) {
-            if ((this.DistributionMatrixGetByDistributionMatrixIdCompleted != null)) {
+            if ((this.distributionMatrixGetByDistributionMatrixIdCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.DistributionMatrixGetByDistributionMatrixIdCompleted(this, new DistributionMatrixGetByDistributionMatrixIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.distributionMatrixGetByDistributionMatrixIdCompleted(this, new DistributionMatrixGetByDistributionMatrixIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -381,9 +381,9 @@ namespace Common.SmartePDSService {
         }
 
         private void OnDistributionMatrixDeleteCompleted(object state) {
-            if ((this.DistributionMatrixDeleteCompleted != null)) {
+            if ((this.distributionMatrixDeleteCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.DistributionMatrixDeleteCompleted(this, new DistributionMatrixDeleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.distributionMatrixDeleteCompleted(this, new DistributionMatrixDeleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -433,9 +433,9 @@ namespace Common.SmartePDSService {
         }
 
         private void OnDistributionMatrixEditCompleted(object state) {
-            if ((this.DistributionMatrixEditCompleted != null)) {
+            if ((this.distributionMatrixEditCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.DistributionMatrixEditCompleted(this, new DistributionMatrixEditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.distributionMatrixEditCompleted(this, new DistributionMatrixEditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 

@@ -13,9 +13,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnDistributionMatrixInsertCompleted(object state) {
-            if ((this.DistributionMatrixInsertCompleted != null)) {
+            if ((this.distributionMatrixInsertCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.DistributionMatrixInsertCompleted(this, new DistributionMatrixInsertCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.distributionMatrixInsertCompleted(this, new DistributionMatrixInsertCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -69,9 +69,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnRequirementCalculationGetAllCompleted(object state) {
-            if ((this.RequirementCalculationGetAllCompleted != null)) {
+            if ((this.requirementCalculationGetAllCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.RequirementCalculationGetAllCompleted(this, new RequirementCalculationGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.requirementCalculationGetAllCompleted(this, new RequirementCalculationGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -125,9 +125,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnRequirementCalculationGetByCalculationDateCompleted(object state) {
-            if ((this.RequirementCalculationGetByCalculationDateCompleted != null)) {
+            if ((this.requirementCalculationGetByCalculationDateCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.RequirementCalculationGetByCalculationDateCompleted(this, new RequirementCalculationGetByCalculationDateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.requirementCalculationGetByCalculationDateCompleted(this, new RequirementCalculationGetByCalculationDateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -182,9 +182,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnCalculateRequirementCompleted(object state) {
-            if ((this.CalculateRequirementCompleted != null)) {
+            if ((this.calculateRequirementCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CalculateRequirementCompleted(this, new CalculateRequirementCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.calculateRequirementCompleted(this, new CalculateRequirementCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -240,9 +240,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnRequirementCalculationViewGetBySchemeIdFPSIdCompleted(object state) {
-            if ((this.RequirementCalculationViewGetBySchemeIdFPSIdCompleted != null)) {
+            if ((this.requirementCalculationViewGetBySchemeIdFPSIdCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.RequirementCalculationViewGetBySchemeIdFPSIdCompleted(this, new RequirementCalculationViewGetBySchemeIdFPSIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.requirementCalculationViewGetBySchemeIdFPSIdCompleted(this, new RequirementCalculationViewGetBySchemeIdFPSIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -297,9 +297,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnDistrictGetAllCompleted(object state) {
-            if ((this.DistrictGetAllCompleted != null)) {
+            if ((this.districtGetAllCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.DistrictGetAllCompleted(this, new DistrictGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.districtGetAllCompleted(this, new DistrictGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -353,9 +353,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnDistrictGetByDistrictIdCompleted(object state) {
-            if ((this.DistrictGetByDistrictIdCompleted != null)) {
+            if ((this.districtGetByDistrictIdCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.DistrictGetByDistrictIdCompleted(this, new DistrictGetByDistrictIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.districtGetByDistrictIdCompleted(this, new DistrictGetByDistrictIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -410,9 +410,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnDistrictDeleteCompleted(object state) {
-            if ((this.DistrictDeleteCompleted != null)) {
+            if ((this.districtDeleteCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.DistrictDeleteCompleted(this, new DistrictDeleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.districtDeleteCompleted(this, new DistrictDeleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -467,9 +467,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnDistrictEditCompleted(object state) {
-            if ((this.DistrictEditCompleted != null)) {
+            if ((this.districtEditCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.DistrictEditCompleted(this, new DistrictEditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.districtEditCompleted(this, new DistrictEditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

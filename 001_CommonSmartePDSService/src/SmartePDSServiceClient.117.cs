@@ -10,12 +10,12 @@ namespace Common.SmartePDSService {
         /// without notice.
         /// </summary>
         private void OnDistrictInsertCompleted(object state) {
-            if ((this.DistrictInsertCompleted != null)) {
+            if ((this.districtInsertCompleted != null)) {
                 // The state is always the InvokeAsyncCompletedEventArgs built by ClientBase. Its
                 // Results array is the one returned by the end delegate, so Results[0] holds the
                 // reply.
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.DistrictInsertCompleted(this, new DistrictInsertCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.districtInsertCompleted(this, new DistrictInsertCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -89,9 +89,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnStateGetAllCompleted(object state) {
-            if ((this.StateGetAllCompleted != null)) {
+            if ((this.stateGetAllCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.StateGetAllCompleted(this, new StateGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.stateGetAllCompleted(this, new StateGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -152,9 +152,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnStateGetByStateIdCompleted(object state) {
-            if ((this.StateGetByStateIdCompleted != null)) {
+            if ((this.stateGetByStateIdCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.StateGetByStateIdCompleted(this, new StateGetByStateIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.stateGetByStateIdCompleted(this, new StateGetByStateIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -216,9 +216,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnStateDeleteCompleted(object state) {
-            if ((this.StateDeleteCompleted != null)) {
+            if ((this.stateDeleteCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.StateDeleteCompleted(this, new StateDeleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.stateDeleteCompleted(this, new StateDeleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -279,9 +279,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnStateEditCompleted(object state) {
-            if ((this.StateEditCompleted != null)) {
+            if ((this.stateEditCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.StateEditCompleted(this, new StateEditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.stateEditCompleted(this, new StateEditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -341,9 +341,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnStateInsertCompleted(object state) {
-            if ((this.StateInsertCompleted != null)) {
+            if ((this.stateInsertCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.StateInsertCompleted(this, new StateInsertCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.stateInsertCompleted(this, new StateInsertCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -402,9 +402,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnMastersCollectionGetAllCompleted(object state) {
-            if ((this.MastersCollectionGetAllCompleted != null)) {
+            if ((this.mastersCollectionGetAllCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.MastersCollectionGetAllCompleted(this, new MastersCollectionGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.mastersCollectionGetAllCompleted(this, new MastersCollectionGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -464,9 +464,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnMastersCollectionGetByMastersCollectionIdCompleted(object state) {
-            if ((this.MastersCollectionGetByMastersCollectionIdCompleted != null)) {
+            if ((this.mastersCollectionGetByMastersCollectionIdCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.MastersCollectionGetByMastersCollectionIdCompleted(this, new MastersCollectionGetByMastersCollectionIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.mastersCollectionGetByMastersCollectionIdCompleted(this, new MastersCollectionGetByMastersCollectionIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -434,9 +434,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnCommodityCategoryGetAllCompleted(object state) {
-            if ((this.CommodityCategoryGetAllCompleted != null)) {
+            if ((this.commodityCategoryGetAllCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CommodityCategoryGetAllCompleted(this, new CommodityCategoryGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.commodityCategoryGetAllCompleted(this, new CommodityCategoryGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -49,9 +49,9 @@ namespace Common.SmartePDSService {
 		}
 		
 		private void OnSMSLogInsertCompleted(object state) {
-			if ((this.SMSLogInsertCompleted != null)) {
+			if ((this.smsLogInsertCompleted != null)) {
 				System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-				this.SMSLogInsertCompleted(this, new SMSLogInsertCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.smsLogInsertCompleted(this, new SMSLogInsertCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 		
@@ -102,9 +102,9 @@ namespace Common.SmartePDSService {
 		}
 		
 		private void OnSMSGetByBPIdSMSNoCompleted(object state) {
-			if ((this.SMSGetByBPIdSMSNoCompleted != null)) {
+			if ((this.smsGetByBPIdSMSNoCompleted != null)) {
 				System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-				this.SMSGetByBPIdSMSNoCompleted(this, new SMSGetByBPIdSMSNoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.smsGetByBPIdSMSNoCompleted(this, new SMSGetByBPIdSMSNoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 		
@@ -157,9 +157,9 @@ namespace Common.SmartePDSService {
 		}
 		
 		private void OnSMSLogGetByBPIdDocIdSMSNoCompleted(object state) {
-			if ((this.SMSLogGetByBPIdDocIdSMSNoCompleted != null)) {
+			if ((this.smsLogGetByBPIdDocIdSMSNoCompleted != null)) {
 				System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-				this.SMSLogGetByBPIdDocIdSMSNoCompleted(this, new SMSLogGetByBPIdDocIdSMSNoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.smsLogGetByBPIdDocIdSMSNoCompleted(this, new SMSLogGetByBPIdDocIdSMSNoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 		

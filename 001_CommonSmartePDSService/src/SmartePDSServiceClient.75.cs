@@ -284,9 +284,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnGoodsIssueRecordsEditCompleted(object state) {
-            if ((this.GoodsIssueRecordsEditCompleted != null)) {
+            if ((this.goodsIssueRecordsEditCompleted != null)) {
                 System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GoodsIssueRecordsEditCompleted(this, new GoodsIssueRecordsEditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.goodsIssueRecordsEditCompleted(this, new GoodsIssueRecordsEditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -336,9 +336,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnGoodsReceiptGetByGoodsReceiptIdCompleted(object state) {
-            if ((this.GoodsReceiptGetByGoodsReceiptIdCompleted != null)) {
+            if ((this.goodsReceiptGetByGoodsReceiptIdCompleted != null)) {
                 System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GoodsReceiptGetByGoodsReceiptIdCompleted(this, new GoodsReceiptGetByGoodsReceiptIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.goodsReceiptGetByGoodsReceiptIdCompleted(this, new GoodsReceiptGetByGoodsReceiptIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -388,9 +388,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnGoodsReceiptInsertCompleted(object state) {
-            if ((this.GoodsReceiptInsertCompleted != null)) {
+            if ((this.goodsReceiptInsertCompleted != null)) {
                 System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GoodsReceiptInsertCompleted(this, new GoodsReceiptInsertCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.goodsReceiptInsertCompleted(this, new GoodsReceiptInsertCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

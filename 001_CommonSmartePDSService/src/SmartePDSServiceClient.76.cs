@@ -26,9 +26,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnGoodsReceiptEditCompleted(object state) {
-            if ((this.GoodsReceiptEditCompleted != null)) {
+            if ((this.goodsReceiptEditCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GoodsReceiptEditCompleted(this, new GoodsReceiptEditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.goodsReceiptEditCompleted(this, new GoodsReceiptEditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -78,9 +78,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnGoodsReceiptDeleteCompleted(object state) {
-            if ((this.GoodsReceiptDeleteCompleted != null)) {
+            if ((this.goodsReceiptDeleteCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GoodsReceiptDeleteCompleted(this, new GoodsReceiptDeleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.goodsReceiptDeleteCompleted(this, new GoodsReceiptDeleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -130,9 +130,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnGoodsReceiptUnLoadingDeleteCompleted(object state) {
-            if ((this.GoodsReceiptUnLoadingDeleteCompleted != null)) {
+            if ((this.goodsReceiptUnLoadingDeleteCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GoodsReceiptUnLoadingDeleteCompleted(this, new GoodsReceiptUnLoadingDeleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.goodsReceiptUnLoadingDeleteCompleted(this, new GoodsReceiptUnLoadingDeleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -205,9 +205,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnGoodsReceiptUnloadingDelete1Completed(object state) {
-            if ((this.GoodsReceiptUnloadingDelete1Completed != null)) {
+            if ((this.goodsReceiptUnloadingDelete1Completed != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GoodsReceiptUnloadingDelete1Completed(this, new GoodsReceiptUnloadingDelete1CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.goodsReceiptUnloadingDelete1Completed(this, new GoodsReceiptUnloadingDelete1CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -258,9 +258,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnGoodsReceiptPendingGetByROIdGodownIdCompleted(object state) {
-            if ((this.GoodsReceiptPendingGetByROIdGodownIdCompleted != null)) {
+            if ((this.goodsReceiptPendingGetByROIdGodownIdCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GoodsReceiptPendingGetByROIdGodownIdCompleted(this, new GoodsReceiptPendingGetByROIdGodownIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.goodsReceiptPendingGetByROIdGodownIdCompleted(this, new GoodsReceiptPendingGetByROIdGodownIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -313,9 +313,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnPendingReleaseOrderViewGetByVendorIdGodownIdCompleted(object state) {
-            if ((this.PendingReleaseOrderViewGetByVendorIdGodownIdCompleted != null)) {
+            if ((this.pendingReleaseOrderViewGetByVendorIdGodownIdCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.PendingReleaseOrderViewGetByVendorIdGodownIdCompleted(this, new PendingReleaseOrderViewGetByVendorIdGodownIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.pendingReleaseOrderViewGetByVendorIdGodownIdCompleted(this, new PendingReleaseOrderViewGetByVendorIdGodownIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -368,9 +368,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnGetPendingVendorsForGoodsReceiptCompleted(object state) {
-            if ((this.GetPendingVendorsForGoodsReceiptCompleted != null)) {
+            if ((this.getPendingVendorsForGoodsReceiptCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetPendingVendorsForGoodsReceiptCompleted(this, new GetPendingVendorsForGoodsReceiptCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getPendingVendorsForGoodsReceiptCompleted(this, new GetPendingVendorsForGoodsReceiptCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -421,9 +421,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnFPSHeaderGetByShopNoCompleted(object state) {
-            if ((this.FPSHeaderGetByShopNoCompleted != null)) {
+            if ((this.fpsHeaderGetByShopNoCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.FPSHeaderGetByShopNoCompleted(this, new FPSHeaderGetByShopNoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.fpsHeaderGetByShopNoCompleted(this, new FPSHeaderGetByShopNoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 

@@ -45,9 +45,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnFPSHeaderGetByShopNoOfficeIdCompleted(object state) {
-            if ((this.FPSHeaderGetByShopNoOfficeIdCompleted != null)) {
+            if ((this.fpsHeaderGetByShopNoOfficeIdCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.FPSHeaderGetByShopNoOfficeIdCompleted(this, new FPSHeaderGetByShopNoOfficeIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.fpsHeaderGetByShopNoOfficeIdCompleted(this, new FPSHeaderGetByShopNoOfficeIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -97,9 +97,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnFPSHeaderInsertCompleted(object state) {
-            if ((this.FPSHeaderInsertCompleted != null)) {
+            if ((this.fpsHeaderInsertCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.FPSHeaderInsertCompleted(this, new FPSHeaderInsertCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.fpsHeaderInsertCompleted(this, new FPSHeaderInsertCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -149,9 +149,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnFPSHeaderDeleteCompleted(object state) {
-            if ((this.FPSHeaderDeleteCompleted != null)) {
+            if ((this.fpsHeaderDeleteCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.FPSHeaderDeleteCompleted(this, new FPSHeaderDeleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.fpsHeaderDeleteCompleted(this, new FPSHeaderDeleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -201,9 +201,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnFPSHeaderGetByHeaderIdCompleted(object state) {
-            if ((this.FPSHeaderGetByHeaderIdCompleted != null)) {
+            if ((this.fpsHeaderGetByHeaderIdCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.FPSHeaderGetByHeaderIdCompleted(this, new FPSHeaderGetByHeaderIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.fpsHeaderGetByHeaderIdCompleted(this, new FPSHeaderGetByHeaderIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -253,9 +253,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnFPSHeaderEditCompleted(object state) {
-            if ((this.FPSHeaderEditCompleted != null)) {
+            if ((this.fpsHeaderEditCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.FPSHeaderEditCompleted(this, new FPSHeaderEditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.fpsHeaderEditCompleted(this, new FPSHeaderEditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -305,9 +305,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnFPSGetByHeaderIdCompleted(object state) {
-            if ((this.FPSGetByHeaderIdCompleted != null)) {
+            if ((this.fpsGetByHeaderIdCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.FPSGetByHeaderIdCompleted(this, new FPSGetByHeaderIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.fpsGetByHeaderIdCompleted(this, new FPSGetByHeaderIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -356,9 +356,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnActiveFPSGetAllCompleted(object state) {
-            if ((this.ActiveFPSGetAllCompleted != null)) {
+            if ((this.activeFPSGetAllCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.ActiveFPSGetAllCompleted(this, new ActiveFPSGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.activeFPSGetAllCompleted(this, new ActiveFPSGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -407,9 +407,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnActiveFPSHeaderGetByTehsilIdCompleted(object state) {
-            if ((this.ActiveFPSHeaderGetByTehsilIdCompleted != null)) {
+            if ((this.activeFPSHeaderGetByTehsilIdCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.ActiveFPSHeaderGetByTehsilIdCompleted(this, new ActiveFPSHeaderGetByTehsilIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.activeFPSHeaderGetByTehsilIdCompleted(this, new ActiveFPSHeaderGetByTehsilIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

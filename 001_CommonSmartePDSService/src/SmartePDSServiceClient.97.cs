@@ -270,9 +270,9 @@ namespace Common.SmartePDSService {
         /// Errors from the insert reach only subscribers, through Error.
         /// </summary>
         private void OnDRDAInsertCompleted(object state) {
-            if ((this.DRDAInsertCompleted != null)) {
+            if ((this.drdaInsertCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.DRDAInsertCompleted(this, new DRDAInsertCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.drdaInsertCompleted(this, new DRDAInsertCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -341,9 +341,9 @@ namespace Common.SmartePDSService {
         /// With no subscriber, the office list is discarded.
         /// </summary>
         private void OnOfficeGetAllCompleted(object state) {
-            if ((this.OfficeGetAllCompleted != null)) {
+            if ((this.officeGetAllCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.OfficeGetAllCompleted(this, new OfficeGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.officeGetAllCompleted(this, new OfficeGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -412,9 +412,9 @@ namespace Common.SmartePDSService {
         /// With no subscriber, the result is dropped.
         /// </summary>
         private void OnActiveCSCOfficeViewGetAllCompleted(object state) {
-            if ((this.ActiveCSCOfficeViewGetAllCompleted != null)) {
+            if ((this.activeCSCOfficeViewGetAllCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.ActiveCSCOfficeViewGetAllCompleted(this, new ActiveCSCOfficeViewGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.activeCSCOfficeViewGetAllCompleted(this, new ActiveCSCOfficeViewGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -484,9 +484,9 @@ namespace Common.SmartePDSService {
         /// Errors surface only through Error on the event args.
         /// </summary>
         private void OnOfficeGetByOfficeIdCompleted(object state) {
-            if ((this.OfficeGetByOfficeIdCompleted != null)) {
+            if ((this.officeGetByOfficeIdCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.OfficeGetByOfficeIdCompleted(this, new OfficeGetByOfficeIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.officeGetByOfficeIdCompleted(this, new OfficeGetByOfficeIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -555,9 +555,9 @@ namespace Common.SmartePDSService {
         /// With no subscriber, the result is lost.
         /// </summary>
         private void OnOfficeGetByDistrictIdCompleted(object state) {
-            if ((this.OfficeGetByDistrictIdCompleted != null)) {
+            if ((this.officeGetByDistrictIdCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.OfficeGetByDistrictIdCompleted(this, new OfficeGetByDistrictIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.officeGetByDistrictIdCompleted(this, new OfficeGetByDistrictIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -626,9 +626,9 @@ namespace Common.SmartePDSService {
         /// With no subscriber, the result is lost.
         /// </summary>
         private void OnOfficeGetByTehsilIdCompleted(object state) {
-            if ((this.OfficeGetByTehsilIdCompleted != null)) {
+            if ((this.officeGetByTehsilIdCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.OfficeGetByTehsilIdCompleted(this, new OfficeGetByTehsilIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.officeGetByTehsilIdCompleted(this, new OfficeGetByTehsilIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -702,9 +702,9 @@ namespace Common.SmartePDSService {
         /// With no subscriber, the outcome of the delete goes unobserved.
         /// </summary>
         private void OnOfficeDeleteCompleted(object state) {
-            if ((this.OfficeDeleteCompleted != null)) {
+            if ((this.officeDeleteCompleted != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.OfficeDeleteCompleted(this, new OfficeDeleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.officeDeleteCompleted(this, new OfficeDeleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -712,6 +712,23 @@ namespace Common.SmartePDSService {
         public void OfficeDeleteAsync(int intOfficeId, int intTehsilId, Common.SmartePDSService.SecurityInfo secuinfo) {
             // Forwards with a null userState to the four-argument overload.
             this.OfficeDeleteAsync(intOfficeId, intTehsilId, secuinfo, null);
+        }
+        
+        /// <remarks/>
+        public void OfficeDeleteAsync(int intOfficeId, int intTehsilId, Common.SmartePDSService.SecurityInfo secuinfo, object userState) {
+            if ((this.onBeginOfficeDeleteDelegate == null)) {
+                this.onBeginOfficeDeleteDelegate = new System.ServiceModel.ClientBase<ISmartePDSService>.BeginOperationDelegate(this.OnBeginOfficeDelete);
+            }
+            if ((this.onEndOfficeDeleteDelegate == null)) {
+                this.onEndOfficeDeleteDelegate = new System.ServiceModel.ClientBase<ISmartePDSService>.EndOperationDelegate(this.OnEndOfficeDelete);
+            }
+            if ((this.onOfficeDeleteCompletedDelegate == null)) {
+                this.onOfficeDeleteCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnOfficeDeleteCompleted);
+            }
+            base.InvokeAsync(this.onBeginOfficeDeleteDelegate, new object[] {
+                        intOfficeId,
+                        intTehsilId,
+                        secuinfo}, this.onEndOfficeDeleteDelegate, this.onOfficeDeleteCompletedDelegate, userState);
         }
     }
 }

@@ -28,9 +28,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnICDSOfficeInsertCompleted(object state) {
-            if ((this.ICDSOfficeInsertCompleted != null)) {
+            if ((this.icdsOfficeInsertCompleted != null)) {
                 System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.ICDSOfficeInsertCompleted(this, new ICDSOfficeInsertCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.icdsOfficeInsertCompleted(this, new ICDSOfficeInsertCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -80,9 +80,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnICDSOfficeEditCompleted(object state) {
-            if ((this.ICDSOfficeEditCompleted != null)) {
+            if ((this.icdsOfficeEditCompleted != null)) {
                 System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.ICDSOfficeEditCompleted(this, new ICDSOfficeEditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.icdsOfficeEditCompleted(this, new ICDSOfficeEditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -132,9 +132,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnICDSOfficeDeleteCompleted(object state) {
-            if ((this.ICDSOfficeDeleteCompleted != null)) {
+            if ((this.icdsOfficeDeleteCompleted != null)) {
                 System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.ICDSOfficeDeleteCompleted(this, new ICDSOfficeDeleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.icdsOfficeDeleteCompleted(this, new ICDSOfficeDeleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -184,9 +184,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnICDSOfficeGetByICDSOfficeIdCompleted(object state) {
-            if ((this.ICDSOfficeGetByICDSOfficeIdCompleted != null)) {
+            if ((this.icdsOfficeGetByICDSOfficeIdCompleted != null)) {
                 System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.ICDSOfficeGetByICDSOfficeIdCompleted(this, new ICDSOfficeGetByICDSOfficeIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.icdsOfficeGetByICDSOfficeIdCompleted(this, new ICDSOfficeGetByICDSOfficeIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -235,9 +235,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnICDSOfficeGetAllCompleted(object state) {
-            if ((this.ICDSOfficeGetAllCompleted != null)) {
+            if ((this.icdsOfficeGetAllCompleted != null)) {
                 System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.ICDSOfficeGetAllCompleted(this, new ICDSOfficeGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.icdsOfficeGetAllCompleted(this, new ICDSOfficeGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
