@@ -7,7 +7,7 @@ namespace Common.SmartePDSService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="returndbmlIssueOrderForMDMSummary", Namespace="http://schemas.datacontract.org/2004/07/WCFSmartePDS")]
     [System.SerializableAttribute()]
-    public class returndbmlIssueOrderForMDMSummary : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+    public partial class returndbmlIssueOrderForMDMSummary : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
         
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
@@ -70,7 +70,7 @@ namespace Common.SmartePDSService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="dbmlIssueOrderForMDMSummary", Namespace="http://schemas.datacontract.org/2004/07/WCFSmartePDS")]
     [System.SerializableAttribute()]
-    public class dbmlIssueOrderForMDMSummary : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+    public partial class dbmlIssueOrderForMDMSummary : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
         
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
@@ -562,7 +562,7 @@ namespace Common.SmartePDSService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="returndbmlGoodsIssue", Namespace="http://schemas.datacontract.org/2004/07/WCFSmartePDS")]
     [System.SerializableAttribute()]
-    public class returndbmlGoodsIssue : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+    public partial class returndbmlGoodsIssue : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
         
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;

@@ -3,7 +3,7 @@ namespace Common.SmartePDSService {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="dbmlSCPrintRationCardHeaderView", Namespace="http://schemas.datacontract.org/2004/07/WCFSmartePDS")]
-    public class dbmlSCPrintRationCardHeaderView : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+    public partial class dbmlSCPrintRationCardHeaderView : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
         
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
@@ -406,7 +406,7 @@ namespace Common.SmartePDSService {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="returndbmlSeedCard", Namespace="http://schemas.datacontract.org/2004/07/WCFSmartePDS")]
-    public class returndbmlSeedCard : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+    public partial class returndbmlSeedCard : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
         
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;

@@ -7,7 +7,7 @@ namespace Common.SmartePDSService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="dbmlIssueOrderIndent", Namespace="http://schemas.datacontract.org/2004/07/WCFSmartePDS")]
     [System.SerializableAttribute()]
-    public class dbmlIssueOrderIndent : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+    public partial class dbmlIssueOrderIndent : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
         
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
