@@ -193,7 +193,7 @@ namespace ServiceStandIn {
                     return null;
                 }
                 object reply = Activator.CreateInstance(type);
-                foreach (PropertyInfo member in DataMembers(type)) {
+                foreach (PropertyInfo member in DataMembers(type).Where(m => m.CanWrite)) {
                     member.SetValue(reply, this.BuildReply(member.PropertyType, arguments, storedKey, false));
                 }
                 return reply;
