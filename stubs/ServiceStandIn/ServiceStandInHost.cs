@@ -106,14 +106,15 @@ namespace ServiceStandIn {
             return arguments;
         }
 
-        // Stores, replaces or removes rows as the operation's name says; gives the key of the last row stored.
+        // Stores, replaces or removes rows as the operation's name says; gives the key stored, that of the row type
+        // the name names where it stored one.
         private int? Apply(string operationName, List<KeyValuePair<string, object>> arguments) {
             Match verb = Regex.Match(operationName, "(Insert|Edit|Update|Delete)(?![a-z])");
             if (!verb.Success) {
                 return null;
             }
+            Type rowType = RowTypeNamedBy(operationName.Substring(0, verb.Index));
             if (verb.Value == "Delete") {
-                Type rowType = RowTypeNamedBy(operationName.Substring(0, verb.Index));
                 SortedDictionary<int, object> table;
                 List<int> matching = rowType != null && this.tables.TryGetValue(rowType, out table)
                     ? table.Where(r => Matches(r.Value, arguments)).Select(r => r.Key).ToList() : new List<int>();
@@ -146,7 +147,7 @@ namespace ServiceStandIn {
                 }
                 this.lastKey[row.GetType()] = Math.Max(this.lastKey[row.GetType()], key);
                 table[key] = row;
-                if (keyMember != null) {
+                if (keyMember != null && (storedKey == null || row.GetType() == rowType)) {
                     storedKey = key;
                 }
             }
