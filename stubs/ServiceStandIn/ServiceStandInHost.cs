@@ -62,28 +62,27 @@ namespace ServiceStandIn {
         private readonly Dictionary<Type, int> lastKey = new Dictionary<Type, int>();
 
         public Message Process(Message request) {
-            OperationDescription operation;
-            if (!Operations.TryGetValue(request.Headers.Action ?? "", out operation)) {
-                throw new FaultException("The service has no operation for the action " + request.Headers.Action + ".");
-            }
-            MessageDescription input = operation.Messages[0];
-            MessageDescription output = operation.Messages[1];
-            List<KeyValuePair<string, object>> arguments = ReadArguments(request, input.Body);
-            // A message contract's reply is its body member (Mono gives such an operation a void ReturnValue too).
-            MessagePartDescription result = output.Body.ReturnValue != null && output.Body.ReturnValue.Type != typeof(void)
-                ? output.Body.ReturnValue : output.Body.Parts.FirstOrDefault();
-            object reply;
             try {
+                OperationDescription operation;
+                if (!Operations.TryGetValue(request.Headers.Action ?? "", out operation)) {
+                    throw new FaultException("The service has no operation for the action " + request.Headers.Action + ".");
+                }
+                MessageDescription output = operation.Messages[1];
+                List<KeyValuePair<string, object>> arguments = ReadArguments(request, operation.Messages[0].Body);
+                // A message contract's reply is its body member (Mono gives such an operation a void ReturnValue too).
+                MessagePartDescription result = output.Body.ReturnValue != null && output.Body.ReturnValue.Type != typeof(void)
+                    ? output.Body.ReturnValue : output.Body.Parts.FirstOrDefault();
+                object reply;
                 lock (this.tables) {
                     int? storedKey = this.Apply(operation.Name, arguments);
                     reply = result == null ? null : this.BuildReply(result.Type, arguments, storedKey, true);
                 }
+                return Message.CreateMessage(request.Version, null, new ReplyWriter(output.Body, result, reply));
             }
             catch (FaultException fault) {
-                // Mono answers a FaultException thrown from here with a fault that hides its reason, so it is sent as a message.
+                // Mono answers a FaultException thrown from an operation with a fault that hides its reason, so it is sent as a message.
                 return Message.CreateMessage(request.Version, MessageFault.CreateFault(new FaultCode("Client", "http://schemas.xmlsoap.org/soap/envelope/"), fault.Message), null);
             }
-            return Message.CreateMessage(request.Version, null, new ReplyWriter(output.Body, result, reply));
         }
 
         private static List<KeyValuePair<string, object>> ReadArguments(Message request, MessageBodyDescription body) {
