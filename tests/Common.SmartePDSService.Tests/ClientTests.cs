@@ -17,28 +17,43 @@ namespace Common.SmartePDSService.Tests {
     using ServiceStandIn;
     using Xunit;
 
-    /// <summary>A stand-in on a free loopback port.</summary>
-    public sealed class StandIn : IDisposable {
-        public readonly Uri Address;
-        private readonly ServiceStandInHost host;
+    /// <summary>A free loopback address, a client of it that keeps its last request, and the stand-in opened there.</summary>
+    public sealed class StandIn {
+        public readonly Wire Wire = new Wire();
+        public readonly SmartePDSServiceClient Client;
+        private readonly Uri address;
+        private ServiceStandInHost host;
 
         public StandIn() {
             System.Net.Sockets.TcpListener free = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 0);
             free.Start();
-            this.Address = new Uri("http://127.0.0.1:" + ((IPEndPoint)free.LocalEndpoint).Port + "/SmartePDSService.svc");
+            this.address = new Uri("http://127.0.0.1:" + ((IPEndPoint)free.LocalEndpoint).Port + "/SmartePDSService.svc");
             free.Stop();
-            this.host = new ServiceStandInHost(this.Address);
-            this.host.Open();
+            this.Client = new SmartePDSServiceClient(new BasicHttpBinding(), new EndpointAddress(this.address));
+            this.Client.Endpoint.Behaviors.Add(this.Wire);
         }
 
-        public SmartePDSServiceClient Client(Wire wire) {
-            SmartePDSServiceClient client = new SmartePDSServiceClient(new BasicHttpBinding(), new EndpointAddress(this.Address));
-            client.Endpoint.Behaviors.Add(wire);
-            return client;
+        // A new stand-in, with an empty store.
+        public StandIn Open() {
+            this.host = new ServiceStandInHost(this.address);
+            this.host.Open();
+            return this;
         }
+
+        public void Close() {
+            this.host.Close();
+        }
+    }
+
+    /// <summary>Per form one stand-in whose store stays empty and one address for new stand-ins (Mono's host answers one request in about 0.1 s).</summary>
+    public sealed class StandIns : IDisposable {
+        public readonly StandIn[] Empty = { new StandIn().Open(), new StandIn().Open(), new StandIn().Open() };
+        public readonly StandIn[] New = { new StandIn(), new StandIn(), new StandIn() };
 
         public void Dispose() {
-            this.host.Close();
+            foreach (StandIn standIn in this.Empty) {
+                standIn.Close();
+            }
         }
     }
 
@@ -64,16 +79,16 @@ namespace Common.SmartePDSService.Tests {
         public void Validate(ServiceEndpoint endpoint) { }
     }
 
-    public class ClientTests : IClassFixture<StandIn> {
+    public class ClientTests : IClassFixture<StandIns> {
         private static readonly XName Nil = XName.Get("nil", "http://www.w3.org/2001/XMLSchema-instance");
-        // The stand-in whose store stays empty: only an Insert stores rows into an empty store, and each form of an Insert gets its own stand-in.
-        private readonly StandIn empty;
+        // Only an Insert stores rows into an empty store: each form of an Insert gets a new stand-in, the others call one that stays empty.
+        private readonly StandIns standIns;
         // The data contract objects made for this case, with the wire name and value of each member that was set.
         private readonly Dictionary<object, List<KeyValuePair<string, object>>> made = new Dictionary<object, List<KeyValuePair<string, object>>>();
         private int number;
 
-        public ClientTests(StandIn empty) {
-            this.empty = empty;
+        public ClientTests(StandIns standIns) {
+            this.standIns = standIns;
         }
 
         public static IEnumerable<object[]> Operations() {
@@ -102,9 +117,11 @@ namespace Common.SmartePDSService.Tests {
                 forms.Add(Form("Async", c => {
                     Completion completion = new Completion();
                     object userState = new object();
-                    completed.AddEventHandler(c, Delegate.CreateDelegate(completed.EventHandlerType, completion, typeof(Completion).GetMethod("On")));
+                    Delegate handler = Delegate.CreateDelegate(completed.EventHandlerType, completion, typeof(Completion).GetMethod("On"));
+                    completed.AddEventHandler(c, handler);
                     async.Invoke(c, arguments.Concat(new[] { userState }).ToArray());
                     Assert.True(completion.Done.WaitOne(TimeSpan.FromMinutes(1)), operation + "Completed was not raised");
+                    completed.RemoveEventHandler(c, handler);
                     Assert.Same(userState, completion.Args.UserState);
                     return completion.Args.Error != null ? Tuple.Create((object)null, completion.Args.Error)
                         : Call(() => completion.Args.GetType().GetProperty("Result").GetValue(completion.Args));
@@ -112,13 +129,15 @@ namespace Common.SmartePDSService.Tests {
             }
             List<string> bodies = new List<string>(), ends = new List<string>();
             object reply = null;
-            foreach (var form in forms) {
-                StandIn own = operation.Contains("Insert") ? new StandIn() : null;
-                Wire wire = new Wire();
-                SmartePDSServiceClient c = (own ?? this.empty).Client(wire);
+            for (int f = 0; f < forms.Count; f++) {
+                bool insert = operation.Contains("Insert");
+                StandIn standIn = insert ? this.standIns.New[f].Open() : this.standIns.Empty[f];
+                Wire wire = standIn.Wire;
+                wire.Action = null;
+                wire.Body = null;
                 try {
-                    Tuple<object, Exception> ending = form.Value(c);
-                    string at = operation + " (" + form.Key + ")";
+                    Tuple<object, Exception> ending = forms[f].Value(standIn.Client);
+                    string at = operation + " (" + forms[f].Key + ")";
                     Assert.Equal(action, wire.Action);
                     for (int i = 0; i < parameters.Length; i++) {
                         XElement sent = Child(wire.Body, parameters[i].Name);
@@ -136,9 +155,8 @@ namespace Common.SmartePDSService.Tests {
                     }
                 }
                 finally {
-                    c.Abort();
-                    if (own != null) {
-                        own.Dispose();
+                    if (insert) {
+                        standIn.Close();
                     }
                 }
             }
@@ -156,8 +174,9 @@ namespace Common.SmartePDSService.Tests {
 
         [Fact]
         public void BankBranchRowsRoundTrip() {
-            using (StandIn own = new StandIn())
-            using (SmartePDSServiceClient c = own.Client(new Wire())) {
+            StandIn standIn = this.standIns.New[0].Open();
+            try {
+                SmartePDSServiceClient c = standIn.Client;
                 SecurityInfo secuinfo = (SecurityInfo)this.Make(typeof(SecurityInfo), 0);
                 dbmlBankBranch a = (dbmlBankBranch)this.Make(typeof(dbmlBankBranch), 0), b = (dbmlBankBranch)this.Make(typeof(dbmlBankBranch), 0);
                 c.BankBranchInsert(a, secuinfo);
@@ -171,23 +190,26 @@ namespace Common.SmartePDSService.Tests {
                 c.BankBranchDelete(a.BankBranchId, a.BankId, secuinfo);
                 Assert.Equal(Rows(b), Rows(c.BankBranchGetAll(secuinfo).objdbmlBankBranch));
             }
+            finally {
+                standIn.Close();
+            }
         }
 
         [Fact]
         public void EditOfAKeyNotStoredFaultsInEveryForm() {
-            using (SmartePDSServiceClient c = this.empty.Client(new Wire())) {
-                dbmlBankBranch row = (dbmlBankBranch)this.Make(typeof(dbmlBankBranch), 0);
-                SecurityInfo secuinfo = new SecurityInfo();
-                Assert.ThrowsAny<FaultException>(() => c.BankBranchEdit(row, secuinfo));
-                Assert.ThrowsAny<FaultException>(() => c.EndBankBranchEdit(c.BeginBankBranchEdit(row, secuinfo, null, null)));
-                Completion completion = new Completion();
-                c.BankBranchEditCompleted += completion.On;
-                c.BankBranchEditAsync(row, secuinfo, "state");
-                Assert.True(completion.Done.WaitOne(TimeSpan.FromMinutes(1)));
-                BankBranchEditCompletedEventArgs args = (BankBranchEditCompletedEventArgs)completion.Args;
-                Assert.IsAssignableFrom<FaultException>(args.Error);
-                Assert.Throws<TargetInvocationException>(() => args.Result);
-            }
+            SmartePDSServiceClient c = this.standIns.Empty[0].Client;
+            dbmlBankBranch row = (dbmlBankBranch)this.Make(typeof(dbmlBankBranch), 0);
+            SecurityInfo secuinfo = new SecurityInfo();
+            Assert.ThrowsAny<FaultException>(() => c.BankBranchEdit(row, secuinfo));
+            Assert.ThrowsAny<FaultException>(() => c.EndBankBranchEdit(c.BeginBankBranchEdit(row, secuinfo, null, null)));
+            Completion completion = new Completion();
+            c.BankBranchEditCompleted += completion.On;
+            c.BankBranchEditAsync(row, secuinfo, "state");
+            Assert.True(completion.Done.WaitOne(TimeSpan.FromMinutes(1)));
+            c.BankBranchEditCompleted -= completion.On;
+            BankBranchEditCompletedEventArgs args = (BankBranchEditCompletedEventArgs)completion.Args;
+            Assert.IsAssignableFrom<FaultException>(args.Error);
+            Assert.Throws<TargetInvocationException>(() => args.Result);
         }
 
         private sealed class Completion {
