@@ -74,6 +74,7 @@ namespace Common.SmartePDSService {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string SocialSecurityPensionField;
         
+        [System.NonSerializedAttribute()]
         private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
 
       [global::System.ComponentModel.Browsable(false)]
