@@ -36,6 +36,7 @@ namespace Common.SmartePDSService {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private System.Nullable<int> UpdateIdField;
 
+        [System.NonSerializedAttribute()]
         private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
@@ -200,6 +201,7 @@ namespace Common.SmartePDSService {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private dbmlStatus objdbmlStatusField;
 
+        [System.NonSerializedAttribute()]
         private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
@@ -316,6 +318,7 @@ namespace Common.SmartePDSService {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string ZZWorkFlowNameField;
 
+        [System.NonSerializedAttribute()]
         private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]

@@ -708,6 +708,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -785,6 +786,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {

@@ -740,6 +740,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
             
         protected void RaisePropertyChanged(string propertyName) {
@@ -834,6 +835,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
             
         protected void RaisePropertyChanged(string propertyName) {
@@ -912,6 +914,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
             
         protected void RaisePropertyChanged(string propertyName) {

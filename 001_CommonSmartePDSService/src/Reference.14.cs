@@ -619,6 +619,7 @@ namespace Common.SmartePDSService {
         /// Raised synchronously on whichever thread sets the property; nothing here marshals to
         /// another thread. Handlers that touch screen controls run on the setter's thread.
         /// </summary>
+        [field: global::System.NonSerializedAttribute()]
         public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         /// <summary>
@@ -979,6 +980,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: global::System.NonSerializedAttribute()]
         public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {

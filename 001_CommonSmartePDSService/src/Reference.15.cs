@@ -54,6 +54,7 @@ namespace Common.SmartePDSService {
             }
         }
 
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
         protected void RaisePropertyChanged(string propertyName)
@@ -228,6 +229,7 @@ namespace Common.SmartePDSService {
                 }
             }
         }
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
         protected void RaisePropertyChanged(string propertyName)
@@ -546,6 +548,7 @@ namespace Common.SmartePDSService {
                 }
             }
         }
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
         protected void RaisePropertyChanged(string propertyName)
@@ -705,6 +708,7 @@ namespace Common.SmartePDSService {
             }
         }
 
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
         protected void RaisePropertyChanged(string propertyName)

@@ -113,6 +113,7 @@ namespace Common.SmartePDSService {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private System.Nullable<int> VillageWardIdField;
 
+        [System.NonSerializedAttribute()]
         private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
 
         [global::System.ComponentModel.BrowsableAttribute(false)]
@@ -658,6 +659,7 @@ namespace Common.SmartePDSService {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private System.DateTime ValidityDateField;
+        [System.NonSerializedAttribute()]
         private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
 
         [global::System.ComponentModel.BrowsableAttribute(false)]
@@ -884,6 +886,7 @@ namespace Common.SmartePDSService {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private dbmlStatus objdbmlStatusField;
+        [System.NonSerializedAttribute()]
         private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
 
         [global::System.ComponentModel.BrowsableAttribute(false)]
@@ -968,6 +971,7 @@ namespace Common.SmartePDSService {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private dbmlStatus objdbmlStatusField;
 
+        [System.NonSerializedAttribute()]
         private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
 
         [global::System.ComponentModel.BrowsableAttribute(false)]

@@ -22,6 +22,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -83,6 +84,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -112,6 +114,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -141,6 +144,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -202,6 +206,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -231,6 +236,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -292,6 +298,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -321,6 +328,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -382,6 +390,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -411,6 +420,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -472,6 +482,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -501,6 +512,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -562,6 +574,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -591,6 +604,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -652,6 +666,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -681,6 +696,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -742,6 +758,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -803,6 +820,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -832,6 +850,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -893,6 +912,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -922,6 +942,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -951,6 +972,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -1012,6 +1034,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -1041,6 +1064,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -1102,6 +1126,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -1131,6 +1156,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -1192,6 +1218,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -1221,6 +1248,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -1282,6 +1310,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -1311,6 +1340,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -1372,6 +1402,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -1401,6 +1432,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -1462,6 +1494,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -1491,6 +1524,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -1552,6 +1586,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -1581,6 +1616,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -1642,6 +1678,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -1671,6 +1708,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -1700,6 +1738,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -1761,6 +1800,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -1790,6 +1830,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -1851,6 +1892,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -1880,6 +1922,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -1941,6 +1984,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -1970,6 +2014,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -2031,6 +2076,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -2060,6 +2106,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -2121,6 +2168,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -2150,6 +2198,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -2211,6 +2260,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -2240,6 +2290,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -2301,6 +2352,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -2330,6 +2382,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -2391,6 +2444,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -2420,6 +2474,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -2481,6 +2536,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -2510,6 +2566,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -2539,6 +2596,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -2568,6 +2626,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -2629,6 +2688,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {

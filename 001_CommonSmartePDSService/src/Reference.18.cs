@@ -22,6 +22,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -83,6 +84,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -112,6 +114,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -173,6 +176,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -202,6 +206,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -231,6 +236,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -260,6 +266,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -321,6 +328,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -350,6 +358,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -411,6 +420,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -440,6 +450,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -501,6 +512,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -530,6 +542,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -591,6 +604,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -620,6 +634,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -681,6 +696,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -710,6 +726,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -771,6 +788,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -800,6 +818,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -861,6 +880,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -890,6 +910,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -951,6 +972,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -1012,6 +1034,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -1041,6 +1064,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -1102,6 +1126,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -1131,6 +1156,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -1192,6 +1218,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -1221,6 +1248,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -1282,6 +1310,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -1311,6 +1340,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -1372,6 +1402,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -1401,6 +1432,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -1462,6 +1494,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -1523,6 +1556,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -1552,6 +1586,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -1613,6 +1648,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -1642,6 +1678,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -1703,6 +1740,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -1732,6 +1770,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -1793,6 +1832,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -1822,6 +1862,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -1883,6 +1924,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -1912,6 +1954,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -1973,6 +2016,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -2002,6 +2046,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -2063,6 +2108,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -2092,6 +2138,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -2121,6 +2168,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -2182,6 +2230,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -2211,6 +2260,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -2272,6 +2322,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -2301,6 +2352,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -2362,6 +2414,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -2391,6 +2444,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -2452,6 +2506,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -2481,6 +2536,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -2542,6 +2598,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -2571,6 +2628,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -2632,6 +2690,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {

@@ -162,6 +162,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -239,6 +240,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {

@@ -14,6 +14,7 @@ namespace Common.SmartePDSService {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private dbmlStatus objdbmlStatusField;
 
+        [System.NonSerializedAttribute()]
         private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
 
         [global::System.ComponentModel.BrowsableAttribute(false)]
@@ -137,6 +138,7 @@ namespace Common.SmartePDSService {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string ZZWorkFlowNameField;
 
+        [System.NonSerializedAttribute()]
         private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
 
         [global::System.ComponentModel.BrowsableAttribute(false)]
@@ -399,6 +401,7 @@ namespace Common.SmartePDSService {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private System.Collections.ObjectModel.ObservableCollection<dbmlWorkFlowActivityView> objdbmlWorkFlowActivityViewField;
 
+        [System.NonSerializedAttribute()]
         private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
 
         [global::System.ComponentModel.BrowsableAttribute(false)]

@@ -56,6 +56,7 @@ namespace Common.SmartePDSService {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private System.Nullable<int> WMUniqueIdField;
         
+        [System.NonSerializedAttribute()]
         private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
@@ -323,6 +324,7 @@ namespace Common.SmartePDSService {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private System.Collections.ObjectModel.ObservableCollection<dbmlWorkFlowActivityView> objdbmlWorkFlowActivityViewField;
         
+        [System.NonSerializedAttribute()]
         private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
@@ -442,6 +444,7 @@ namespace Common.SmartePDSService {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private System.Collections.ObjectModel.ObservableCollection<dbmlWorkFlowActivityView> objdbmlWorkFlowActivityViewField;
         
+        [System.NonSerializedAttribute()]
         private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]

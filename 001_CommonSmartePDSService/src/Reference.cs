@@ -366,6 +366,7 @@ namespace Common.SmartePDSService {
         /// Raised only from the property setters. Deserialization writes the backing fields
         /// directly and never raises it.
         /// </summary>
+        [field: global::System.NonSerializedAttribute()]
         public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         /// <summary>
@@ -451,6 +452,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: global::System.NonSerializedAttribute()]
         public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -709,6 +711,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: global::System.NonSerializedAttribute()]
         public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         /// <summary>
@@ -788,6 +791,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: global::System.NonSerializedAttribute()]
         public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {

@@ -438,6 +438,7 @@ namespace Common.SmartePDSService {
             }
         }
 
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -745,6 +746,7 @@ namespace Common.SmartePDSService {
             }
         }
 
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -828,6 +830,7 @@ namespace Common.SmartePDSService {
             }
         }
 
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {

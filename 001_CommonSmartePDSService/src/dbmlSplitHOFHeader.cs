@@ -817,6 +817,7 @@ namespace Common.SmartePDSService {
             }
         }
 
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
         protected void RaisePropertyChanged(string propertyName) {

@@ -140,6 +140,7 @@ namespace Common.SmartePDSService {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string VoterIdNoField;
         
+        [System.NonSerializedAttribute()]
         private System.ComponentModel.PropertyChangedEventHandler PropertyChangedField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]

@@ -23,6 +23,7 @@ namespace Common.SmartePDSService {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private dbmlStatus objdbmlStatusField;
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
@@ -184,6 +185,7 @@ namespace Common.SmartePDSService {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private int VendorRegistrationIdField;
         
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]

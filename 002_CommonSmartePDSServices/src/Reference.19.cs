@@ -331,6 +331,7 @@ namespace Common.SmartePDSService {
         /// Raised only when a setter actually stores a new value, as judged by the equality checks
         /// in the setters.
         /// </summary>
+        [field: global::System.NonSerializedAttribute()]
         public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         /// <summary>
@@ -724,6 +725,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: global::System.NonSerializedAttribute()]
         public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         /// <summary>

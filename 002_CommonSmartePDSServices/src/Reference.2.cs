@@ -125,6 +125,7 @@ namespace Common.SmartePDSService {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string WeighInstrumentTypeField;
 
+        [System.NonSerializedAttribute()]
         private System.ComponentModel.PropertyChangedEventHandler PropertyChangedField;
 
         [global::System.ComponentModel.BrowsableAttribute(false)]
@@ -698,6 +699,7 @@ namespace Common.SmartePDSService {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private dbmlWorkFlowActivityView[] objdbmlWorkFlowActivityViewField;
 
+        [System.NonSerializedAttribute()]
         private System.ComponentModel.PropertyChangedEventHandler PropertyChangedField;
 
         [global::System.ComponentModel.BrowsableAttribute(false)]
@@ -812,6 +814,7 @@ namespace Common.SmartePDSService {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private dbmlStatus objdbmlStatusField;
 
+        [System.NonSerializedAttribute()]
         private System.ComponentModel.PropertyChangedEventHandler PropertyChangedField;
 
         [global::System.ComponentModel.BrowsableAttribute(false)]

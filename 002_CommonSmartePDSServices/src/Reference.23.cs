@@ -395,6 +395,7 @@ namespace Common.SmartePDSService {
         /// Raised once per effective change with the property name; bindings rely on these names
         /// matching the property names exactly, so rename both together.
         /// </summary>
+        [field: global::System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         /// <summary>
@@ -592,6 +593,7 @@ namespace Common.SmartePDSService {
         /// <summary>
         /// Notifies bindings of each effective change made through a setter.
         /// </summary>
+        [field: global::System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -800,6 +802,7 @@ namespace Common.SmartePDSService {
         /// <summary>
         /// Fires only when a setter stores a new value.
         /// </summary>
+        [field: global::System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {

@@ -42,6 +42,7 @@ namespace Common.SmartePDSService {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private int UpdateIdField;
 
+        [System.NonSerializedAttribute()]
         private System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
 
         [global::System.ComponentModel.BrowsableAttribute(false)]
@@ -249,6 +250,7 @@ namespace Common.SmartePDSService {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private Common.SmartePDSService.dbmlStatus objdbmlStatusField;
         
+        [System.NonSerializedAttribute()]
         private System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
@@ -363,6 +365,7 @@ namespace Common.SmartePDSService {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private Common.SmartePDSService.dbmlStatus objdbmlStatusField;
 
+        [System.NonSerializedAttribute()]
         private System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
 
         [global::System.ComponentModel.BrowsableAttribute(false)]
@@ -474,6 +477,7 @@ namespace Common.SmartePDSService {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private int UpdateIdField;
 
+        [System.NonSerializedAttribute()]
         private System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
 
         [global::System.ComponentModel.BrowsableAttribute(false)]

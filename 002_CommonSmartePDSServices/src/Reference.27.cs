@@ -18,6 +18,7 @@ namespace Common.SmartePDSService {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private Common.SmartePDSService.dbmlStatus objdbmlStatusField;
         
+        [System.NonSerializedAttribute()]
         private System.ComponentModel.PropertyChangedEventHandler PropertyChangedField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
@@ -124,6 +125,7 @@ namespace Common.SmartePDSService {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private System.Nullable<int> UpdateIdField;
         
+        [System.NonSerializedAttribute()]
         private System.ComponentModel.PropertyChangedEventHandler PropertyChangedField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
@@ -290,6 +292,7 @@ namespace Common.SmartePDSService {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private Common.SmartePDSService.dbmlStatus objdbmlStatusField;
         
+        [System.NonSerializedAttribute()]
         private System.ComponentModel.PropertyChangedEventHandler PropertyChangedField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
@@ -414,6 +417,7 @@ namespace Common.SmartePDSService {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private int UpdateIdField;
 
+        [System.NonSerializedAttribute()]
         private System.ComponentModel.PropertyChangedEventHandler PropertyChangedField;
 
         [global::System.ComponentModel.BrowsableAttribute(false)]
@@ -658,6 +662,7 @@ namespace Common.SmartePDSService {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private Common.SmartePDSService.dbmlStatus objdbmlStatusField;
         
+        [System.NonSerializedAttribute()]
         private System.ComponentModel.PropertyChangedEventHandler PropertyChangedField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
@@ -767,6 +772,7 @@ namespace Common.SmartePDSService {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private int UpdateIdField;
         
+        [System.NonSerializedAttribute()]
         private System.ComponentModel.PropertyChangedEventHandler PropertyChangedField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]

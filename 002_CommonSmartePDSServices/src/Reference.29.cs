@@ -99,6 +99,7 @@ namespace Common.SmartePDSService {
         /// strong references to its listeners, so a long-lived record keeps its handlers' targets
         /// alive until they unsubscribe.
         /// </summary>
+        [field: global::System.NonSerializedAttribute()]
         public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -178,6 +179,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: global::System.NonSerializedAttribute()]
         public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -459,6 +461,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: global::System.NonSerializedAttribute()]
         public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -565,6 +568,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: global::System.NonSerializedAttribute()]
         public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -636,6 +640,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: global::System.NonSerializedAttribute()]
         public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -795,6 +800,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: global::System.NonSerializedAttribute()]
         public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {

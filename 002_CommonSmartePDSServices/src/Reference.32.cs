@@ -201,6 +201,7 @@ namespace Common.SmartePDSService {
         /// <summary>
         /// Raised only from the setters of this type; ExtensionData changes raise nothing.
         /// </summary>
+        [field: global::System.NonSerializedAttribute()]
         public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         /// <summary>
@@ -282,6 +283,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: global::System.NonSerializedAttribute()]
         public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         /// <summary>
@@ -354,6 +356,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: global::System.NonSerializedAttribute()]
         public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         /// <summary>
@@ -425,6 +428,7 @@ namespace Common.SmartePDSService {
             }
         }
         
+        [field: global::System.NonSerializedAttribute()]
         public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         /// <summary>

@@ -18,6 +18,7 @@ namespace Common.SmartePDSService {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private Common.SmartePDSService.dbmlStatus objdbmlStatusField;
 
+        [System.NonSerializedAttribute()]
         private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
@@ -165,6 +166,7 @@ namespace Common.SmartePDSService {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string ZZOfficeNameField;
 
+        [System.NonSerializedAttribute()]
         private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
@@ -528,6 +530,7 @@ namespace Common.SmartePDSService {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private Common.SmartePDSService.dbmlStatus objdbmlStatusField;
 
+        [System.NonSerializedAttribute()]
         private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
@@ -665,6 +668,7 @@ namespace Common.SmartePDSService {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private int UpdateIdField;
 
+        [System.NonSerializedAttribute()]
         private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]

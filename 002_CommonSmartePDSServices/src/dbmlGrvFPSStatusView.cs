@@ -74,6 +74,7 @@ namespace Common.SmartePDSService {
         [global::System.Runtime.Serialization.OptionalFieldAttribute()]
         private string ZZWorkFlowNameField;
 
+		[field: global::System.NonSerializedAttribute()]
 		public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
 		protected void RaisePropertyChanged(string propertyName)

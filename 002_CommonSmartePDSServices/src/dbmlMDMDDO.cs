@@ -345,6 +345,7 @@ namespace Common.SmartePDSService {
         /// Bound screens subscribe here. The event is raised with the exact property name, so
         /// renaming a property without changing its string breaks the binding update.
         /// </summary>
+        [field: global::System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {

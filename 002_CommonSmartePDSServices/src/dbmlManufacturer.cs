@@ -232,6 +232,7 @@ namespace Common.SmartePDSService {
         /// Backing delegate for PropertyChanged. It is null while nobody is subscribed, which
         /// RaisePropertyChanged checks for.
         /// </summary>
+        [global::System.NonSerializedAttribute()]
         private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
         
         /// <summary>

@@ -514,6 +514,7 @@ namespace Common.SmartePDSService {
         }
         
         /// <remarks/>
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         /// <remarks/>

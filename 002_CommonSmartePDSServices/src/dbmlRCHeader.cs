@@ -562,6 +562,7 @@ namespace Common.SmartePDSService {
         /// instance has no subscribers and setting members during deserialization raises nothing.
         /// Handlers attach only after the object is handed out.
         /// </summary>
+        [field: global::System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         /// <summary>

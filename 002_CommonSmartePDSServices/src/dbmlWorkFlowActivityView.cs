@@ -656,6 +656,7 @@ namespace Common.SmartePDSService {
         /// Raised synchronously on whichever thread runs the setter. A listener that touches screen
         /// controls runs on that same thread.
         /// </summary>
+        [field: global::System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         /// <summary>
