@@ -1,7 +1,9 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.ComponentModel;
 using System.Runtime.Serialization;
+using System.Runtime.Serialization.Formatters.Binary;
 using System.Xml.Linq;
 using Xunit;
 
@@ -53,6 +55,21 @@ namespace Common.SmartePDSService.Tests
                 {
                     Assert.Equal(p.GetValue(sent.objdbmlBankBranch[i]), p.GetValue(back.objdbmlBankBranch[i]));
                 }
+            }
+        }
+
+        [Fact]
+        public void DataContractsBinarySerializeWhileAListenerIsSubscribed()
+        {
+            int changes = 0;
+            var types = typeof(dbmlBankBranch).Assembly.GetTypes()
+                .Where(t => t.IsSerializable && typeof(INotifyPropertyChanged).IsAssignableFrom(t)).ToList();
+            Assert.Contains(typeof(dbmlREG_KYR_PLUS_INFO), types);
+            foreach (var type in types)
+            {
+                var row = (INotifyPropertyChanged)Activator.CreateInstance(type);
+                row.PropertyChanged += (sender, e) => changes++;
+                new BinaryFormatter().Serialize(new MemoryStream(), row);
             }
         }
     }
