@@ -19,7 +19,7 @@ namespace Common.SmartePDSService {
         private Common.SmartePDSService.dbmlStatus objdbmlStatusField;
         
         [System.NonSerializedAttribute()]
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedField;
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -59,33 +59,33 @@ namespace Common.SmartePDSService {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-                PropertyChanged = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged2;
+                System.ComponentModel.PropertyChangedEventHandler current;
+                current = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
                 do
                 {
-                    PropertyChanged2 = PropertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChanged3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(PropertyChanged2, value)));
-                    PropertyChanged = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, PropertyChanged3, PropertyChanged2);
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
                 }
-                while ((PropertyChanged != PropertyChanged2));
+                while ((current != comparand));
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-                PropertyChanged = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged2;
+                System.ComponentModel.PropertyChangedEventHandler current;
+                current = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
                 do
                 {
-                    PropertyChanged2 = PropertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChanged3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(PropertyChanged2, value)));
-                    PropertyChanged = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, PropertyChanged3, PropertyChanged2);
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
                 }
-                while ((PropertyChanged != PropertyChanged2));
+                while ((current != comparand));
             }
         }
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedField;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -126,7 +126,7 @@ namespace Common.SmartePDSService {
         private System.Nullable<int> UpdateIdField;
         
         [System.NonSerializedAttribute()]
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedField;
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -244,33 +244,33 @@ namespace Common.SmartePDSService {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-                PropertyChanged = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged2;
+                System.ComponentModel.PropertyChangedEventHandler current;
+                current = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
                 do
                 {
-                    PropertyChanged2 = PropertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChanged3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(PropertyChanged2, value)));
-                    PropertyChanged = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, PropertyChanged3, PropertyChanged2);
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
                 }
-                while ((PropertyChanged != PropertyChanged2));
+                while ((current != comparand));
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-                PropertyChanged = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged2;
+                System.ComponentModel.PropertyChangedEventHandler current;
+                current = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
                 do
                 {
-                    PropertyChanged2 = PropertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChanged3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(PropertyChanged2, value)));
-                    PropertyChanged = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, PropertyChanged3, PropertyChanged2);
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
                 }
-                while ((PropertyChanged != PropertyChanged2));
+                while ((current != comparand));
             }
         }
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedField;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -293,7 +293,7 @@ namespace Common.SmartePDSService {
         private Common.SmartePDSService.dbmlStatus objdbmlStatusField;
         
         [System.NonSerializedAttribute()]
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedField;
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -333,33 +333,33 @@ namespace Common.SmartePDSService {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-                PropertyChanged = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged2;
+                System.ComponentModel.PropertyChangedEventHandler current;
+                current = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
                 do
                 {
-                    PropertyChanged2 = PropertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChanged3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(PropertyChanged2, value)));
-                    PropertyChanged = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, PropertyChanged3, PropertyChanged2);
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
                 }
-                while ((PropertyChanged != PropertyChanged2));
+                while ((current != comparand));
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-                PropertyChanged = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged2;
+                System.ComponentModel.PropertyChangedEventHandler current;
+                current = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
                 do
                 {
-                    PropertyChanged2 = PropertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChanged3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(PropertyChanged2, value)));
-                    PropertyChanged = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, PropertyChanged3, PropertyChanged2);
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
                 }
-                while ((PropertyChanged != PropertyChanged2));
+                while ((current != comparand));
             }
         }
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedField;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -418,7 +418,7 @@ namespace Common.SmartePDSService {
         private int UpdateIdField;
 
         [System.NonSerializedAttribute()]
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedField;
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
 
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -614,33 +614,33 @@ namespace Common.SmartePDSService {
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler @PropertyChanged;
-                PropertyChanged = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged2;
+                System.ComponentModel.PropertyChangedEventHandler current;
+                current = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
                 do
                 {
-                    PropertyChanged2 = PropertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChanged3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(PropertyChanged2, value)));
-                    PropertyChanged = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, PropertyChanged3, PropertyChanged2);
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
                 }
-                while ((PropertyChanged != PropertyChanged2));
+                while ((current != comparand));
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler @PropertyChanged;
-                PropertyChanged = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged2;
+                System.ComponentModel.PropertyChangedEventHandler current;
+                current = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
                 do
                 {
-                    PropertyChanged2 = PropertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChanged3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(PropertyChanged2, value)));
-                    PropertyChanged = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, PropertyChanged3, PropertyChanged2);
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
                 }
-                while ((PropertyChanged != PropertyChanged2));
+                while ((current != comparand));
             }
         }
 
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedField;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -663,7 +663,7 @@ namespace Common.SmartePDSService {
         private Common.SmartePDSService.dbmlStatus objdbmlStatusField;
         
         [System.NonSerializedAttribute()]
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedField;
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -703,33 +703,33 @@ namespace Common.SmartePDSService {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-                PropertyChanged = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged2;
+                System.ComponentModel.PropertyChangedEventHandler current;
+                current = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
                 do
                 {
-                    PropertyChanged2 = PropertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChanged3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(PropertyChanged2, value)));
-                    PropertyChanged = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, PropertyChanged3, PropertyChanged2);
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
                 }
-                while ((PropertyChanged != PropertyChanged2));
+                while ((current != comparand));
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-                PropertyChanged = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged2;
+                System.ComponentModel.PropertyChangedEventHandler current;
+                current = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
                 do
                 {
-                    PropertyChanged2 = PropertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChanged3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(PropertyChanged2, value)));
-                    PropertyChanged = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, PropertyChanged3, PropertyChanged2);
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
                 }
-                while ((PropertyChanged != PropertyChanged2));
+                while ((current != comparand));
             }
         }
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedField;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -773,7 +773,7 @@ namespace Common.SmartePDSService {
         private int UpdateIdField;
         
         [System.NonSerializedAttribute()]
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedField;
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -904,33 +904,33 @@ namespace Common.SmartePDSService {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-                PropertyChanged = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged2;
+                System.ComponentModel.PropertyChangedEventHandler current;
+                current = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
                 do
                 {
-                    PropertyChanged2 = PropertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChanged3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(PropertyChanged2, value)));
-                    PropertyChanged = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, PropertyChanged3, PropertyChanged2);
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
                 }
-                while ((PropertyChanged != PropertyChanged2));
+                while ((current != comparand));
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-                PropertyChanged = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged2;
+                System.ComponentModel.PropertyChangedEventHandler current;
+                current = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
                 do
                 {
-                    PropertyChanged2 = PropertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChanged3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(PropertyChanged2, value)));
-                    PropertyChanged = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, PropertyChanged3, PropertyChanged2);
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
                 }
-                while ((PropertyChanged != PropertyChanged2));
+                while ((current != comparand));
             }
         }
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedField;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }

@@ -71,7 +71,7 @@ namespace Common.SmartePDSService {
         private string ZZSchemeTypeField;
 
         [System.NonSerializedAttribute()]
-        private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
 
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -358,27 +358,27 @@ namespace Common.SmartePDSService {
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler prevHandler;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
                 do {
-                    prevHandler = handler;
-                    System.ComponentModel.PropertyChangedEventHandler newHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(prevHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, newHandler, prevHandler);
-                } while ((handler != prevHandler));
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
+                } while ((current != comparand));
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler prevHandler;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
                 do {
-                    prevHandler = handler;
-                    System.ComponentModel.PropertyChangedEventHandler newHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(prevHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, newHandler, prevHandler);
-                } while ((handler != prevHandler));
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
+                } while ((current != comparand));
             }
         }
 
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChanged;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -409,7 +409,7 @@ namespace Common.SmartePDSService {
         private Common.SmartePDSService.dbmlWorkFlowActivityView[] objdbmlWorkFlowActivityViewField;
 
         [System.NonSerializedAttribute()]
-        private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
 
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -488,27 +488,27 @@ namespace Common.SmartePDSService {
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler prevHandler;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
                 do {
-                    prevHandler = handler;
-                    System.ComponentModel.PropertyChangedEventHandler newHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(prevHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, newHandler, prevHandler);
-                } while ((handler != prevHandler));
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
+                } while ((current != comparand));
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler prevHandler;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
                 do {
-                    prevHandler = handler;
-                    System.ComponentModel.PropertyChangedEventHandler newHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(prevHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, newHandler, prevHandler);
-                } while ((handler != prevHandler));
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
+                } while ((current != comparand));
             }
         }
 
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChanged;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -605,7 +605,7 @@ namespace Common.SmartePDSService {
         private int VendorRegistrationIdField;
 
         [System.NonSerializedAttribute()]
-        private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
 
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -970,27 +970,27 @@ namespace Common.SmartePDSService {
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler prevHandler;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
                 do {
-                    prevHandler = handler;
-                    System.ComponentModel.PropertyChangedEventHandler newHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(prevHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, newHandler, prevHandler);
-                } while ((handler != prevHandler));
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
+                } while ((current != comparand));
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler prevHandler;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
                 do {
-                    prevHandler = handler;
-                    System.ComponentModel.PropertyChangedEventHandler newHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(prevHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, newHandler, prevHandler);
-                } while ((handler != prevHandler));
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
+                } while ((current != comparand));
             }
         }
 
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChanged;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }

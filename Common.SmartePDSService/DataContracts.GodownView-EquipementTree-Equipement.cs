@@ -19,7 +19,7 @@ namespace Common.SmartePDSService {
         private Common.SmartePDSService.dbmlStatus objdbmlStatusField;
 
         [System.NonSerializedAttribute()]
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -59,29 +59,29 @@ namespace Common.SmartePDSService {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent2 = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent3;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
                 do {
-                    PropertyChangedEvent3 = PropertyChangedEvent2;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent4 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(PropertyChangedEvent3, value)));
-                    PropertyChangedEvent2 = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, PropertyChangedEvent4, PropertyChangedEvent3);
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
                 }
-                    while ((PropertyChangedEvent2 != PropertyChangedEvent3));
+                    while ((current != comparand));
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent2 = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent3;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
                 do {
-                    PropertyChangedEvent3 = PropertyChangedEvent2;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent4 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(PropertyChangedEvent3, value)));
-                    PropertyChangedEvent2 = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, PropertyChangedEvent4, PropertyChangedEvent3);
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
                 }
-                    while ((PropertyChangedEvent2 != PropertyChangedEvent3));
+                    while ((current != comparand));
             }
         }
 
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -167,7 +167,7 @@ namespace Common.SmartePDSService {
         private string ZZOfficeNameField;
 
         [System.NonSerializedAttribute()]
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -480,29 +480,29 @@ namespace Common.SmartePDSService {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent2 = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent3;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
                 do {
-                    PropertyChangedEvent3 = PropertyChangedEvent2;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent4 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(PropertyChangedEvent3, value)));
-                    PropertyChangedEvent2 = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, PropertyChangedEvent4, PropertyChangedEvent3);
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
                 }
-                    while ((PropertyChangedEvent2 != PropertyChangedEvent3));
+                    while ((current != comparand));
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent2 = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent3;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
                 do {
-                    PropertyChangedEvent3 = PropertyChangedEvent2;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent4 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(PropertyChangedEvent3, value)));
-                    PropertyChangedEvent2 = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, PropertyChangedEvent4, PropertyChangedEvent3);
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
                 }
-                    while ((PropertyChangedEvent2 != PropertyChangedEvent3));
+                    while ((current != comparand));
             }
         }
 
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -531,7 +531,7 @@ namespace Common.SmartePDSService {
         private Common.SmartePDSService.dbmlStatus objdbmlStatusField;
 
         [System.NonSerializedAttribute()]
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -597,29 +597,29 @@ namespace Common.SmartePDSService {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent2 = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent3;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
                 do {
-                    PropertyChangedEvent3 = PropertyChangedEvent2;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent4 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(PropertyChangedEvent3, value)));
-                    PropertyChangedEvent2 = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, PropertyChangedEvent4, PropertyChangedEvent3);
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
                 }
-                    while ((PropertyChangedEvent2 != PropertyChangedEvent3));
+                    while ((current != comparand));
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent2 = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent3;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
                 do {
-                    PropertyChangedEvent3 = PropertyChangedEvent2;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent4 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(PropertyChangedEvent3, value)));
-                    PropertyChangedEvent2 = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, PropertyChangedEvent4, PropertyChangedEvent3);
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
                 }
-                    while ((PropertyChangedEvent2 != PropertyChangedEvent3));
+                    while ((current != comparand));
             }
         }
 
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -669,7 +669,7 @@ namespace Common.SmartePDSService {
         private int UpdateIdField;
 
         [System.NonSerializedAttribute()]
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -826,29 +826,29 @@ namespace Common.SmartePDSService {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent2 = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent3;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
                 do {
-                    PropertyChangedEvent3 = PropertyChangedEvent2;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent4 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(PropertyChangedEvent3, value)));
-                    PropertyChangedEvent2 = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, PropertyChangedEvent4, PropertyChangedEvent3);
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
                 }
-                    while ((PropertyChangedEvent2 != PropertyChangedEvent3));
+                    while ((current != comparand));
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent2 = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent3;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
                 do {
-                    PropertyChangedEvent3 = PropertyChangedEvent2;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent4 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(PropertyChangedEvent3, value)));
-                    PropertyChangedEvent2 = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, PropertyChangedEvent4, PropertyChangedEvent3);
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
                 }
-                    while ((PropertyChangedEvent2 != PropertyChangedEvent3));
+                    while ((current != comparand));
             }
         }
 
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }

@@ -114,7 +114,7 @@ namespace Common.SmartePDSService {
         private System.Nullable<int> VillageWardIdField;
 
         [System.NonSerializedAttribute()]
-        private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
 
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -583,29 +583,29 @@ namespace Common.SmartePDSService {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler original;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
                 do {
-                    original = propertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(original, value)));
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, updated, original);
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
                 }
-                while ((object)propertyChanged != (object)original);
+                while ((object)current != (object)comparand);
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler original;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
                 do {
-                    original = propertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(original, value)));
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, updated, original);
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
                 }
-                while ((object)propertyChanged != (object)original);
+                while ((object)current != (object)comparand);
             }
         }
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChanged;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -660,7 +660,7 @@ namespace Common.SmartePDSService {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private System.DateTime ValidityDateField;
         [System.NonSerializedAttribute()]
-        private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
 
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -843,29 +843,29 @@ namespace Common.SmartePDSService {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler original;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
                 do {
-                    original = propertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(original, value)));
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, updated, original);
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
                 }
-                while ((object)propertyChanged != (object)original);
+                while ((object)current != (object)comparand);
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler original;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
                 do {
-                    original = propertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(original, value)));
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, updated, original);
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
                 }
-                while ((object)propertyChanged != (object)original);
+                while ((object)current != (object)comparand);
             }
         }
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChanged;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -887,7 +887,7 @@ namespace Common.SmartePDSService {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private dbmlStatus objdbmlStatusField;
         [System.NonSerializedAttribute()]
-        private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
 
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -927,29 +927,29 @@ namespace Common.SmartePDSService {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler original;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
                 do {
-                    original = propertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(original, value)));
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, updated, original);
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
                 }
-                while ((object)propertyChanged != (object)original);
+                while ((object)current != (object)comparand);
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler original;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
                 do {
-                    original = propertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(original, value)));
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, updated, original);
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
                 }
-                while ((object)propertyChanged != (object)original);
+                while ((object)current != (object)comparand);
             }
         }
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChanged;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -972,7 +972,7 @@ namespace Common.SmartePDSService {
         private dbmlStatus objdbmlStatusField;
 
         [System.NonSerializedAttribute()]
-        private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
 
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -1012,29 +1012,29 @@ namespace Common.SmartePDSService {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler original;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
                 do {
-                    original = propertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(original, value)));
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, updated, original);
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
                 }
-                while ((object)propertyChanged != (object)original);
+                while ((object)current != (object)comparand);
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler original;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
                 do {
-                    original = propertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(original, value)));
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, updated, original);
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
                 }
-                while ((object)propertyChanged != (object)original);
+                while ((object)current != (object)comparand);
             }
         }
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChanged;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }

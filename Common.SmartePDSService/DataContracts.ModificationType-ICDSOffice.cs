@@ -55,22 +55,22 @@ namespace Common.SmartePDSService {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged1 = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
                 do {
-                    PropertyChanged = propertyChanged1;
-                    System.ComponentModel.PropertyChangedEventHandler propertyChanged2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(PropertyChanged, value);
-                    propertyChanged1 = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, propertyChanged2, PropertyChanged);
-                } while ((object)propertyChanged1 != (object)PropertyChanged);
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(comparand, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
+                } while ((object)current != (object)comparand);
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged1 = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
                 do {
-                    PropertyChanged = propertyChanged1;
-                    System.ComponentModel.PropertyChangedEventHandler propertyChanged2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(PropertyChanged, value);
-                    propertyChanged1 = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, propertyChanged2, PropertyChanged);
-                } while ((object)propertyChanged1 != (object)PropertyChanged);
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(comparand, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
+                } while ((object)current != (object)comparand);
             }
         }
         
@@ -234,22 +234,22 @@ namespace Common.SmartePDSService {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged1 = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
                 do {
-                    PropertyChanged = propertyChanged1;
-                    System.ComponentModel.PropertyChangedEventHandler propertyChanged2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(PropertyChanged, value);
-                    propertyChanged1 = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, propertyChanged2, PropertyChanged);
-                } while ((object)propertyChanged1 != (object)PropertyChanged);
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(comparand, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
+                } while ((object)current != (object)comparand);
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged1 = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
                 do {
-                    PropertyChanged = propertyChanged1;
-                    System.ComponentModel.PropertyChangedEventHandler propertyChanged2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(PropertyChanged, value);
-                    propertyChanged1 = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, propertyChanged2, PropertyChanged);
-                } while ((object)propertyChanged1 != (object)PropertyChanged);
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(comparand, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
+                } while ((object)current != (object)comparand);
             }
         }
         
@@ -317,22 +317,22 @@ namespace Common.SmartePDSService {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged1 = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
                 do {
-                    PropertyChanged = propertyChanged1;
-                    System.ComponentModel.PropertyChangedEventHandler propertyChanged2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(PropertyChanged, value);
-                    propertyChanged1 = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, propertyChanged2, PropertyChanged);
-                } while ((object)propertyChanged1 != (object)PropertyChanged);
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(comparand, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
+                } while ((object)current != (object)comparand);
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged1 = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
                 do {
-                    PropertyChanged = propertyChanged1;
-                    System.ComponentModel.PropertyChangedEventHandler propertyChanged2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(PropertyChanged, value);
-                    propertyChanged1 = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, propertyChanged2, PropertyChanged);
-                } while ((object)propertyChanged1 != (object)PropertyChanged);
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(comparand, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
+                } while ((object)current != (object)comparand);
             }
         }
         

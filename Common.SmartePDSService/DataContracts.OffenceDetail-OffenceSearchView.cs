@@ -155,26 +155,26 @@ namespace Common.SmartePDSService {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-                PropertyChanged = this.propertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged2;
+                System.ComponentModel.PropertyChangedEventHandler current;
+                current = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
                 do {
-                    PropertyChanged2 = PropertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChanged3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(PropertyChanged2, value)));
-                    PropertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, PropertyChanged3, PropertyChanged2);
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
                 }
-                    while ((PropertyChanged != PropertyChanged2));
+                    while ((current != comparand));
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-                PropertyChanged = this.propertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged2;
+                System.ComponentModel.PropertyChangedEventHandler current;
+                current = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
                 do {
-                    PropertyChanged2 = PropertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChanged3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(PropertyChanged2, value)));
-                    PropertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, PropertyChanged3, PropertyChanged2);
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
                 }
-                    while ((PropertyChanged != PropertyChanged2));
+                    while ((current != comparand));
             }
         }
         
@@ -242,26 +242,26 @@ namespace Common.SmartePDSService {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-                PropertyChanged = this.propertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged2;
+                System.ComponentModel.PropertyChangedEventHandler current;
+                current = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
                 do {
-                    PropertyChanged2 = PropertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChanged3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(PropertyChanged2, value)));
-                    PropertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, PropertyChanged3, PropertyChanged2);
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
                 }
-                    while ((PropertyChanged != PropertyChanged2));
+                    while ((current != comparand));
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-                PropertyChanged = this.propertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged2;
+                System.ComponentModel.PropertyChangedEventHandler current;
+                current = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
                 do {
-                    PropertyChanged2 = PropertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChanged3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(PropertyChanged2, value)));
-                    PropertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, PropertyChanged3, PropertyChanged2);
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
                 }
-                    while ((PropertyChanged != PropertyChanged2));
+                    while ((current != comparand));
             }
         }
         
@@ -489,26 +489,26 @@ namespace Common.SmartePDSService {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-                PropertyChanged = this.propertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged2;
+                System.ComponentModel.PropertyChangedEventHandler current;
+                current = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
                 do {
-                    PropertyChanged2 = PropertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChanged3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(PropertyChanged2, value)));
-                    PropertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, PropertyChanged3, PropertyChanged2);
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
                 }
-                    while ((PropertyChanged != PropertyChanged2));
+                    while ((current != comparand));
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-                PropertyChanged = this.propertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged2;
+                System.ComponentModel.PropertyChangedEventHandler current;
+                current = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
                 do {
-                    PropertyChanged2 = PropertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChanged3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(PropertyChanged2, value)));
-                    PropertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, PropertyChanged3, PropertyChanged2);
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
                 }
-                    while ((PropertyChanged != PropertyChanged2));
+                    while ((current != comparand));
             }
         }
         

@@ -15,7 +15,7 @@ namespace Common.SmartePDSService {
         private dbmlStatus objdbmlStatusField;
 
         [System.NonSerializedAttribute()]
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
 
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -55,29 +55,29 @@ namespace Common.SmartePDSService {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventHandler = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventHandler2;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
                 do {
-                    PropertyChangedEventHandler2 = PropertyChangedEventHandler;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(PropertyChangedEventHandler2, value);
-                    PropertyChangedEventHandler = global::System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChangedEvent, value2, PropertyChangedEventHandler2);
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(comparand, value);
+                    current = global::System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.propertyChangedField, updated, comparand);
                 }
-                while ((object)PropertyChangedEventHandler != PropertyChangedEventHandler2);
+                while ((object)current != comparand);
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventHandler = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventHandler2;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
                 do {
-                    PropertyChangedEventHandler2 = PropertyChangedEventHandler;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(PropertyChangedEventHandler2, value);
-                    PropertyChangedEventHandler = global::System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChangedEvent, value2, PropertyChangedEventHandler2);
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(comparand, value);
+                    current = global::System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.propertyChangedField, updated, comparand);
                 }
-                while ((object)PropertyChangedEventHandler != PropertyChangedEventHandler2);
+                while ((object)current != comparand);
             }
         }
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -139,7 +139,7 @@ namespace Common.SmartePDSService {
         private string ZZWorkFlowNameField;
 
         [System.NonSerializedAttribute()]
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
 
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -348,29 +348,29 @@ namespace Common.SmartePDSService {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventHandler = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventHandler2;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
                 do {
-                    PropertyChangedEventHandler2 = PropertyChangedEventHandler;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(PropertyChangedEventHandler2, value);
-                    PropertyChangedEventHandler = global::System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChangedEvent, value2, PropertyChangedEventHandler2);
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(comparand, value);
+                    current = global::System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.propertyChangedField, updated, comparand);
                 }
-                while ((object)PropertyChangedEventHandler != PropertyChangedEventHandler2);
+                while ((object)current != comparand);
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventHandler = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventHandler2;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
                 do {
-                    PropertyChangedEventHandler2 = PropertyChangedEventHandler;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(PropertyChangedEventHandler2, value);
-                    PropertyChangedEventHandler = global::System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChangedEvent, value2, PropertyChangedEventHandler2);
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(comparand, value);
+                    current = global::System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.propertyChangedField, updated, comparand);
                 }
-                while ((object)PropertyChangedEventHandler != PropertyChangedEventHandler2);
+                while ((object)current != comparand);
             }
         }
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -402,7 +402,7 @@ namespace Common.SmartePDSService {
         private System.Collections.ObjectModel.ObservableCollection<dbmlWorkFlowActivityView> objdbmlWorkFlowActivityViewField;
 
         [System.NonSerializedAttribute()]
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
 
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -481,29 +481,29 @@ namespace Common.SmartePDSService {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventHandler = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventHandler2;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
                 do {
-                    PropertyChangedEventHandler2 = PropertyChangedEventHandler;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(PropertyChangedEventHandler2, value);
-                    PropertyChangedEventHandler = global::System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChangedEvent, value2, PropertyChangedEventHandler2);
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(comparand, value);
+                    current = global::System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.propertyChangedField, updated, comparand);
                 }
-                while ((object)PropertyChangedEventHandler != PropertyChangedEventHandler2);
+                while ((object)current != comparand);
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventHandler = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventHandler2;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
                 do {
-                    PropertyChangedEventHandler2 = PropertyChangedEventHandler;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(PropertyChangedEventHandler2, value);
-                    PropertyChangedEventHandler = global::System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChangedEvent, value2, PropertyChangedEventHandler2);
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(comparand, value);
+                    current = global::System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.propertyChangedField, updated, comparand);
                 }
-                while ((object)PropertyChangedEventHandler != PropertyChangedEventHandler2);
+                while ((object)current != comparand);
             }
         }
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }

@@ -58,7 +58,7 @@ namespace Common.SmartePDSService {
         private int VendorIdField;
         
         [System.NonSerializedAttribute()]
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedE;
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -279,29 +279,29 @@ namespace Common.SmartePDSService {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedE2;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedE1 = this.PropertyChangedE;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
                 do {
-                    PropertyChangedE2 = PropertyChangedE1;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChangedE3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(PropertyChangedE2, value)));
-                    PropertyChangedE1 = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedE, PropertyChangedE3, PropertyChangedE2);
-                } while ((PropertyChangedE1 != PropertyChangedE2));
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
+                } while ((current != comparand));
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedE2;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedE1 = this.PropertyChangedE;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
                 do {
-                    PropertyChangedE2 = PropertyChangedE1;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChangedE3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(PropertyChangedE2, value)));
-                    PropertyChangedE1 = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedE, PropertyChangedE3, PropertyChangedE2);
-                } while ((PropertyChangedE1 != PropertyChangedE2));
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
+                } while ((current != comparand));
             }
         }
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler PropertyChangedE1 = this.PropertyChangedE;
-            if ((PropertyChangedE1 != null)) {
-                PropertyChangedE1(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
         }
     }
@@ -364,7 +364,7 @@ namespace Common.SmartePDSService {
         private int UOMIdField;
 
         [System.NonSerializedAttribute()]
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedE;
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -585,29 +585,29 @@ namespace Common.SmartePDSService {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedE2;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedE1 = this.PropertyChangedE;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
                 do {
-                    PropertyChangedE2 = PropertyChangedE1;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChangedE3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(PropertyChangedE2, value)));
-                    PropertyChangedE1 = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedE, PropertyChangedE3, PropertyChangedE2);
-                } while ((PropertyChangedE1 != PropertyChangedE2));
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
+                } while ((current != comparand));
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedE2;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedE1 = this.PropertyChangedE;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
                 do {
-                    PropertyChangedE2 = PropertyChangedE1;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChangedE3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(PropertyChangedE2, value)));
-                    PropertyChangedE1 = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedE, PropertyChangedE3, PropertyChangedE2);
-                } while ((PropertyChangedE1 != PropertyChangedE2));
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
+                } while ((current != comparand));
             }
         }
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler PropertyChangedE1 = this.PropertyChangedE;
-            if ((PropertyChangedE1 != null)) {
-                PropertyChangedE1(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
         }
     }
@@ -631,7 +631,7 @@ namespace Common.SmartePDSService {
         private Common.SmartePDSService.dbmlStatus objdbmlStatusField;
         
         [System.NonSerializedAttribute()]
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedE;
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -683,29 +683,29 @@ namespace Common.SmartePDSService {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedE2;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedE1 = this.PropertyChangedE;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
                 do {
-                    PropertyChangedE2 = PropertyChangedE1;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChangedE3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(PropertyChangedE2, value)));
-                    PropertyChangedE1 = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedE, PropertyChangedE3, PropertyChangedE2);
-                } while ((PropertyChangedE1 != PropertyChangedE2));
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
+                } while ((current != comparand));
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedE2;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedE1 = this.PropertyChangedE;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
                 do {
-                    PropertyChangedE2 = PropertyChangedE1;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChangedE3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(PropertyChangedE2, value)));
-                    PropertyChangedE1 = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedE, PropertyChangedE3, PropertyChangedE2);
-                } while ((PropertyChangedE1 != PropertyChangedE2));
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
+                } while ((current != comparand));
             }
         }
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler PropertyChangedE1 = this.PropertyChangedE;
-            if ((PropertyChangedE1 != null)) {
-                PropertyChangedE1(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
         }
     }
@@ -741,7 +741,7 @@ namespace Common.SmartePDSService {
         private Common.SmartePDSService.dbmlWorkFlowActivityView[] objdbmlWorkFlowActivityViewField;
         
         [System.NonSerializedAttribute()]
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedE;
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -845,29 +845,29 @@ namespace Common.SmartePDSService {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedE2;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedE1 = this.PropertyChangedE;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
                 do {
-                    PropertyChangedE2 = PropertyChangedE1;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChangedE3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(PropertyChangedE2, value)));
-                    PropertyChangedE1 = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedE, PropertyChangedE3, PropertyChangedE2);
-                } while ((PropertyChangedE1 != PropertyChangedE2));
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
+                } while ((current != comparand));
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedE2;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedE1 = this.PropertyChangedE;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
                 do {
-                    PropertyChangedE2 = PropertyChangedE1;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChangedE3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(PropertyChangedE2, value)));
-                    PropertyChangedE1 = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedE, PropertyChangedE3, PropertyChangedE2);
-                } while ((PropertyChangedE1 != PropertyChangedE2));
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
+                } while ((current != comparand));
             }
         }
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler PropertyChangedE1 = this.PropertyChangedE;
-            if ((PropertyChangedE1 != null)) {
-                PropertyChangedE1(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
         }
     }

@@ -204,24 +204,24 @@ namespace Common.SmartePDSService {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler inHandler;
-                System.ComponentModel.PropertyChangedEventHandler outHandler;
-                outHandler = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
+                System.ComponentModel.PropertyChangedEventHandler current;
+                current = this.propertyChangedField;
                 do {
-                    inHandler = outHandler;
-                    System.ComponentModel.PropertyChangedEventHandler newHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(inHandler, value)));
-                    outHandler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, newHandler, inHandler);
-                } while ((object.ReferenceEquals(outHandler, inHandler) != true));
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
+                } while ((object.ReferenceEquals(current, comparand) != true));
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler inHandler;
-                System.ComponentModel.PropertyChangedEventHandler outHandler;
-                outHandler = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
+                System.ComponentModel.PropertyChangedEventHandler current;
+                current = this.propertyChangedField;
                 do {
-                    inHandler = outHandler;
-                    System.ComponentModel.PropertyChangedEventHandler newHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(inHandler, value)));
-                    outHandler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, newHandler, inHandler);
-                } while ((object.ReferenceEquals(outHandler, inHandler) != true));
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
+                } while ((object.ReferenceEquals(current, comparand) != true));
             }
         }
         
@@ -290,24 +290,24 @@ namespace Common.SmartePDSService {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler inHandler;
-                System.ComponentModel.PropertyChangedEventHandler outHandler;
-                outHandler = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
+                System.ComponentModel.PropertyChangedEventHandler current;
+                current = this.propertyChangedField;
                 do {
-                    inHandler = outHandler;
-                    System.ComponentModel.PropertyChangedEventHandler newHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(inHandler, value)));
-                    outHandler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, newHandler, inHandler);
-                } while ((object.ReferenceEquals(outHandler, inHandler) != true));
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
+                } while ((object.ReferenceEquals(current, comparand) != true));
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler inHandler;
-                System.ComponentModel.PropertyChangedEventHandler outHandler;
-                outHandler = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
+                System.ComponentModel.PropertyChangedEventHandler current;
+                current = this.propertyChangedField;
                 do {
-                    inHandler = outHandler;
-                    System.ComponentModel.PropertyChangedEventHandler newHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(inHandler, value)));
-                    outHandler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, newHandler, inHandler);
-                } while ((object.ReferenceEquals(outHandler, inHandler) != true));
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
+                } while ((object.ReferenceEquals(current, comparand) != true));
             }
         }
         
@@ -440,24 +440,24 @@ namespace Common.SmartePDSService {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler inHandler;
-                System.ComponentModel.PropertyChangedEventHandler outHandler;
-                outHandler = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
+                System.ComponentModel.PropertyChangedEventHandler current;
+                current = this.propertyChangedField;
                 do {
-                    inHandler = outHandler;
-                    System.ComponentModel.PropertyChangedEventHandler newHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(inHandler, value)));
-                    outHandler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, newHandler, inHandler);
-                } while ((object.ReferenceEquals(outHandler, inHandler) != true));
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
+                } while ((object.ReferenceEquals(current, comparand) != true));
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler inHandler;
-                System.ComponentModel.PropertyChangedEventHandler outHandler;
-                outHandler = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
+                System.ComponentModel.PropertyChangedEventHandler current;
+                current = this.propertyChangedField;
                 do {
-                    inHandler = outHandler;
-                    System.ComponentModel.PropertyChangedEventHandler newHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(inHandler, value)));
-                    outHandler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, newHandler, inHandler);
-                } while ((object.ReferenceEquals(outHandler, inHandler) != true));
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
+                } while ((object.ReferenceEquals(current, comparand) != true));
             }
         }
         
@@ -526,24 +526,24 @@ namespace Common.SmartePDSService {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler inHandler;
-                System.ComponentModel.PropertyChangedEventHandler outHandler;
-                outHandler = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
+                System.ComponentModel.PropertyChangedEventHandler current;
+                current = this.propertyChangedField;
                 do {
-                    inHandler = outHandler;
-                    System.ComponentModel.PropertyChangedEventHandler newHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(inHandler, value)));
-                    outHandler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, newHandler, inHandler);
-                } while ((object.ReferenceEquals(outHandler, inHandler) != true));
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
+                } while ((object.ReferenceEquals(current, comparand) != true));
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler inHandler;
-                System.ComponentModel.PropertyChangedEventHandler outHandler;
-                outHandler = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
+                System.ComponentModel.PropertyChangedEventHandler current;
+                current = this.propertyChangedField;
                 do {
-                    inHandler = outHandler;
-                    System.ComponentModel.PropertyChangedEventHandler newHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(inHandler, value)));
-                    outHandler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, newHandler, inHandler);
-                } while ((object.ReferenceEquals(outHandler, inHandler) != true));
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
+                } while ((object.ReferenceEquals(current, comparand) != true));
             }
         }
         
@@ -772,24 +772,24 @@ namespace Common.SmartePDSService {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler inHandler;
-                System.ComponentModel.PropertyChangedEventHandler outHandler;
-                outHandler = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
+                System.ComponentModel.PropertyChangedEventHandler current;
+                current = this.propertyChangedField;
                 do {
-                    inHandler = outHandler;
-                    System.ComponentModel.PropertyChangedEventHandler newHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(inHandler, value)));
-                    outHandler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, newHandler, inHandler);
-                } while ((object.ReferenceEquals(outHandler, inHandler) != true));
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
+                } while ((object.ReferenceEquals(current, comparand) != true));
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler inHandler;
-                System.ComponentModel.PropertyChangedEventHandler outHandler;
-                outHandler = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
+                System.ComponentModel.PropertyChangedEventHandler current;
+                current = this.propertyChangedField;
                 do {
-                    inHandler = outHandler;
-                    System.ComponentModel.PropertyChangedEventHandler newHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(inHandler, value)));
-                    outHandler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, newHandler, inHandler);
-                } while ((object.ReferenceEquals(outHandler, inHandler) != true));
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
+                } while ((object.ReferenceEquals(current, comparand) != true));
             }
         }
         
@@ -986,24 +986,24 @@ namespace Common.SmartePDSService {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler inHandler;
-                System.ComponentModel.PropertyChangedEventHandler outHandler;
-                outHandler = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
+                System.ComponentModel.PropertyChangedEventHandler current;
+                current = this.propertyChangedField;
                 do {
-                    inHandler = outHandler;
-                    System.ComponentModel.PropertyChangedEventHandler newHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(inHandler, value)));
-                    outHandler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, newHandler, inHandler);
-                } while ((object.ReferenceEquals(outHandler, inHandler) != true));
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
+                } while ((object.ReferenceEquals(current, comparand) != true));
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler inHandler;
-                System.ComponentModel.PropertyChangedEventHandler outHandler;
-                outHandler = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
+                System.ComponentModel.PropertyChangedEventHandler current;
+                current = this.propertyChangedField;
                 do {
-                    inHandler = outHandler;
-                    System.ComponentModel.PropertyChangedEventHandler newHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(inHandler, value)));
-                    outHandler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, newHandler, inHandler);
-                } while ((object.ReferenceEquals(outHandler, inHandler) != true));
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
+                } while ((object.ReferenceEquals(current, comparand) != true));
             }
         }
         

@@ -57,7 +57,7 @@ namespace Common.SmartePDSService {
         private System.Nullable<int> WMUniqueIdField;
         
         [System.NonSerializedAttribute()]
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -279,27 +279,27 @@ namespace Common.SmartePDSService {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
                 do {
-                    propertyChanged2 = propertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler propertyChanged3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(propertyChanged2, value)));
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, propertyChanged3, propertyChanged2);
-                } while ((object.ReferenceEquals(propertyChanged, propertyChanged2) != true));
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
+                } while ((object.ReferenceEquals(current, comparand) != true));
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
                 do {
-                    propertyChanged2 = propertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler propertyChanged3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(propertyChanged2, value)));
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, propertyChanged3, propertyChanged2);
-                } while ((object.ReferenceEquals(propertyChanged, propertyChanged2) != true));
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
+                } while ((object.ReferenceEquals(current, comparand) != true));
             }
         }
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -325,7 +325,7 @@ namespace Common.SmartePDSService {
         private System.Collections.ObjectModel.ObservableCollection<dbmlWorkFlowActivityView> objdbmlWorkFlowActivityViewField;
         
         [System.NonSerializedAttribute()]
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -378,27 +378,27 @@ namespace Common.SmartePDSService {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
                 do {
-                    propertyChanged2 = propertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler propertyChanged3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(propertyChanged2, value)));
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, propertyChanged3, propertyChanged2);
-                } while ((object.ReferenceEquals(propertyChanged, propertyChanged2) != true));
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
+                } while ((object.ReferenceEquals(current, comparand) != true));
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
                 do {
-                    propertyChanged2 = propertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler propertyChanged3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(propertyChanged2, value)));
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, propertyChanged3, propertyChanged2);
-                } while ((object.ReferenceEquals(propertyChanged, propertyChanged2) != true));
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
+                } while ((object.ReferenceEquals(current, comparand) != true));
             }
         }
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -445,7 +445,7 @@ namespace Common.SmartePDSService {
         private System.Collections.ObjectModel.ObservableCollection<dbmlWorkFlowActivityView> objdbmlWorkFlowActivityViewField;
         
         [System.NonSerializedAttribute()]
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -588,27 +588,27 @@ namespace Common.SmartePDSService {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
                 do {
-                    propertyChanged2 = propertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler propertyChanged3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(propertyChanged2, value)));
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, propertyChanged3, propertyChanged2);
-                } while ((object.ReferenceEquals(propertyChanged, propertyChanged2) != true));
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
+                } while ((object.ReferenceEquals(current, comparand) != true));
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
                 do {
-                    propertyChanged2 = propertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler propertyChanged3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(propertyChanged2, value)));
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, propertyChanged3, propertyChanged2);
-                } while ((object.ReferenceEquals(propertyChanged, propertyChanged2) != true));
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
+                } while ((object.ReferenceEquals(current, comparand) != true));
             }
         }
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }

@@ -126,7 +126,7 @@ namespace Common.SmartePDSService {
         private string WeighInstrumentTypeField;
 
         [System.NonSerializedAttribute()]
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedField;
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
 
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -648,32 +648,32 @@ namespace Common.SmartePDSService {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedHandler = this.PropertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
 
-                System.ComponentModel.PropertyChangedEventHandler previousHandler;
-                System.ComponentModel.PropertyChangedEventHandler updatedHandler;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
+                System.ComponentModel.PropertyChangedEventHandler updated;
                 do {
-                    previousHandler = PropertyChangedHandler;
-                    updatedHandler = (System.ComponentModel.PropertyChangedEventHandler) System.Delegate.Combine(previousHandler, value);
-                    PropertyChangedHandler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, updatedHandler, previousHandler);
-                } while ((PropertyChangedHandler != previousHandler));
+                    comparand = current;
+                    updated = (System.ComponentModel.PropertyChangedEventHandler) System.Delegate.Combine(comparand, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
+                } while ((current != comparand));
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedHandler = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler previousHandler;
-                System.ComponentModel.PropertyChangedEventHandler updatedHandler;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
+                System.ComponentModel.PropertyChangedEventHandler updated;
                 do {
-                    previousHandler = PropertyChangedHandler;
-                    updatedHandler = (System.ComponentModel.PropertyChangedEventHandler) System.Delegate.Remove(previousHandler, value);
-                    PropertyChangedHandler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, updatedHandler, previousHandler);
-                } while ((PropertyChangedHandler != previousHandler));
+                    comparand = current;
+                    updated = (System.ComponentModel.PropertyChangedEventHandler) System.Delegate.Remove(comparand, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
+                } while ((current != comparand));
             }
         }
 
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler PropertyChangedHandler = this.PropertyChangedField;
-            if ((PropertyChangedHandler != null)) {
-                PropertyChangedHandler(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
         }
     }
@@ -700,7 +700,7 @@ namespace Common.SmartePDSService {
         private dbmlWorkFlowActivityView[] objdbmlWorkFlowActivityViewField;
 
         [System.NonSerializedAttribute()]
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedField;
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
 
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -766,32 +766,32 @@ namespace Common.SmartePDSService {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedHandler = this.PropertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
 
-                System.ComponentModel.PropertyChangedEventHandler previousHandler;
-                System.ComponentModel.PropertyChangedEventHandler updatedHandler;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
+                System.ComponentModel.PropertyChangedEventHandler updated;
                 do {
-                    previousHandler = PropertyChangedHandler;
-                    updatedHandler = (System.ComponentModel.PropertyChangedEventHandler) System.Delegate.Combine(previousHandler, value);
-                    PropertyChangedHandler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, updatedHandler, previousHandler);
-                } while ((PropertyChangedHandler != previousHandler));
+                    comparand = current;
+                    updated = (System.ComponentModel.PropertyChangedEventHandler) System.Delegate.Combine(comparand, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
+                } while ((current != comparand));
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedHandler = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler previousHandler;
-                System.ComponentModel.PropertyChangedEventHandler updatedHandler;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
+                System.ComponentModel.PropertyChangedEventHandler updated;
                 do {
-                    previousHandler = PropertyChangedHandler;
-                    updatedHandler = (System.ComponentModel.PropertyChangedEventHandler) System.Delegate.Remove(previousHandler, value);
-                    PropertyChangedHandler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, updatedHandler, previousHandler);
-                } while ((PropertyChangedHandler != previousHandler));
+                    comparand = current;
+                    updated = (System.ComponentModel.PropertyChangedEventHandler) System.Delegate.Remove(comparand, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
+                } while ((current != comparand));
             }
         }
 
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler PropertyChangedHandler = this.PropertyChangedField;
-            if ((PropertyChangedHandler != null)) {
-                PropertyChangedHandler(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
         }
     }
@@ -815,7 +815,7 @@ namespace Common.SmartePDSService {
         private dbmlStatus objdbmlStatusField;
 
         [System.NonSerializedAttribute()]
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedField;
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
 
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -868,32 +868,32 @@ namespace Common.SmartePDSService {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedHandler = this.PropertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
 
-                System.ComponentModel.PropertyChangedEventHandler previousHandler;
-                System.ComponentModel.PropertyChangedEventHandler updatedHandler;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
+                System.ComponentModel.PropertyChangedEventHandler updated;
                 do {
-                    previousHandler = PropertyChangedHandler;
-                    updatedHandler = (System.ComponentModel.PropertyChangedEventHandler) System.Delegate.Combine(previousHandler, value);
-                    PropertyChangedHandler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, updatedHandler, previousHandler);
-                } while ((PropertyChangedHandler != previousHandler));
+                    comparand = current;
+                    updated = (System.ComponentModel.PropertyChangedEventHandler) System.Delegate.Combine(comparand, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
+                } while ((current != comparand));
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedHandler = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler previousHandler;
-                System.ComponentModel.PropertyChangedEventHandler updatedHandler;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
+                System.ComponentModel.PropertyChangedEventHandler updated;
                 do {
-                    previousHandler = PropertyChangedHandler;
-                    updatedHandler = (System.ComponentModel.PropertyChangedEventHandler) System.Delegate.Remove(previousHandler, value);
-                    PropertyChangedHandler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, updatedHandler, previousHandler);
-                } while ((PropertyChangedHandler != previousHandler));
+                    comparand = current;
+                    updated = (System.ComponentModel.PropertyChangedEventHandler) System.Delegate.Remove(comparand, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
+                } while ((current != comparand));
             }
         }
 
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler PropertyChangedHandler = this.PropertyChangedField;
-            if ((PropertyChangedHandler != null)) {
-                PropertyChangedHandler(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
         }
     }

@@ -231,24 +231,24 @@ namespace Common.SmartePDSService {
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler newHandler;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
                 do {
-                    newHandler = handler;
-                    System.ComponentModel.PropertyChangedEventHandler combinedHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(newHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, combinedHandler, newHandler);
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(handler, newHandler) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler newHandler;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
                 do {
-                    newHandler = handler;
-                    System.ComponentModel.PropertyChangedEventHandler removedHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(newHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, removedHandler, newHandler);
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(handler, newHandler) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
         }
         

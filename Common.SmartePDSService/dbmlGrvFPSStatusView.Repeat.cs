@@ -81,10 +81,10 @@ namespace Common.SmartePDSService {
 		{
 			// Copied to a local so an unsubscribe on another thread between the null check and the
 			// call cannot leave a null delegate to invoke.
-			System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChanged;
-			if ((object)handler != null)
+			System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+			if ((object)propertyChanged != null)
 			{
-				handler(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+				propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
 			}
 		}
         

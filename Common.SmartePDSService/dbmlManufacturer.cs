@@ -233,7 +233,7 @@ namespace Common.SmartePDSService {
         /// RaisePropertyChanged checks for.
         /// </summary>
         [global::System.NonSerializedAttribute()]
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
         
         /// <summary>
         /// Hidden from designers and property grids because this holds serializer bookkeeping, not
@@ -1067,30 +1067,30 @@ namespace Common.SmartePDSService {
             add {
                 // Starts from the current list. The first pass of the loop always runs, and
                 // repeats happen only under contention.
-                System.ComponentModel.PropertyChangedEventHandler inEvent = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler outEvent = null;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand = null;
                 do {
-                    outEvent = inEvent;
-                    System.ComponentModel.PropertyChangedEventHandler newEvent = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(outEvent, value)));
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(comparand, value)));
                     // CompareExchange returns the value the field actually held. If another thread
-                    // replaced the delegate in the meantime, inEvent differs from outEvent and the
+                    // replaced the delegate in the meantime, current differs from comparand and the
                     // loop recombines against the newer list.
-                    inEvent = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, newEvent, outEvent);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
                 }
-                while ((inEvent != outEvent));
+                while ((current != comparand));
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler inEvent = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler outEvent = null;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand = null;
                 do {
-                    outEvent = inEvent;
+                    comparand = current;
                     // Delegate.Remove removes the last matching occurrence of the handler. A
                     // handler added twice needs two removals, and removing one that was never
                     // added leaves the list unchanged.
-                    System.ComponentModel.PropertyChangedEventHandler newEvent = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(outEvent, value)));
-                    inEvent = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, newEvent, outEvent);
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
                 }
-                while ((inEvent != outEvent));
+                while ((current != comparand));
             }
         }
         
@@ -1102,7 +1102,7 @@ namespace Common.SmartePDSService {
             // The delegate is copied to a local first. A handler removed on another thread between
             // the null check and the call then cannot make the field null under us; the snapshot
             // is invoked instead.
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }

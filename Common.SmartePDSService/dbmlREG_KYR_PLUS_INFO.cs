@@ -376,32 +376,32 @@ namespace Common.SmartePDSService {
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
             System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
-            System.ComponentModel.PropertyChangedEventHandler previous;
+            System.ComponentModel.PropertyChangedEventHandler comparand;
                do {
-               previous = current;
-               System.ComponentModel.PropertyChangedEventHandler combined = (System.ComponentModel.PropertyChangedEventHandler)
-                          System.Delegate.Combine(previous, value);
+               comparand = current;
+               System.ComponentModel.PropertyChangedEventHandler updated = (System.ComponentModel.PropertyChangedEventHandler)
+                          System.Delegate.Combine(comparand, value);
                current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField,
-                          combined, previous);
-            } while (!ReferenceEquals(current, previous));
+                          updated, comparand);
+            } while (!ReferenceEquals(current, comparand));
             }
             remove {
             System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
-            System.ComponentModel.PropertyChangedEventHandler previous;
+            System.ComponentModel.PropertyChangedEventHandler comparand;
                 do {
-                  previous = current;
-                  System.ComponentModel.PropertyChangedEventHandler remaining = (System.ComponentModel.PropertyChangedEventHandler)
-                          System.Delegate.Remove(previous, value);
+                  comparand = current;
+                  System.ComponentModel.PropertyChangedEventHandler updated = (System.ComponentModel.PropertyChangedEventHandler)
+                          System.Delegate.Remove(comparand, value);
                   current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField,
-                          remaining, previous);
-                } while (!ReferenceEquals(current, previous));
+                          updated, comparand);
+                } while (!ReferenceEquals(current, comparand));
             }
         }
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChangedField;
-            if ((handler != null)) {
-                handler(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
         }
     }

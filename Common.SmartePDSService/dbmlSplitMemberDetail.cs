@@ -141,7 +141,7 @@ namespace Common.SmartePDSService {
         private string VoterIdNoField;
         
         [System.NonSerializedAttribute()]
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedField;
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -727,31 +727,31 @@ namespace Common.SmartePDSService {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedField2;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedField3;
-                PropertyChangedField = this.PropertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler current;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
+                System.ComponentModel.PropertyChangedEventHandler updated;
+                current = this.propertyChangedField;
                 do {
-                    PropertyChangedField2 = PropertyChangedField;
-                    PropertyChangedField3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(PropertyChangedField2, value)));
-                    PropertyChangedField = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, PropertyChangedField3, PropertyChangedField2);
-                } while (((object)PropertyChangedField != (object)PropertyChangedField2));
+                    comparand = current;
+                    updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
+                } while (((object)current != (object)comparand));
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedField2;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedField3;
-                PropertyChangedField = this.PropertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler current;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
+                System.ComponentModel.PropertyChangedEventHandler updated;
+                current = this.propertyChangedField;
                 do {
-                    PropertyChangedField2 = PropertyChangedField;
-                    PropertyChangedField3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(PropertyChangedField2, value)));
-                    PropertyChangedField = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, PropertyChangedField3, PropertyChangedField2);
-                } while (((object)PropertyChangedField != (object)PropertyChangedField2));
+                    comparand = current;
+                    updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
+                } while (((object)current != (object)comparand));
             }
         }
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedField;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }

@@ -491,26 +491,26 @@ namespace Common.SmartePDSService {
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler inHandler;
-                System.ComponentModel.PropertyChangedEventHandler currentHandler;
-                currentHandler = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
+                System.ComponentModel.PropertyChangedEventHandler current;
+                current = this.propertyChangedField;
                 do {
-                    inHandler = currentHandler;
-                    System.ComponentModel.PropertyChangedEventHandler newHandler = ((System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Combine(inHandler, value)));
-                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, newHandler, inHandler);
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(currentHandler, inHandler) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler inHandler;
-                System.ComponentModel.PropertyChangedEventHandler currentHandler;
-                currentHandler = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
+                System.ComponentModel.PropertyChangedEventHandler current;
+                current = this.propertyChangedField;
                 do {
-                    inHandler = currentHandler;
-                    System.ComponentModel.PropertyChangedEventHandler newHandler = ((System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Remove(inHandler, value)));
-                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, newHandler, inHandler);
+                    comparand = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(currentHandler, inHandler) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
         }
 

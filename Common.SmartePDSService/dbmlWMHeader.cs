@@ -874,9 +874,9 @@ namespace Common.SmartePDSService {
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler eventHandler = this.PropertyChanged;
-            if ((eventHandler != null)) {
-                eventHandler(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
         }
     }
