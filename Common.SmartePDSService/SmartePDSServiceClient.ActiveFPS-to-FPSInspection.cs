@@ -7,10 +7,10 @@ namespace Common.SmartePDSService
 
         private void OnActiveFPSGetBySmartCardNoCompleted(object state)
         {
-            if ((this.activeFPSGetBySmartCardNoCompleted != null))
+            if ((this.ActiveFPSGetBySmartCardNoCompletedField != null))
             {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.activeFPSGetBySmartCardNoCompleted(this, new ActiveFPSGetBySmartCardNoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ActiveFPSGetBySmartCardNoCompletedField(this, new ActiveFPSGetBySmartCardNoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 

@@ -333,9 +333,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnGrievanceDeleteCompleted(object state) {
-            if ((this.grievanceDeleteCompleted != null)) {
+            if ((this.GrievanceDeleteCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.grievanceDeleteCompleted(this, new GrievanceDeleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GrievanceDeleteCompletedField(this, new GrievanceDeleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -391,9 +391,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnGrievanceEditCompleted(object state) {
-            if ((this.grievanceEditCompleted != null)) {
+            if ((this.GrievanceEditCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.grievanceEditCompleted(this, new GrievanceEditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GrievanceEditCompletedField(this, new GrievanceEditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -448,9 +448,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnGrievanceInsertCompleted(object state) {
-            if ((this.grievanceInsertCompleted != null)) {
+            if ((this.GrievanceInsertCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.grievanceInsertCompleted(this, new GrievanceInsertCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GrievanceInsertCompletedField(this, new GrievanceInsertCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -505,9 +505,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnFAQInsertCompleted(object state) {
-            if ((this.faqInsertCompleted != null)) {
+            if ((this.FAQInsertCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.faqInsertCompleted(this, new FAQInsertCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.FAQInsertCompletedField(this, new FAQInsertCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -270,9 +270,9 @@ namespace Common.SmartePDSService {
         /// Errors from the insert reach only subscribers, through Error.
         /// </summary>
         private void OnDRDAInsertCompleted(object state) {
-            if ((this.drdaInsertCompleted != null)) {
+            if ((this.DRDAInsertCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.drdaInsertCompleted(this, new DRDAInsertCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.DRDAInsertCompletedField(this, new DRDAInsertCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -341,9 +341,9 @@ namespace Common.SmartePDSService {
         /// With no subscriber, the office list is discarded.
         /// </summary>
         private void OnOfficeGetAllCompleted(object state) {
-            if ((this.officeGetAllCompleted != null)) {
+            if ((this.OfficeGetAllCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.officeGetAllCompleted(this, new OfficeGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.OfficeGetAllCompletedField(this, new OfficeGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -412,9 +412,9 @@ namespace Common.SmartePDSService {
         /// With no subscriber, the result is dropped.
         /// </summary>
         private void OnActiveCSCOfficeViewGetAllCompleted(object state) {
-            if ((this.activeCSCOfficeViewGetAllCompleted != null)) {
+            if ((this.ActiveCSCOfficeViewGetAllCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.activeCSCOfficeViewGetAllCompleted(this, new ActiveCSCOfficeViewGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ActiveCSCOfficeViewGetAllCompletedField(this, new ActiveCSCOfficeViewGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -484,9 +484,9 @@ namespace Common.SmartePDSService {
         /// Errors surface only through Error on the event args.
         /// </summary>
         private void OnOfficeGetByOfficeIdCompleted(object state) {
-            if ((this.officeGetByOfficeIdCompleted != null)) {
+            if ((this.OfficeGetByOfficeIdCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.officeGetByOfficeIdCompleted(this, new OfficeGetByOfficeIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.OfficeGetByOfficeIdCompletedField(this, new OfficeGetByOfficeIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -555,9 +555,9 @@ namespace Common.SmartePDSService {
         /// With no subscriber, the result is lost.
         /// </summary>
         private void OnOfficeGetByDistrictIdCompleted(object state) {
-            if ((this.officeGetByDistrictIdCompleted != null)) {
+            if ((this.OfficeGetByDistrictIdCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.officeGetByDistrictIdCompleted(this, new OfficeGetByDistrictIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.OfficeGetByDistrictIdCompletedField(this, new OfficeGetByDistrictIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -626,9 +626,9 @@ namespace Common.SmartePDSService {
         /// With no subscriber, the result is lost.
         /// </summary>
         private void OnOfficeGetByTehsilIdCompleted(object state) {
-            if ((this.officeGetByTehsilIdCompleted != null)) {
+            if ((this.OfficeGetByTehsilIdCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.officeGetByTehsilIdCompleted(this, new OfficeGetByTehsilIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.OfficeGetByTehsilIdCompletedField(this, new OfficeGetByTehsilIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -702,9 +702,9 @@ namespace Common.SmartePDSService {
         /// With no subscriber, the outcome of the delete goes unobserved.
         /// </summary>
         private void OnOfficeDeleteCompleted(object state) {
-            if ((this.officeDeleteCompleted != null)) {
+            if ((this.OfficeDeleteCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.officeDeleteCompleted(this, new OfficeDeleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.OfficeDeleteCompletedField(this, new OfficeDeleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

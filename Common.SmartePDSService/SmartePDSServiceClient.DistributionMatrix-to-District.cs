@@ -13,9 +13,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnDistributionMatrixInsertCompleted(object state) {
-            if ((this.distributionMatrixInsertCompleted != null)) {
+            if ((this.DistributionMatrixInsertCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.distributionMatrixInsertCompleted(this, new DistributionMatrixInsertCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.DistributionMatrixInsertCompletedField(this, new DistributionMatrixInsertCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -69,9 +69,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnRequirementCalculationGetAllCompleted(object state) {
-            if ((this.requirementCalculationGetAllCompleted != null)) {
+            if ((this.RequirementCalculationGetAllCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.requirementCalculationGetAllCompleted(this, new RequirementCalculationGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.RequirementCalculationGetAllCompletedField(this, new RequirementCalculationGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -125,9 +125,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnRequirementCalculationGetByCalculationDateCompleted(object state) {
-            if ((this.requirementCalculationGetByCalculationDateCompleted != null)) {
+            if ((this.RequirementCalculationGetByCalculationDateCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.requirementCalculationGetByCalculationDateCompleted(this, new RequirementCalculationGetByCalculationDateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.RequirementCalculationGetByCalculationDateCompletedField(this, new RequirementCalculationGetByCalculationDateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -182,9 +182,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnCalculateRequirementCompleted(object state) {
-            if ((this.calculateRequirementCompleted != null)) {
+            if ((this.CalculateRequirementCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.calculateRequirementCompleted(this, new CalculateRequirementCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CalculateRequirementCompletedField(this, new CalculateRequirementCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -240,9 +240,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnRequirementCalculationViewGetBySchemeIdFPSIdCompleted(object state) {
-            if ((this.requirementCalculationViewGetBySchemeIdFPSIdCompleted != null)) {
+            if ((this.RequirementCalculationViewGetBySchemeIdFPSIdCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.requirementCalculationViewGetBySchemeIdFPSIdCompleted(this, new RequirementCalculationViewGetBySchemeIdFPSIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.RequirementCalculationViewGetBySchemeIdFPSIdCompletedField(this, new RequirementCalculationViewGetBySchemeIdFPSIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -297,9 +297,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnDistrictGetAllCompleted(object state) {
-            if ((this.districtGetAllCompleted != null)) {
+            if ((this.DistrictGetAllCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.districtGetAllCompleted(this, new DistrictGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.DistrictGetAllCompletedField(this, new DistrictGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -353,9 +353,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnDistrictGetByDistrictIdCompleted(object state) {
-            if ((this.districtGetByDistrictIdCompleted != null)) {
+            if ((this.DistrictGetByDistrictIdCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.districtGetByDistrictIdCompleted(this, new DistrictGetByDistrictIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.DistrictGetByDistrictIdCompletedField(this, new DistrictGetByDistrictIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -410,9 +410,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnDistrictDeleteCompleted(object state) {
-            if ((this.districtDeleteCompleted != null)) {
+            if ((this.DistrictDeleteCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.districtDeleteCompleted(this, new DistrictDeleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.DistrictDeleteCompletedField(this, new DistrictDeleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -467,9 +467,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnDistrictEditCompleted(object state) {
-            if ((this.districtEditCompleted != null)) {
+            if ((this.DistrictEditCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.districtEditCompleted(this, new DistrictEditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.DistrictEditCompletedField(this, new DistrictEditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

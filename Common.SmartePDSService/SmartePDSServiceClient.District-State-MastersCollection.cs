@@ -10,12 +10,12 @@ namespace Common.SmartePDSService {
         /// without notice.
         /// </summary>
         private void OnDistrictInsertCompleted(object state) {
-            if ((this.districtInsertCompleted != null)) {
+            if ((this.DistrictInsertCompletedField != null)) {
                 // The state is always the InvokeAsyncCompletedEventArgs built by ClientBase. Its
                 // Results array is the one returned by the end delegate, so Results[0] holds the
                 // reply.
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.districtInsertCompleted(this, new DistrictInsertCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.DistrictInsertCompletedField(this, new DistrictInsertCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -89,9 +89,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnStateGetAllCompleted(object state) {
-            if ((this.stateGetAllCompleted != null)) {
+            if ((this.StateGetAllCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.stateGetAllCompleted(this, new StateGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.StateGetAllCompletedField(this, new StateGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -152,9 +152,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnStateGetByStateIdCompleted(object state) {
-            if ((this.stateGetByStateIdCompleted != null)) {
+            if ((this.StateGetByStateIdCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.stateGetByStateIdCompleted(this, new StateGetByStateIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.StateGetByStateIdCompletedField(this, new StateGetByStateIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -216,9 +216,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnStateDeleteCompleted(object state) {
-            if ((this.stateDeleteCompleted != null)) {
+            if ((this.StateDeleteCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.stateDeleteCompleted(this, new StateDeleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.StateDeleteCompletedField(this, new StateDeleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -279,9 +279,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnStateEditCompleted(object state) {
-            if ((this.stateEditCompleted != null)) {
+            if ((this.StateEditCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.stateEditCompleted(this, new StateEditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.StateEditCompletedField(this, new StateEditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -341,9 +341,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnStateInsertCompleted(object state) {
-            if ((this.stateInsertCompleted != null)) {
+            if ((this.StateInsertCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.stateInsertCompleted(this, new StateInsertCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.StateInsertCompletedField(this, new StateInsertCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -402,9 +402,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnMastersCollectionGetAllCompleted(object state) {
-            if ((this.mastersCollectionGetAllCompleted != null)) {
+            if ((this.MastersCollectionGetAllCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.mastersCollectionGetAllCompleted(this, new MastersCollectionGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.MastersCollectionGetAllCompletedField(this, new MastersCollectionGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -464,9 +464,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnMastersCollectionGetByMastersCollectionIdCompleted(object state) {
-            if ((this.mastersCollectionGetByMastersCollectionIdCompleted != null)) {
+            if ((this.MastersCollectionGetByMastersCollectionIdCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.mastersCollectionGetByMastersCollectionIdCompleted(this, new MastersCollectionGetByMastersCollectionIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.MastersCollectionGetByMastersCollectionIdCompletedField(this, new MastersCollectionGetByMastersCollectionIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -228,9 +228,9 @@ namespace Common.SmartePDSService {
         }
 
         private void OnEmployeeUserNotCreateCompleted(object state) {
-            if ((this.employeeUserNotCreateCompleted != null)) {
+            if ((this.EmployeeUserNotCreateCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.employeeUserNotCreateCompleted(this, new EmployeeUserNotCreateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.EmployeeUserNotCreateCompletedField(this, new EmployeeUserNotCreateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -278,9 +278,9 @@ namespace Common.SmartePDSService {
         }
 
         private void OnDistributionMatrixGetAllCompleted(object state) {
-            if ((this.distributionMatrixGetAllCompleted != null)) {
+            if ((this.DistributionMatrixGetAllCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.distributionMatrixGetAllCompleted(this, new DistributionMatrixGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.DistributionMatrixGetAllCompletedField(this, new DistributionMatrixGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -329,9 +329,9 @@ namespace Common.SmartePDSService {
         }
 
         private void OnDistributionMatrixGetByDistributionMatrixIdCompleted(object state) {
-            if ((this.distributionMatrixGetByDistributionMatrixIdCompleted != null)) {
+            if ((this.DistributionMatrixGetByDistributionMatrixIdCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.distributionMatrixGetByDistributionMatrixIdCompleted(this, new DistributionMatrixGetByDistributionMatrixIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.DistributionMatrixGetByDistributionMatrixIdCompletedField(this, new DistributionMatrixGetByDistributionMatrixIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -381,9 +381,9 @@ namespace Common.SmartePDSService {
         }
 
         private void OnDistributionMatrixDeleteCompleted(object state) {
-            if ((this.distributionMatrixDeleteCompleted != null)) {
+            if ((this.DistributionMatrixDeleteCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.distributionMatrixDeleteCompleted(this, new DistributionMatrixDeleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.DistributionMatrixDeleteCompletedField(this, new DistributionMatrixDeleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -433,9 +433,9 @@ namespace Common.SmartePDSService {
         }
 
         private void OnDistributionMatrixEditCompleted(object state) {
-            if ((this.distributionMatrixEditCompleted != null)) {
+            if ((this.DistributionMatrixEditCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.distributionMatrixEditCompleted(this, new DistributionMatrixEditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.DistributionMatrixEditCompletedField(this, new DistributionMatrixEditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 

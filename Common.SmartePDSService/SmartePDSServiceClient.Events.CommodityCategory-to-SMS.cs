@@ -8,97 +8,97 @@ namespace Common.SmartePDSService {
         /// reader that copies this field gets a stable invocation list even while other threads
         /// subscribe or unsubscribe.
         /// </summary>
-        private System.EventHandler<CommodityCategoryGetAllCompletedEventArgs> commodityCategoryGetAllCompleted;
+        private System.EventHandler<CommodityCategoryGetAllCompletedEventArgs> CommodityCategoryGetAllCompletedField;
         
         /// <summary>
         /// Handler list for RationCardCategoryGetAllCompleted. It is only replaced through the
         /// compare-and-swap accessors below, never modified in place.
         /// </summary>
-        private System.EventHandler<RationCardCategoryGetAllCompletedEventArgs> rationCardCategoryGetAllCompleted;
+        private System.EventHandler<RationCardCategoryGetAllCompletedEventArgs> RationCardCategoryGetAllCompletedField;
         
         /// <summary>
         /// Handler list for CommodityCategoryGetBySchemeTypeIdsInListCompleted. It is replaced
         /// atomically by the accessors below.
         /// </summary>
-        private System.EventHandler<CommodityCategoryGetBySchemeTypeIdsInListCompletedEventArgs> commodityCategoryGetBySchemeTypeIdsInListCompleted;
+        private System.EventHandler<CommodityCategoryGetBySchemeTypeIdsInListCompletedEventArgs> CommodityCategoryGetBySchemeTypeIdsInListCompletedField;
         
         /// <summary>
         /// Handler list for DistinctSchemeCategoryViewGetBySchemeTypeIdsInListCompleted, maintained
         /// with the same lock-free add/remove pattern.
         /// </summary>
-        private System.EventHandler<DistinctSchemeCategoryViewGetBySchemeTypeIdsInListCompletedEventArgs> distinctSchemeCategoryViewGetBySchemeTypeIdsInListCompleted;
+        private System.EventHandler<DistinctSchemeCategoryViewGetBySchemeTypeIdsInListCompletedEventArgs> DistinctSchemeCategoryViewGetBySchemeTypeIdsInListCompletedField;
         
         /// <summary>
         /// Handler list for SchemeCategoryViewGetAllCompleted. It is only swapped as a whole.
         /// </summary>
-        private System.EventHandler<SchemeCategoryViewGetAllCompletedEventArgs> schemeCategoryViewGetAllCompleted;
+        private System.EventHandler<SchemeCategoryViewGetAllCompletedEventArgs> SchemeCategoryViewGetAllCompletedField;
         
         /// <summary>
         /// Handler list for DistinctRateCategoryGetAllCompleted, kept consistent under concurrent
         /// subscription by the compare-and-swap loops.
         /// </summary>
-        private System.EventHandler<DistinctRateCategoryGetAllCompletedEventArgs> distinctRateCategoryGetAllCompleted;
+        private System.EventHandler<DistinctRateCategoryGetAllCompletedEventArgs> DistinctRateCategoryGetAllCompletedField;
         
         /// <summary>
         /// Handler list for ReqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompleted. It
         /// is replaced only through the accessors below.
         /// </summary>
-        private System.EventHandler<ReqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompletedEventArgs> reqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompleted;
+        private System.EventHandler<ReqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompletedEventArgs> ReqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompletedField;
         
         /// <summary>
         /// Handler list for StockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompleted.
         /// </summary>
-        private System.EventHandler<StockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs> stockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompleted;
+        private System.EventHandler<StockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs> StockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedField;
         
         /// <summary>
         /// Handler list for PendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompleted.
         /// </summary>
-        private System.EventHandler<PendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs> pendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompleted;
+        private System.EventHandler<PendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs> PendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedField;
         
         /// <summary>
         /// Handler list for PendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompleted.
         /// </summary>
-        private System.EventHandler<PendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs> pendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompleted;
+        private System.EventHandler<PendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs> PendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedField;
         
         /// <summary>
         /// Handler list for AvailableCapacityOfGodownGetByGodownIdCompleted.
         /// </summary>
-        private System.EventHandler<AvailableCapacityOfGodownGetByGodownIdCompletedEventArgs> availableCapacityOfGodownGetByGodownIdCompleted;
+        private System.EventHandler<AvailableCapacityOfGodownGetByGodownIdCompletedEventArgs> AvailableCapacityOfGodownGetByGodownIdCompletedField;
         
         /// <summary>
         /// Handler list for RequiementGetByPlanMonthStockTallyDateCompleted.
         /// </summary>
-        private System.EventHandler<RequiementGetByPlanMonthStockTallyDateCompletedEventArgs> requiementGetByPlanMonthStockTallyDateCompleted;
+        private System.EventHandler<RequiementGetByPlanMonthStockTallyDateCompletedEventArgs> RequiementGetByPlanMonthStockTallyDateCompletedField;
         
         /// <summary>
         /// Handler list for GodownStockGetByGodownIdCompleted.
         /// </summary>
-        private System.EventHandler<GodownStockGetByGodownIdCompletedEventArgs> godownStockGetByGodownIdCompleted;
+        private System.EventHandler<GodownStockGetByGodownIdCompletedEventArgs> GodownStockGetByGodownIdCompletedField;
         
         /// <summary>
         /// Handler list for GetGodownStockAsOnDateCompleted.
         /// </summary>
-        private System.EventHandler<GetGodownStockAsOnDateCompletedEventArgs> getGodownStockAsOnDateCompleted;
+        private System.EventHandler<GetGodownStockAsOnDateCompletedEventArgs> GetGodownStockAsOnDateCompletedField;
         
         /// <summary>
         /// Handler list for FPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompleted.
         /// </summary>
-        private System.EventHandler<FPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompletedEventArgs> fpsQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompleted;
+        private System.EventHandler<FPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompletedEventArgs> FPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompletedField;
         
         /// <summary>
         /// Handler list for SMSLogInsertCompleted.
         /// </summary>
-        private System.EventHandler<SMSLogInsertCompletedEventArgs> smsLogInsertCompleted;
+        private System.EventHandler<SMSLogInsertCompletedEventArgs> SMSLogInsertCompletedField;
         
         /// <summary>
         /// Handler list for SMSGetByBPIdSMSNoCompleted.
         /// </summary>
-        private System.EventHandler<SMSGetByBPIdSMSNoCompletedEventArgs> smsGetByBPIdSMSNoCompleted;
+        private System.EventHandler<SMSGetByBPIdSMSNoCompletedEventArgs> SMSGetByBPIdSMSNoCompletedField;
         
         /// <summary>
         /// Handler list for SMSLogGetByBPIdDocIdSMSNoCompleted.
         /// </summary>
-        private System.EventHandler<SMSLogGetByBPIdDocIdSMSNoCompletedEventArgs> smsLogGetByBPIdDocIdSMSNoCompleted;
+        private System.EventHandler<SMSLogGetByBPIdDocIdSMSNoCompletedEventArgs> SMSLogGetByBPIdDocIdSMSNoCompletedField;
         
         /// <summary>
         /// Occurs when the CommodityCategoryGetAll operation completes.
@@ -107,7 +107,7 @@ namespace Common.SmartePDSService {
             add {
                 // Takes one snapshot before the loop. Later passes reuse the value that
                 // CompareExchange returns, so the field is read only once per attempt.
-                System.EventHandler<CommodityCategoryGetAllCompletedEventArgs> CommodityCategoryGetAllCompletedEventHandler = this.commodityCategoryGetAllCompleted;
+                System.EventHandler<CommodityCategoryGetAllCompletedEventArgs> CommodityCategoryGetAllCompletedEventHandler = this.CommodityCategoryGetAllCompletedField;
                 System.EventHandler<CommodityCategoryGetAllCompletedEventArgs> prev;
                 // This is a lock-free compare-and-swap loop. It builds a new combined delegate
                 // from the snapshot and publishes it only if the field still holds that snapshot.
@@ -124,7 +124,7 @@ namespace Common.SmartePDSService {
                     // CompareExchange writes next only if the field still equals prev by
                     // reference. It always returns what the field held before the call, and the
                     // loop condition uses that value to decide whether the write happened.
-                    CommodityCategoryGetAllCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.commodityCategoryGetAllCompleted, next, prev);
+                    CommodityCategoryGetAllCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.CommodityCategoryGetAllCompletedField, next, prev);
                     #pragma warning restore 420
                 }
                     while (((object)CommodityCategoryGetAllCompletedEventHandler != (object)prev));
@@ -132,7 +132,7 @@ namespace Common.SmartePDSService {
             // Mirrors the add accessor, using Delegate.Remove in place of Combine, so
             // unsubscribing is just as safe under concurrent access.
             remove {
-                System.EventHandler<CommodityCategoryGetAllCompletedEventArgs> CommodityCategoryGetAllCompletedEventHandler = this.commodityCategoryGetAllCompleted;
+                System.EventHandler<CommodityCategoryGetAllCompletedEventArgs> CommodityCategoryGetAllCompletedEventHandler = this.CommodityCategoryGetAllCompletedField;
                 System.EventHandler<CommodityCategoryGetAllCompletedEventArgs> prev;
                 do {
                     prev = CommodityCategoryGetAllCompletedEventHandler;
@@ -145,7 +145,7 @@ namespace Common.SmartePDSService {
                     // A concurrent add or remove between the snapshot and this call makes the
                     // returned value differ from prev. The loop then retries so that removal is
                     // applied to the current list.
-                    CommodityCategoryGetAllCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.commodityCategoryGetAllCompleted, next, prev);
+                    CommodityCategoryGetAllCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.CommodityCategoryGetAllCompletedField, next, prev);
                     #pragma warning restore 420
                 }
                     while (((object)CommodityCategoryGetAllCompletedEventHandler != (object)prev));
@@ -159,7 +159,7 @@ namespace Common.SmartePDSService {
             add {
                 // Snapshot of the current handlers. The loop below retries until the swap sees
                 // this exact reference still in place.
-                System.EventHandler<RationCardCategoryGetAllCompletedEventArgs> RationCardCategoryGetAllCompletedEventHandler = this.rationCardCategoryGetAllCompleted;
+                System.EventHandler<RationCardCategoryGetAllCompletedEventArgs> RationCardCategoryGetAllCompletedEventHandler = this.RationCardCategoryGetAllCompletedField;
                 System.EventHandler<RationCardCategoryGetAllCompletedEventArgs> prev;
                 do {
                     prev = RationCardCategoryGetAllCompletedEventHandler;
@@ -169,7 +169,7 @@ namespace Common.SmartePDSService {
                     #pragma warning disable 420
                     // The swap succeeds only when no other thread replaced the field since the
                     // snapshot. Otherwise the returned current value seeds the next attempt.
-                    RationCardCategoryGetAllCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.rationCardCategoryGetAllCompleted, next, prev);
+                    RationCardCategoryGetAllCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.RationCardCategoryGetAllCompletedField, next, prev);
                     #pragma warning restore 420
                 }
                     while (((object)RationCardCategoryGetAllCompletedEventHandler != (object)prev));
@@ -177,7 +177,7 @@ namespace Common.SmartePDSService {
             // Same retry loop as add, so a removal racing with a subscription on another thread
             // cannot overwrite it.
             remove {
-                System.EventHandler<RationCardCategoryGetAllCompletedEventArgs> RationCardCategoryGetAllCompletedEventHandler = this.rationCardCategoryGetAllCompleted;
+                System.EventHandler<RationCardCategoryGetAllCompletedEventArgs> RationCardCategoryGetAllCompletedEventHandler = this.RationCardCategoryGetAllCompletedField;
                 System.EventHandler<RationCardCategoryGetAllCompletedEventArgs> prev;
                 do {
                     prev = RationCardCategoryGetAllCompletedEventHandler;
@@ -187,7 +187,7 @@ namespace Common.SmartePDSService {
                     #pragma warning disable 420
                     // The comparison below casts to object so it tests reference identity, which
                     // is what CompareExchange guarantees, rather than delegate value equality.
-                    RationCardCategoryGetAllCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.rationCardCategoryGetAllCompleted, next, prev);
+                    RationCardCategoryGetAllCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.RationCardCategoryGetAllCompletedField, next, prev);
                     #pragma warning restore 420
                 }
                     while (((object)RationCardCategoryGetAllCompletedEventHandler != (object)prev));
@@ -199,7 +199,7 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<CommodityCategoryGetBySchemeTypeIdsInListCompletedEventArgs> CommodityCategoryGetBySchemeTypeIdsInListCompleted {
             add {
-                System.EventHandler<CommodityCategoryGetBySchemeTypeIdsInListCompletedEventArgs> CommodityCategoryGetBySchemeTypeIdsInListCompletedEventHandler = this.commodityCategoryGetBySchemeTypeIdsInListCompleted;
+                System.EventHandler<CommodityCategoryGetBySchemeTypeIdsInListCompletedEventArgs> CommodityCategoryGetBySchemeTypeIdsInListCompletedEventHandler = this.CommodityCategoryGetBySchemeTypeIdsInListCompletedField;
                 System.EventHandler<CommodityCategoryGetBySchemeTypeIdsInListCompletedEventArgs> prev;
                 do {
                     prev = CommodityCategoryGetBySchemeTypeIdsInListCompletedEventHandler;
@@ -209,13 +209,13 @@ namespace Common.SmartePDSService {
                     #pragma warning disable 420
                     // Returns the field's previous value. It equals prev only when this thread's
                     // write took effect.
-                    CommodityCategoryGetBySchemeTypeIdsInListCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.commodityCategoryGetBySchemeTypeIdsInListCompleted, next, prev);
+                    CommodityCategoryGetBySchemeTypeIdsInListCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.CommodityCategoryGetBySchemeTypeIdsInListCompletedField, next, prev);
                     #pragma warning restore 420
                 }
                     while (((object)CommodityCategoryGetBySchemeTypeIdsInListCompletedEventHandler != (object)prev));
             }
             remove {
-                System.EventHandler<CommodityCategoryGetBySchemeTypeIdsInListCompletedEventArgs> CommodityCategoryGetBySchemeTypeIdsInListCompletedEventHandler = this.commodityCategoryGetBySchemeTypeIdsInListCompleted;
+                System.EventHandler<CommodityCategoryGetBySchemeTypeIdsInListCompletedEventArgs> CommodityCategoryGetBySchemeTypeIdsInListCompletedEventHandler = this.CommodityCategoryGetBySchemeTypeIdsInListCompletedField;
                 System.EventHandler<CommodityCategoryGetBySchemeTypeIdsInListCompletedEventArgs> prev;
                 do {
                     prev = CommodityCategoryGetBySchemeTypeIdsInListCompletedEventHandler;
@@ -225,7 +225,7 @@ namespace Common.SmartePDSService {
                     #pragma warning disable 420
                     // Retries on contention so that concurrent unsubscriptions each take effect
                     // exactly once.
-                    CommodityCategoryGetBySchemeTypeIdsInListCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.commodityCategoryGetBySchemeTypeIdsInListCompleted, next, prev);
+                    CommodityCategoryGetBySchemeTypeIdsInListCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.CommodityCategoryGetBySchemeTypeIdsInListCompletedField, next, prev);
                     #pragma warning restore 420
                 }
                     while (((object)CommodityCategoryGetBySchemeTypeIdsInListCompletedEventHandler != (object)prev));
@@ -237,7 +237,7 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<DistinctSchemeCategoryViewGetBySchemeTypeIdsInListCompletedEventArgs> DistinctSchemeCategoryViewGetBySchemeTypeIdsInListCompleted {
             add {
-                System.EventHandler<DistinctSchemeCategoryViewGetBySchemeTypeIdsInListCompletedEventArgs> DistinctSchemeCategoryViewGetBySchemeTypeIdsInListCompletedEventHandler = this.distinctSchemeCategoryViewGetBySchemeTypeIdsInListCompleted;
+                System.EventHandler<DistinctSchemeCategoryViewGetBySchemeTypeIdsInListCompletedEventArgs> DistinctSchemeCategoryViewGetBySchemeTypeIdsInListCompletedEventHandler = this.DistinctSchemeCategoryViewGetBySchemeTypeIdsInListCompletedField;
                 System.EventHandler<DistinctSchemeCategoryViewGetBySchemeTypeIdsInListCompletedEventArgs> prev;
                 do {
                     prev = DistinctSchemeCategoryViewGetBySchemeTypeIdsInListCompletedEventHandler;
@@ -246,13 +246,13 @@ namespace Common.SmartePDSService {
                     System.EventHandler<DistinctSchemeCategoryViewGetBySchemeTypeIdsInListCompletedEventArgs> next = ((System.EventHandler<DistinctSchemeCategoryViewGetBySchemeTypeIdsInListCompletedEventArgs>)(System.Delegate.Combine(prev, value)));
                     #pragma warning disable 420
                     // The loop exits once the field held prev at the moment of the swap.
-                    DistinctSchemeCategoryViewGetBySchemeTypeIdsInListCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.distinctSchemeCategoryViewGetBySchemeTypeIdsInListCompleted, next, prev);
+                    DistinctSchemeCategoryViewGetBySchemeTypeIdsInListCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.DistinctSchemeCategoryViewGetBySchemeTypeIdsInListCompletedField, next, prev);
                     #pragma warning restore 420
                 }
                     while (((object)DistinctSchemeCategoryViewGetBySchemeTypeIdsInListCompletedEventHandler != (object)prev));
             }
             remove {
-                System.EventHandler<DistinctSchemeCategoryViewGetBySchemeTypeIdsInListCompletedEventArgs> DistinctSchemeCategoryViewGetBySchemeTypeIdsInListCompletedEventHandler = this.distinctSchemeCategoryViewGetBySchemeTypeIdsInListCompleted;
+                System.EventHandler<DistinctSchemeCategoryViewGetBySchemeTypeIdsInListCompletedEventArgs> DistinctSchemeCategoryViewGetBySchemeTypeIdsInListCompletedEventHandler = this.DistinctSchemeCategoryViewGetBySchemeTypeIdsInListCompletedField;
                 System.EventHandler<DistinctSchemeCategoryViewGetBySchemeTypeIdsInListCompletedEventArgs> prev;
                 do {
                     prev = DistinctSchemeCategoryViewGetBySchemeTypeIdsInListCompletedEventHandler;
@@ -262,7 +262,7 @@ namespace Common.SmartePDSService {
                     #pragma warning disable 420
                     // A mismatch here means another thread won the race. The removal is recomputed
                     // from the newer list.
-                    DistinctSchemeCategoryViewGetBySchemeTypeIdsInListCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.distinctSchemeCategoryViewGetBySchemeTypeIdsInListCompleted, next, prev);
+                    DistinctSchemeCategoryViewGetBySchemeTypeIdsInListCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.DistinctSchemeCategoryViewGetBySchemeTypeIdsInListCompletedField, next, prev);
                     #pragma warning restore 420
                 }
                     while (((object)DistinctSchemeCategoryViewGetBySchemeTypeIdsInListCompletedEventHandler != (object)prev));
@@ -274,7 +274,7 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<SchemeCategoryViewGetAllCompletedEventArgs> SchemeCategoryViewGetAllCompleted {
             add {
-                System.EventHandler<SchemeCategoryViewGetAllCompletedEventArgs> SchemeCategoryViewGetAllCompletedEventHandler = this.schemeCategoryViewGetAllCompleted;
+                System.EventHandler<SchemeCategoryViewGetAllCompletedEventArgs> SchemeCategoryViewGetAllCompletedEventHandler = this.SchemeCategoryViewGetAllCompletedField;
                 System.EventHandler<SchemeCategoryViewGetAllCompletedEventArgs> prev;
                 do {
                     prev = SchemeCategoryViewGetAllCompletedEventHandler;
@@ -283,13 +283,13 @@ namespace Common.SmartePDSService {
                     #pragma warning disable 420
                     // Publishes next only if the field is still the snapshot. Otherwise this
                     // retries with the current list.
-                    SchemeCategoryViewGetAllCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.schemeCategoryViewGetAllCompleted, next, prev);
+                    SchemeCategoryViewGetAllCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.SchemeCategoryViewGetAllCompletedField, next, prev);
                     #pragma warning restore 420
                 }
                     while (((object)SchemeCategoryViewGetAllCompletedEventHandler != (object)prev));
             }
             remove {
-                System.EventHandler<SchemeCategoryViewGetAllCompletedEventArgs> SchemeCategoryViewGetAllCompletedEventHandler = this.schemeCategoryViewGetAllCompleted;
+                System.EventHandler<SchemeCategoryViewGetAllCompletedEventArgs> SchemeCategoryViewGetAllCompletedEventHandler = this.SchemeCategoryViewGetAllCompletedField;
                 System.EventHandler<SchemeCategoryViewGetAllCompletedEventArgs> prev;
                 do {
                     prev = SchemeCategoryViewGetAllCompletedEventHandler;
@@ -298,7 +298,7 @@ namespace Common.SmartePDSService {
                     System.EventHandler<SchemeCategoryViewGetAllCompletedEventArgs> next = ((System.EventHandler<SchemeCategoryViewGetAllCompletedEventArgs>)(System.Delegate.Remove(prev, value)));
                     #pragma warning disable 420
                     // Same retry check as the add path, so concurrent changes are not lost.
-                    SchemeCategoryViewGetAllCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.schemeCategoryViewGetAllCompleted, next, prev);
+                    SchemeCategoryViewGetAllCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.SchemeCategoryViewGetAllCompletedField, next, prev);
                     #pragma warning restore 420
                 }
                     while (((object)SchemeCategoryViewGetAllCompletedEventHandler != (object)prev));
@@ -310,7 +310,7 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<DistinctRateCategoryGetAllCompletedEventArgs> DistinctRateCategoryGetAllCompleted {
             add {
-                System.EventHandler<DistinctRateCategoryGetAllCompletedEventArgs> DistinctRateCategoryGetAllCompletedEventHandler = this.distinctRateCategoryGetAllCompleted;
+                System.EventHandler<DistinctRateCategoryGetAllCompletedEventArgs> DistinctRateCategoryGetAllCompletedEventHandler = this.DistinctRateCategoryGetAllCompletedField;
                 System.EventHandler<DistinctRateCategoryGetAllCompletedEventArgs> prev;
                 do {
                     prev = DistinctRateCategoryGetAllCompletedEventHandler;
@@ -320,13 +320,13 @@ namespace Common.SmartePDSService {
                     #pragma warning disable 420
                     // Reference-based swap. A changed field makes the loop run again with the
                     // returned value.
-                    DistinctRateCategoryGetAllCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.distinctRateCategoryGetAllCompleted, next, prev);
+                    DistinctRateCategoryGetAllCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.DistinctRateCategoryGetAllCompletedField, next, prev);
                     #pragma warning restore 420
                 }
                     while (((object)DistinctRateCategoryGetAllCompletedEventHandler != (object)prev));
             }
             remove {
-                System.EventHandler<DistinctRateCategoryGetAllCompletedEventArgs> DistinctRateCategoryGetAllCompletedEventHandler = this.distinctRateCategoryGetAllCompleted;
+                System.EventHandler<DistinctRateCategoryGetAllCompletedEventArgs> DistinctRateCategoryGetAllCompletedEventHandler = this.DistinctRateCategoryGetAllCompletedField;
                 System.EventHandler<DistinctRateCategoryGetAllCompletedEventArgs> prev;
                 do {
                     prev = DistinctRateCategoryGetAllCompletedEventHandler;
@@ -334,7 +334,7 @@ namespace Common.SmartePDSService {
                     System.EventHandler<DistinctRateCategoryGetAllCompletedEventArgs> next = ((System.EventHandler<DistinctRateCategoryGetAllCompletedEventArgs>)(System.Delegate.Remove(prev, value)));
                     #pragma warning disable 420
                     // Retries until the removal is applied to the list that is actually current.
-                    DistinctRateCategoryGetAllCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.distinctRateCategoryGetAllCompleted, next, prev);
+                    DistinctRateCategoryGetAllCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.DistinctRateCategoryGetAllCompletedField, next, prev);
                     #pragma warning restore 420
                 }
                     while (((object)DistinctRateCategoryGetAllCompletedEventHandler != (object)prev));
@@ -346,7 +346,7 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<ReqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompletedEventArgs> ReqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompleted {
             add {
-                System.EventHandler<ReqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompletedEventArgs> ReqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompletedEventHandler = this.reqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompleted;
+                System.EventHandler<ReqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompletedEventArgs> ReqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompletedEventHandler = this.ReqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompletedField;
                 System.EventHandler<ReqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompletedEventArgs> prev;
                 do {
                     prev = ReqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompletedEventHandler;
@@ -354,13 +354,13 @@ namespace Common.SmartePDSService {
                     System.EventHandler<ReqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompletedEventArgs> next = ((System.EventHandler<ReqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompletedEventArgs>)(System.Delegate.Combine(prev, value)));
                     #pragma warning disable 420
                     // Succeeds only if no other subscription change happened since the snapshot.
-                    ReqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.reqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompleted, next, prev);
+                    ReqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.ReqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompletedField, next, prev);
                     #pragma warning restore 420
                 }
                     while (((object)ReqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompletedEventHandler != (object)prev));
             }
             remove {
-                System.EventHandler<ReqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompletedEventArgs> ReqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompletedEventHandler = this.reqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompleted;
+                System.EventHandler<ReqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompletedEventArgs> ReqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompletedEventHandler = this.ReqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompletedField;
                 System.EventHandler<ReqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompletedEventArgs> prev;
                 do {
                     prev = ReqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompletedEventHandler;
@@ -368,7 +368,7 @@ namespace Common.SmartePDSService {
                     System.EventHandler<ReqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompletedEventArgs> next = ((System.EventHandler<ReqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompletedEventArgs>)(System.Delegate.Remove(prev, value)));
                     #pragma warning disable 420
                     // Retries on contention, just like the add accessor.
-                    ReqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.reqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompleted, next, prev);
+                    ReqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.ReqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompletedField, next, prev);
                     #pragma warning restore 420
                 }
                     while (((object)ReqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompletedEventHandler != (object)prev));
@@ -380,7 +380,7 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<StockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs> StockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompleted {
             add {
-                System.EventHandler<StockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs> StockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventHandler = this.stockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompleted;
+                System.EventHandler<StockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs> StockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventHandler = this.StockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedField;
                 System.EventHandler<StockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs> prev;
                 do {
                     prev = StockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventHandler;
@@ -389,13 +389,13 @@ namespace Common.SmartePDSService {
                     System.EventHandler<StockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs> next = ((System.EventHandler<StockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs>)(System.Delegate.Combine(prev, value)));
                     #pragma warning disable 420
                     // The returned previous value drives the loop test below.
-                    StockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.stockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompleted, next, prev);
+                    StockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.StockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedField, next, prev);
                     #pragma warning restore 420
                 }
                     while (((object)StockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventHandler != (object)prev));
             }
             remove {
-                System.EventHandler<StockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs> StockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventHandler = this.stockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompleted;
+                System.EventHandler<StockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs> StockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventHandler = this.StockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedField;
                 System.EventHandler<StockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs> prev;
                 do {
                     prev = StockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventHandler;
@@ -405,7 +405,7 @@ namespace Common.SmartePDSService {
                     #pragma warning disable 420
                     // Publishes the removal only if the list is still the one it was computed
                     // from.
-                    StockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.stockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompleted, next, prev);
+                    StockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.StockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedField, next, prev);
                     #pragma warning restore 420
                 }
                     while (((object)StockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventHandler != (object)prev));
@@ -417,7 +417,7 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<PendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs> PendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompleted {
             add {
-                System.EventHandler<PendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs> PendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventHandler = this.pendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompleted;
+                System.EventHandler<PendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs> PendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventHandler = this.PendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedField;
                 System.EventHandler<PendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs> prev;
                 do {
                     prev = PendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventHandler;
@@ -426,13 +426,13 @@ namespace Common.SmartePDSService {
                     System.EventHandler<PendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs> next = ((System.EventHandler<PendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs>)(System.Delegate.Combine(prev, value)));
                     #pragma warning disable 420
                     // An atomic publish. Losing the race just causes another pass.
-                    PendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.pendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompleted, next, prev);
+                    PendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.PendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedField, next, prev);
                     #pragma warning restore 420
                 }
                     while (((object)PendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventHandler != (object)prev));
             }
             remove {
-                System.EventHandler<PendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs> PendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventHandler = this.pendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompleted;
+                System.EventHandler<PendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs> PendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventHandler = this.PendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedField;
                 System.EventHandler<PendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs> prev;
                 do {
                     prev = PendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventHandler;
@@ -441,7 +441,7 @@ namespace Common.SmartePDSService {
                     System.EventHandler<PendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs> next = ((System.EventHandler<PendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs>)(System.Delegate.Remove(prev, value)));
                     #pragma warning disable 420
                     // Same compare-and-swap retry as the other accessors.
-                    PendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.pendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompleted, next, prev);
+                    PendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.PendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedField, next, prev);
                     #pragma warning restore 420
                 }
                     while (((object)PendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventHandler != (object)prev));
@@ -453,7 +453,7 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<PendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs> PendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompleted {
             add {
-                System.EventHandler<PendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs> PendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventHandler = this.pendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompleted;
+                System.EventHandler<PendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs> PendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventHandler = this.PendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedField;
                 System.EventHandler<PendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs> prev;
                 do {
                     prev = PendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventHandler;
@@ -462,13 +462,13 @@ namespace Common.SmartePDSService {
                     System.EventHandler<PendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs> next = ((System.EventHandler<PendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs>)(System.Delegate.Combine(prev, value)));
                     #pragma warning disable 420
                     // Retries until the field still held prev at the moment of the write.
-                    PendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.pendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompleted, next, prev);
+                    PendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.PendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedField, next, prev);
                     #pragma warning restore 420
                 }
                     while (((object)PendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventHandler != (object)prev));
             }
             remove {
-                System.EventHandler<PendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs> PendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventHandler = this.pendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompleted;
+                System.EventHandler<PendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs> PendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventHandler = this.PendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedField;
                 System.EventHandler<PendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs> prev;
                 do {
                     prev = PendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventHandler;
@@ -477,7 +477,7 @@ namespace Common.SmartePDSService {
                     #pragma warning disable 420
                     // Mismatch means a concurrent change happened. The loop recomputes from the
                     // returned list.
-                    PendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.pendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompleted, next, prev);
+                    PendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.PendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedField, next, prev);
                     #pragma warning restore 420
                 }
                     while (((object)PendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventHandler != (object)prev));
@@ -489,7 +489,7 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<AvailableCapacityOfGodownGetByGodownIdCompletedEventArgs> AvailableCapacityOfGodownGetByGodownIdCompleted {
             add {
-                System.EventHandler<AvailableCapacityOfGodownGetByGodownIdCompletedEventArgs> AvailableCapacityOfGodownGetByGodownIdCompletedEventHandler = this.availableCapacityOfGodownGetByGodownIdCompleted;
+                System.EventHandler<AvailableCapacityOfGodownGetByGodownIdCompletedEventArgs> AvailableCapacityOfGodownGetByGodownIdCompletedEventHandler = this.AvailableCapacityOfGodownGetByGodownIdCompletedField;
                 System.EventHandler<AvailableCapacityOfGodownGetByGodownIdCompletedEventArgs> prev;
                 do {
                     prev = AvailableCapacityOfGodownGetByGodownIdCompletedEventHandler;
@@ -497,13 +497,13 @@ namespace Common.SmartePDSService {
                     System.EventHandler<AvailableCapacityOfGodownGetByGodownIdCompletedEventArgs> next = ((System.EventHandler<AvailableCapacityOfGodownGetByGodownIdCompletedEventArgs>)(System.Delegate.Combine(prev, value)));
                     #pragma warning disable 420
                     // Publishes the combined list atomically.
-                    AvailableCapacityOfGodownGetByGodownIdCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.availableCapacityOfGodownGetByGodownIdCompleted, next, prev);
+                    AvailableCapacityOfGodownGetByGodownIdCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.AvailableCapacityOfGodownGetByGodownIdCompletedField, next, prev);
                     #pragma warning restore 420
                 }
                     while (((object)AvailableCapacityOfGodownGetByGodownIdCompletedEventHandler != (object)prev));
             }
             remove {
-                System.EventHandler<AvailableCapacityOfGodownGetByGodownIdCompletedEventArgs> AvailableCapacityOfGodownGetByGodownIdCompletedEventHandler = this.availableCapacityOfGodownGetByGodownIdCompleted;
+                System.EventHandler<AvailableCapacityOfGodownGetByGodownIdCompletedEventArgs> AvailableCapacityOfGodownGetByGodownIdCompletedEventHandler = this.AvailableCapacityOfGodownGetByGodownIdCompletedField;
                 System.EventHandler<AvailableCapacityOfGodownGetByGodownIdCompletedEventArgs> prev;
                 do {
                     prev = AvailableCapacityOfGodownGetByGodownIdCompletedEventHandler;
@@ -512,7 +512,7 @@ namespace Common.SmartePDSService {
                     System.EventHandler<AvailableCapacityOfGodownGetByGodownIdCompletedEventArgs> next = ((System.EventHandler<AvailableCapacityOfGodownGetByGodownIdCompletedEventArgs>)(System.Delegate.Remove(prev, value)));
                     #pragma warning disable 420
                     // Retries on contention.
-                    AvailableCapacityOfGodownGetByGodownIdCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.availableCapacityOfGodownGetByGodownIdCompleted, next, prev);
+                    AvailableCapacityOfGodownGetByGodownIdCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.AvailableCapacityOfGodownGetByGodownIdCompletedField, next, prev);
                     #pragma warning restore 420
                 }
                     while (((object)AvailableCapacityOfGodownGetByGodownIdCompletedEventHandler != (object)prev));
@@ -524,7 +524,7 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<RequiementGetByPlanMonthStockTallyDateCompletedEventArgs> RequiementGetByPlanMonthStockTallyDateCompleted {
             add {
-                System.EventHandler<RequiementGetByPlanMonthStockTallyDateCompletedEventArgs> RequiementGetByPlanMonthStockTallyDateCompletedEventHandler = this.requiementGetByPlanMonthStockTallyDateCompleted;
+                System.EventHandler<RequiementGetByPlanMonthStockTallyDateCompletedEventArgs> RequiementGetByPlanMonthStockTallyDateCompletedEventHandler = this.RequiementGetByPlanMonthStockTallyDateCompletedField;
                 System.EventHandler<RequiementGetByPlanMonthStockTallyDateCompletedEventArgs> prev;
                 do {
                     prev = RequiementGetByPlanMonthStockTallyDateCompletedEventHandler;
@@ -533,13 +533,13 @@ namespace Common.SmartePDSService {
                     #pragma warning disable 420
                     // CompareExchange returns the earlier value of the field, whether or not the
                     // write happened.
-                    RequiementGetByPlanMonthStockTallyDateCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.requiementGetByPlanMonthStockTallyDateCompleted, next, prev);
+                    RequiementGetByPlanMonthStockTallyDateCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.RequiementGetByPlanMonthStockTallyDateCompletedField, next, prev);
                     #pragma warning restore 420
                 }
                     while (((object)RequiementGetByPlanMonthStockTallyDateCompletedEventHandler != (object)prev));
             }
             remove {
-                System.EventHandler<RequiementGetByPlanMonthStockTallyDateCompletedEventArgs> RequiementGetByPlanMonthStockTallyDateCompletedEventHandler = this.requiementGetByPlanMonthStockTallyDateCompleted;
+                System.EventHandler<RequiementGetByPlanMonthStockTallyDateCompletedEventArgs> RequiementGetByPlanMonthStockTallyDateCompletedEventHandler = this.RequiementGetByPlanMonthStockTallyDateCompletedField;
                 System.EventHandler<RequiementGetByPlanMonthStockTallyDateCompletedEventArgs> prev;
                 do {
                     prev = RequiementGetByPlanMonthStockTallyDateCompletedEventHandler;
@@ -547,7 +547,7 @@ namespace Common.SmartePDSService {
                     System.EventHandler<RequiementGetByPlanMonthStockTallyDateCompletedEventArgs> next = ((System.EventHandler<RequiementGetByPlanMonthStockTallyDateCompletedEventArgs>)(System.Delegate.Remove(prev, value)));
                     #pragma warning disable 420
                     // Publishes the removal only against an unchanged list.
-                    RequiementGetByPlanMonthStockTallyDateCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.requiementGetByPlanMonthStockTallyDateCompleted, next, prev);
+                    RequiementGetByPlanMonthStockTallyDateCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.RequiementGetByPlanMonthStockTallyDateCompletedField, next, prev);
                     #pragma warning restore 420
                 }
                     while (((object)RequiementGetByPlanMonthStockTallyDateCompletedEventHandler != (object)prev));
@@ -559,7 +559,7 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<GodownStockGetByGodownIdCompletedEventArgs> GodownStockGetByGodownIdCompleted {
             add {
-                System.EventHandler<GodownStockGetByGodownIdCompletedEventArgs> GodownStockGetByGodownIdCompletedEventHandler = this.godownStockGetByGodownIdCompleted;
+                System.EventHandler<GodownStockGetByGodownIdCompletedEventArgs> GodownStockGetByGodownIdCompletedEventHandler = this.GodownStockGetByGodownIdCompletedField;
                 System.EventHandler<GodownStockGetByGodownIdCompletedEventArgs> prev;
                 do {
                     prev = GodownStockGetByGodownIdCompletedEventHandler;
@@ -568,13 +568,13 @@ namespace Common.SmartePDSService {
                     #pragma warning disable 420
                     // Reference comparison decides success. Equal-but-distinct delegates would not
                     // count.
-                    GodownStockGetByGodownIdCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.godownStockGetByGodownIdCompleted, next, prev);
+                    GodownStockGetByGodownIdCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.GodownStockGetByGodownIdCompletedField, next, prev);
                     #pragma warning restore 420
                 }
                     while (((object)GodownStockGetByGodownIdCompletedEventHandler != (object)prev));
             }
             remove {
-                System.EventHandler<GodownStockGetByGodownIdCompletedEventArgs> GodownStockGetByGodownIdCompletedEventHandler = this.godownStockGetByGodownIdCompleted;
+                System.EventHandler<GodownStockGetByGodownIdCompletedEventArgs> GodownStockGetByGodownIdCompletedEventHandler = this.GodownStockGetByGodownIdCompletedField;
                 System.EventHandler<GodownStockGetByGodownIdCompletedEventArgs> prev;
                 do {
                     prev = GodownStockGetByGodownIdCompletedEventHandler;
@@ -582,7 +582,7 @@ namespace Common.SmartePDSService {
                     System.EventHandler<GodownStockGetByGodownIdCompletedEventArgs> next = ((System.EventHandler<GodownStockGetByGodownIdCompletedEventArgs>)(System.Delegate.Remove(prev, value)));
                     #pragma warning disable 420
                     // Retries so that concurrent unsubscriptions are not overwritten.
-                    GodownStockGetByGodownIdCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.godownStockGetByGodownIdCompleted, next, prev);
+                    GodownStockGetByGodownIdCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.GodownStockGetByGodownIdCompletedField, next, prev);
                     #pragma warning restore 420
                 }
                     while (((object)GodownStockGetByGodownIdCompletedEventHandler != (object)prev));
@@ -594,7 +594,7 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<GetGodownStockAsOnDateCompletedEventArgs> GetGodownStockAsOnDateCompleted {
             add {
-                System.EventHandler<GetGodownStockAsOnDateCompletedEventArgs> GetGodownStockAsOnDateCompletedEventHandler = this.getGodownStockAsOnDateCompleted;
+                System.EventHandler<GetGodownStockAsOnDateCompletedEventArgs> GetGodownStockAsOnDateCompletedEventHandler = this.GetGodownStockAsOnDateCompletedField;
                 System.EventHandler<GetGodownStockAsOnDateCompletedEventArgs> prev;
                 do {
                     prev = GetGodownStockAsOnDateCompletedEventHandler;
@@ -603,13 +603,13 @@ namespace Common.SmartePDSService {
                     #pragma warning disable 420
                     // The swap fails and the loop repeats if another thread changed the field
                     // first.
-                    GetGodownStockAsOnDateCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.getGodownStockAsOnDateCompleted, next, prev);
+                    GetGodownStockAsOnDateCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.GetGodownStockAsOnDateCompletedField, next, prev);
                     #pragma warning restore 420
                 }
                     while (((object)GetGodownStockAsOnDateCompletedEventHandler != (object)prev));
             }
             remove {
-                System.EventHandler<GetGodownStockAsOnDateCompletedEventArgs> GetGodownStockAsOnDateCompletedEventHandler = this.getGodownStockAsOnDateCompleted;
+                System.EventHandler<GetGodownStockAsOnDateCompletedEventArgs> GetGodownStockAsOnDateCompletedEventHandler = this.GetGodownStockAsOnDateCompletedField;
                 System.EventHandler<GetGodownStockAsOnDateCompletedEventArgs> prev;
                 do {
                     prev = GetGodownStockAsOnDateCompletedEventHandler;
@@ -617,7 +617,7 @@ namespace Common.SmartePDSService {
                     System.EventHandler<GetGodownStockAsOnDateCompletedEventArgs> next = ((System.EventHandler<GetGodownStockAsOnDateCompletedEventArgs>)(System.Delegate.Remove(prev, value)));
                     #pragma warning disable 420
                     // Same atomic publish as the add path.
-                    GetGodownStockAsOnDateCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.getGodownStockAsOnDateCompleted, next, prev);
+                    GetGodownStockAsOnDateCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.GetGodownStockAsOnDateCompletedField, next, prev);
                     #pragma warning restore 420
                 }
                     while (((object)GetGodownStockAsOnDateCompletedEventHandler != (object)prev));
@@ -629,7 +629,7 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<FPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompletedEventArgs> FPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompleted {
             add {
-                System.EventHandler<FPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompletedEventArgs> FPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompletedEventHandler = this.fpsQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompleted;
+                System.EventHandler<FPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompletedEventArgs> FPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompletedEventHandler = this.FPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompletedField;
                 System.EventHandler<FPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompletedEventArgs> prev;
                 do {
                     prev = FPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompletedEventHandler;
@@ -637,13 +637,13 @@ namespace Common.SmartePDSService {
                     System.EventHandler<FPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompletedEventArgs> next = ((System.EventHandler<FPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompletedEventArgs>)(System.Delegate.Combine(prev, value)));
                     #pragma warning disable 420
                     // Retries with the returned value when the snapshot went stale.
-                    FPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.fpsQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompleted, next, prev);
+                    FPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.FPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompletedField, next, prev);
                     #pragma warning restore 420
                 }
                     while (((object)FPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompletedEventHandler != (object)prev));
             }
             remove {
-                System.EventHandler<FPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompletedEventArgs> FPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompletedEventHandler = this.fpsQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompleted;
+                System.EventHandler<FPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompletedEventArgs> FPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompletedEventHandler = this.FPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompletedField;
                 System.EventHandler<FPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompletedEventArgs> prev;
                 do {
                     prev = FPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompletedEventHandler;
@@ -651,7 +651,7 @@ namespace Common.SmartePDSService {
                     System.EventHandler<FPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompletedEventArgs> next = ((System.EventHandler<FPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompletedEventArgs>)(System.Delegate.Remove(prev, value)));
                     #pragma warning disable 420
                     // Publishes only if no concurrent change occurred.
-                    FPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.fpsQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompleted, next, prev);
+                    FPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.FPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompletedField, next, prev);
                     #pragma warning restore 420
                 }
                     while (((object)FPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompletedEventHandler != (object)prev));
@@ -663,7 +663,7 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<SMSLogInsertCompletedEventArgs> SMSLogInsertCompleted {
             add {
-                System.EventHandler<SMSLogInsertCompletedEventArgs> SMSLogInsertCompletedEventHandler = this.smsLogInsertCompleted;
+                System.EventHandler<SMSLogInsertCompletedEventArgs> SMSLogInsertCompletedEventHandler = this.SMSLogInsertCompletedField;
                 System.EventHandler<SMSLogInsertCompletedEventArgs> prev;
                 do {
                     prev = SMSLogInsertCompletedEventHandler;
@@ -672,13 +672,13 @@ namespace Common.SmartePDSService {
                     System.EventHandler<SMSLogInsertCompletedEventArgs> next = ((System.EventHandler<SMSLogInsertCompletedEventArgs>)(System.Delegate.Combine(prev, value)));
                     #pragma warning disable 420
                     // Atomic swap. A mismatch triggers another pass with the current list.
-                    SMSLogInsertCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.smsLogInsertCompleted, next, prev);
+                    SMSLogInsertCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.SMSLogInsertCompletedField, next, prev);
                     #pragma warning restore 420
                 }
                     while (((object)SMSLogInsertCompletedEventHandler != (object)prev));
             }
             remove {
-                System.EventHandler<SMSLogInsertCompletedEventArgs> SMSLogInsertCompletedEventHandler = this.smsLogInsertCompleted;
+                System.EventHandler<SMSLogInsertCompletedEventArgs> SMSLogInsertCompletedEventHandler = this.SMSLogInsertCompletedField;
                 System.EventHandler<SMSLogInsertCompletedEventArgs> prev;
                 do {
                     prev = SMSLogInsertCompletedEventHandler;
@@ -686,7 +686,7 @@ namespace Common.SmartePDSService {
                     System.EventHandler<SMSLogInsertCompletedEventArgs> next = ((System.EventHandler<SMSLogInsertCompletedEventArgs>)(System.Delegate.Remove(prev, value)));
                     #pragma warning disable 420
                     // Retries on contention.
-                    SMSLogInsertCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.smsLogInsertCompleted, next, prev);
+                    SMSLogInsertCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.SMSLogInsertCompletedField, next, prev);
                     #pragma warning restore 420
                 }
                     while (((object)SMSLogInsertCompletedEventHandler != (object)prev));
@@ -698,7 +698,7 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<SMSGetByBPIdSMSNoCompletedEventArgs> SMSGetByBPIdSMSNoCompleted {
             add {
-                System.EventHandler<SMSGetByBPIdSMSNoCompletedEventArgs> SMSGetByBPIdSMSNoCompletedEventHandler = this.smsGetByBPIdSMSNoCompleted;
+                System.EventHandler<SMSGetByBPIdSMSNoCompletedEventArgs> SMSGetByBPIdSMSNoCompletedEventHandler = this.SMSGetByBPIdSMSNoCompletedField;
                 System.EventHandler<SMSGetByBPIdSMSNoCompletedEventArgs> prev;
                 do {
                     prev = SMSGetByBPIdSMSNoCompletedEventHandler;
@@ -706,13 +706,13 @@ namespace Common.SmartePDSService {
                     System.EventHandler<SMSGetByBPIdSMSNoCompletedEventArgs> next = ((System.EventHandler<SMSGetByBPIdSMSNoCompletedEventArgs>)(System.Delegate.Combine(prev, value)));
                     #pragma warning disable 420
                     // Succeeds only when the field still references prev.
-                    SMSGetByBPIdSMSNoCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.smsGetByBPIdSMSNoCompleted, next, prev);
+                    SMSGetByBPIdSMSNoCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.SMSGetByBPIdSMSNoCompletedField, next, prev);
                     #pragma warning restore 420
                 }
                     while (((object)SMSGetByBPIdSMSNoCompletedEventHandler != (object)prev));
             }
             remove {
-                System.EventHandler<SMSGetByBPIdSMSNoCompletedEventArgs> SMSGetByBPIdSMSNoCompletedEventHandler = this.smsGetByBPIdSMSNoCompleted;
+                System.EventHandler<SMSGetByBPIdSMSNoCompletedEventArgs> SMSGetByBPIdSMSNoCompletedEventHandler = this.SMSGetByBPIdSMSNoCompletedField;
                 System.EventHandler<SMSGetByBPIdSMSNoCompletedEventArgs> prev;
                 do {
                     prev = SMSGetByBPIdSMSNoCompletedEventHandler;
@@ -720,7 +720,7 @@ namespace Common.SmartePDSService {
                     System.EventHandler<SMSGetByBPIdSMSNoCompletedEventArgs> next = ((System.EventHandler<SMSGetByBPIdSMSNoCompletedEventArgs>)(System.Delegate.Remove(prev, value)));
                     #pragma warning disable 420
                     // Same retry check as the add path.
-                    SMSGetByBPIdSMSNoCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.smsGetByBPIdSMSNoCompleted, next, prev);
+                    SMSGetByBPIdSMSNoCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.SMSGetByBPIdSMSNoCompletedField, next, prev);
                     #pragma warning restore 420
                 }
                     while (((object)SMSGetByBPIdSMSNoCompletedEventHandler != (object)prev));
@@ -732,7 +732,7 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<SMSLogGetByBPIdDocIdSMSNoCompletedEventArgs> SMSLogGetByBPIdDocIdSMSNoCompleted {
             add {
-                System.EventHandler<SMSLogGetByBPIdDocIdSMSNoCompletedEventArgs> SMSLogGetByBPIdDocIdSMSNoCompletedEventHandler = this.smsLogGetByBPIdDocIdSMSNoCompleted;
+                System.EventHandler<SMSLogGetByBPIdDocIdSMSNoCompletedEventArgs> SMSLogGetByBPIdDocIdSMSNoCompletedEventHandler = this.SMSLogGetByBPIdDocIdSMSNoCompletedField;
                 System.EventHandler<SMSLogGetByBPIdDocIdSMSNoCompletedEventArgs> prev;
                 do {
                     prev = SMSLogGetByBPIdDocIdSMSNoCompletedEventHandler;
@@ -740,13 +740,13 @@ namespace Common.SmartePDSService {
                     System.EventHandler<SMSLogGetByBPIdDocIdSMSNoCompletedEventArgs> next = ((System.EventHandler<SMSLogGetByBPIdDocIdSMSNoCompletedEventArgs>)(System.Delegate.Combine(prev, value)));
                     #pragma warning disable 420
                     // Publishes atomically. The returned value is compared with prev below.
-                    SMSLogGetByBPIdDocIdSMSNoCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.smsLogGetByBPIdDocIdSMSNoCompleted, next, prev);
+                    SMSLogGetByBPIdDocIdSMSNoCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.SMSLogGetByBPIdDocIdSMSNoCompletedField, next, prev);
                     #pragma warning restore 420
                 }
                     while (((object)SMSLogGetByBPIdDocIdSMSNoCompletedEventHandler != (object)prev));
             }
             remove {
-                System.EventHandler<SMSLogGetByBPIdDocIdSMSNoCompletedEventArgs> SMSLogGetByBPIdDocIdSMSNoCompletedEventHandler = this.smsLogGetByBPIdDocIdSMSNoCompleted;
+                System.EventHandler<SMSLogGetByBPIdDocIdSMSNoCompletedEventArgs> SMSLogGetByBPIdDocIdSMSNoCompletedEventHandler = this.SMSLogGetByBPIdDocIdSMSNoCompletedField;
                 System.EventHandler<SMSLogGetByBPIdDocIdSMSNoCompletedEventArgs> prev;
                 do {
                     prev = SMSLogGetByBPIdDocIdSMSNoCompletedEventHandler;
@@ -754,7 +754,7 @@ namespace Common.SmartePDSService {
                     System.EventHandler<SMSLogGetByBPIdDocIdSMSNoCompletedEventArgs> next = ((System.EventHandler<SMSLogGetByBPIdDocIdSMSNoCompletedEventArgs>)(System.Delegate.Remove(prev, value)));
                     #pragma warning disable 420
                     // Retries until the removal lands on the current list.
-                    SMSLogGetByBPIdDocIdSMSNoCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.smsLogGetByBPIdDocIdSMSNoCompleted, next, prev);
+                    SMSLogGetByBPIdDocIdSMSNoCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.SMSLogGetByBPIdDocIdSMSNoCompletedField, next, prev);
                     #pragma warning restore 420
                 }
                     while (((object)SMSLogGetByBPIdDocIdSMSNoCompletedEventHandler != (object)prev));

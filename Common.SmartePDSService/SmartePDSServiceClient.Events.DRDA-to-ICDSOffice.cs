@@ -6,47 +6,47 @@ namespace Common.SmartePDSService {
         /// Each completion event has its own backing field, updated only through a compare-and-swap
         /// loop and never under a lock. A null field means no subscribers.
         /// </summary>
-        private System.EventHandler<DRDAInsertCompletedEventArgs> drdaInsertCompleted;
+        private System.EventHandler<DRDAInsertCompletedEventArgs> DRDAInsertCompletedField;
         
-        private System.EventHandler<OfficeGetAllCompletedEventArgs> officeGetAllCompleted;
+        private System.EventHandler<OfficeGetAllCompletedEventArgs> OfficeGetAllCompletedField;
         
-        private System.EventHandler<ActiveCSCOfficeViewGetAllCompletedEventArgs> activeCSCOfficeViewGetAllCompleted;
+        private System.EventHandler<ActiveCSCOfficeViewGetAllCompletedEventArgs> ActiveCSCOfficeViewGetAllCompletedField;
         
-        private System.EventHandler<OfficeGetByOfficeIdCompletedEventArgs> officeGetByOfficeIdCompleted;
+        private System.EventHandler<OfficeGetByOfficeIdCompletedEventArgs> OfficeGetByOfficeIdCompletedField;
         
-        private System.EventHandler<OfficeGetByDistrictIdCompletedEventArgs> officeGetByDistrictIdCompleted;
+        private System.EventHandler<OfficeGetByDistrictIdCompletedEventArgs> OfficeGetByDistrictIdCompletedField;
         
-        private System.EventHandler<OfficeGetByTehsilIdCompletedEventArgs> officeGetByTehsilIdCompleted;
+        private System.EventHandler<OfficeGetByTehsilIdCompletedEventArgs> OfficeGetByTehsilIdCompletedField;
         
-        private System.EventHandler<OfficeDeleteCompletedEventArgs> officeDeleteCompleted;
+        private System.EventHandler<OfficeDeleteCompletedEventArgs> OfficeDeleteCompletedField;
         
-        private System.EventHandler<OfficeEditCompletedEventArgs> officeEditCompleted;
+        private System.EventHandler<OfficeEditCompletedEventArgs> OfficeEditCompletedField;
         
-        private System.EventHandler<OfficeInsertCompletedEventArgs> officeInsertCompleted;
+        private System.EventHandler<OfficeInsertCompletedEventArgs> OfficeInsertCompletedField;
         
-        private System.EventHandler<OfficeGetByUserIdCompletedEventArgs> officeGetByUserIdCompleted;
+        private System.EventHandler<OfficeGetByUserIdCompletedEventArgs> OfficeGetByUserIdCompletedField;
         
-        private System.EventHandler<OfficeGetByUserGroupIdCompletedEventArgs> officeGetByUserGroupIdCompleted;
+        private System.EventHandler<OfficeGetByUserGroupIdCompletedEventArgs> OfficeGetByUserGroupIdCompletedField;
         
-        private System.EventHandler<ModificationTypeGetAllCompletedEventArgs> modificationTypeGetAllCompleted;
+        private System.EventHandler<ModificationTypeGetAllCompletedEventArgs> ModificationTypeGetAllCompletedField;
         
-        private System.EventHandler<ModificationTypeGetByModificationTypeIdCompletedEventArgs> modificationTypeGetByModificationTypeIdCompleted;
+        private System.EventHandler<ModificationTypeGetByModificationTypeIdCompletedEventArgs> ModificationTypeGetByModificationTypeIdCompletedField;
         
-        private System.EventHandler<ModificationTypeDeleteCompletedEventArgs> modificationTypeDeleteCompleted;
+        private System.EventHandler<ModificationTypeDeleteCompletedEventArgs> ModificationTypeDeleteCompletedField;
         
-        private System.EventHandler<ModificationTypeEditCompletedEventArgs> modificationTypeEditCompleted;
+        private System.EventHandler<ModificationTypeEditCompletedEventArgs> ModificationTypeEditCompletedField;
         
-        private System.EventHandler<ModificationTypeInsertCompletedEventArgs> modificationTypeInsertCompleted;
+        private System.EventHandler<ModificationTypeInsertCompletedEventArgs> ModificationTypeInsertCompletedField;
         
-        private System.EventHandler<ICDSOfficeInsertCompletedEventArgs> icdsOfficeInsertCompleted;
+        private System.EventHandler<ICDSOfficeInsertCompletedEventArgs> ICDSOfficeInsertCompletedField;
         
-        private System.EventHandler<ICDSOfficeEditCompletedEventArgs> icdsOfficeEditCompleted;
+        private System.EventHandler<ICDSOfficeEditCompletedEventArgs> ICDSOfficeEditCompletedField;
         
-        private System.EventHandler<ICDSOfficeDeleteCompletedEventArgs> icdsOfficeDeleteCompleted;
+        private System.EventHandler<ICDSOfficeDeleteCompletedEventArgs> ICDSOfficeDeleteCompletedField;
         
-        private System.EventHandler<ICDSOfficeGetByICDSOfficeIdCompletedEventArgs> icdsOfficeGetByICDSOfficeIdCompleted;
+        private System.EventHandler<ICDSOfficeGetByICDSOfficeIdCompletedEventArgs> ICDSOfficeGetByICDSOfficeIdCompletedField;
         
-        private System.EventHandler<ICDSOfficeGetAllCompletedEventArgs> icdsOfficeGetAllCompleted;
+        private System.EventHandler<ICDSOfficeGetAllCompletedEventArgs> ICDSOfficeGetAllCompletedField;
 
         /// <summary>
         /// Custom accessors keep subscription lock-free. Adding the same handler twice puts it in
@@ -57,7 +57,7 @@ namespace Common.SmartePDSService {
                 // The field is read once before the loop. Later reads come from CompareExchange's
                 // return value, so every retry starts from the freshest list without another plain
                 // read.
-                System.EventHandler<DRDAInsertCompletedEventArgs> handler = this.drdaInsertCompleted;
+                System.EventHandler<DRDAInsertCompletedEventArgs> handler = this.DRDAInsertCompletedField;
                 System.EventHandler<DRDAInsertCompletedEventArgs> handler2;
                 do {
                     // The loop exits only when the value CompareExchange saw equals this snapshot,
@@ -72,12 +72,12 @@ namespace Common.SmartePDSService {
                     // snapshot in handler2. It always returns what the field held just before, so
                     // a concurrent subscriber's write is never overwritten; this thread simply
                     // retries on the newer list.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.drdaInsertCompleted, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.DRDAInsertCompletedField, handler3, handler2);
                 }
                 while (((object)handler != (object)handler2));
             }
             remove {
-                System.EventHandler<DRDAInsertCompletedEventArgs> handler = this.drdaInsertCompleted;
+                System.EventHandler<DRDAInsertCompletedEventArgs> handler = this.DRDAInsertCompletedField;
                 System.EventHandler<DRDAInsertCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
@@ -89,7 +89,7 @@ namespace Common.SmartePDSService {
                     // The swap uses the same rule as in add: the shorter list is stored only if
                     // nobody changed the field since the snapshot. Otherwise the loop recomputes
                     // Remove against the list that won, so a handler added meanwhile is kept.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.drdaInsertCompleted, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.DRDAInsertCompletedField, handler3, handler2);
                 }
                 while (((object)handler != (object)handler2));
             }
@@ -101,7 +101,7 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<OfficeGetAllCompletedEventArgs> OfficeGetAllCompleted {
             add {
-                System.EventHandler<OfficeGetAllCompletedEventArgs> handler = this.officeGetAllCompleted;
+                System.EventHandler<OfficeGetAllCompletedEventArgs> handler = this.OfficeGetAllCompletedField;
                 System.EventHandler<OfficeGetAllCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
@@ -109,19 +109,19 @@ namespace Common.SmartePDSService {
                     // adding C yields the three-entry list A, B, C, and the old A, B list stays
                     // valid for anyone still holding it.
                     System.EventHandler<OfficeGetAllCompletedEventArgs> handler3 = ((System.EventHandler<OfficeGetAllCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.officeGetAllCompleted, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OfficeGetAllCompletedField, handler3, handler2);
                 }
                 while (((object)handler != (object)handler2));
             }
             remove {
-                System.EventHandler<OfficeGetAllCompletedEventArgs> handler = this.officeGetAllCompleted;
+                System.EventHandler<OfficeGetAllCompletedEventArgs> handler = this.OfficeGetAllCompletedField;
                 System.EventHandler<OfficeGetAllCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     // Example: with the list A, B, A, removing A yields A, B, because only the
                     // trailing match is dropped.
                     System.EventHandler<OfficeGetAllCompletedEventArgs> handler3 = ((System.EventHandler<OfficeGetAllCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.officeGetAllCompleted, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OfficeGetAllCompletedField, handler3, handler2);
                 }
                 while (((object)handler != (object)handler2));
             }
@@ -132,24 +132,24 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<ActiveCSCOfficeViewGetAllCompletedEventArgs> ActiveCSCOfficeViewGetAllCompleted {
             add {
-                System.EventHandler<ActiveCSCOfficeViewGetAllCompletedEventArgs> handler = this.activeCSCOfficeViewGetAllCompleted;
+                System.EventHandler<ActiveCSCOfficeViewGetAllCompletedEventArgs> handler = this.ActiveCSCOfficeViewGetAllCompletedField;
                 System.EventHandler<ActiveCSCOfficeViewGetAllCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<ActiveCSCOfficeViewGetAllCompletedEventArgs> handler3 = ((System.EventHandler<ActiveCSCOfficeViewGetAllCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
                     // If this swap loses a race, handler now holds the winner's list, and the next
                     // pass combines value into that list instead of the stale one.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.activeCSCOfficeViewGetAllCompleted, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.ActiveCSCOfficeViewGetAllCompletedField, handler3, handler2);
                 }
                 while (((object)handler != (object)handler2));
             }
             remove {
-                System.EventHandler<ActiveCSCOfficeViewGetAllCompletedEventArgs> handler = this.activeCSCOfficeViewGetAllCompleted;
+                System.EventHandler<ActiveCSCOfficeViewGetAllCompletedEventArgs> handler = this.ActiveCSCOfficeViewGetAllCompletedField;
                 System.EventHandler<ActiveCSCOfficeViewGetAllCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<ActiveCSCOfficeViewGetAllCompletedEventArgs> handler3 = ((System.EventHandler<ActiveCSCOfficeViewGetAllCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.activeCSCOfficeViewGetAllCompleted, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.ActiveCSCOfficeViewGetAllCompletedField, handler3, handler2);
                 }
                 while (((object)handler != (object)handler2));
             }
@@ -160,7 +160,7 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<OfficeGetByOfficeIdCompletedEventArgs> OfficeGetByOfficeIdCompleted {
             add {
-                System.EventHandler<OfficeGetByOfficeIdCompletedEventArgs> handler = this.officeGetByOfficeIdCompleted;
+                System.EventHandler<OfficeGetByOfficeIdCompletedEventArgs> handler = this.OfficeGetByOfficeIdCompletedField;
                 System.EventHandler<OfficeGetByOfficeIdCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
@@ -168,17 +168,17 @@ namespace Common.SmartePDSService {
                     // The ref argument names this event's own field. The snapshot, the combined
                     // list and the swap must all refer to that one field for the comparison to be
                     // meaningful.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.officeGetByOfficeIdCompleted, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OfficeGetByOfficeIdCompletedField, handler3, handler2);
                 }
                 while (((object)handler != (object)handler2));
             }
             remove {
-                System.EventHandler<OfficeGetByOfficeIdCompletedEventArgs> handler = this.officeGetByOfficeIdCompleted;
+                System.EventHandler<OfficeGetByOfficeIdCompletedEventArgs> handler = this.OfficeGetByOfficeIdCompletedField;
                 System.EventHandler<OfficeGetByOfficeIdCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<OfficeGetByOfficeIdCompletedEventArgs> handler3 = ((System.EventHandler<OfficeGetByOfficeIdCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.officeGetByOfficeIdCompleted, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OfficeGetByOfficeIdCompletedField, handler3, handler2);
                 }
                 while (((object)handler != (object)handler2));
             }
@@ -189,24 +189,24 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<OfficeGetByDistrictIdCompletedEventArgs> OfficeGetByDistrictIdCompleted {
             add {
-                System.EventHandler<OfficeGetByDistrictIdCompletedEventArgs> handler = this.officeGetByDistrictIdCompleted;
+                System.EventHandler<OfficeGetByDistrictIdCompletedEventArgs> handler = this.OfficeGetByDistrictIdCompletedField;
                 System.EventHandler<OfficeGetByDistrictIdCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<OfficeGetByDistrictIdCompletedEventArgs> handler3 = ((System.EventHandler<OfficeGetByDistrictIdCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.officeGetByDistrictIdCompleted, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OfficeGetByDistrictIdCompletedField, handler3, handler2);
                 }
                 while (((object)handler != (object)handler2));
             }
             // Unsubscribing a delegate that is not present is harmless. The loop stores the
             // identical list and exits on the first pass.
             remove {
-                System.EventHandler<OfficeGetByDistrictIdCompletedEventArgs> handler = this.officeGetByDistrictIdCompleted;
+                System.EventHandler<OfficeGetByDistrictIdCompletedEventArgs> handler = this.OfficeGetByDistrictIdCompletedField;
                 System.EventHandler<OfficeGetByDistrictIdCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<OfficeGetByDistrictIdCompletedEventArgs> handler3 = ((System.EventHandler<OfficeGetByDistrictIdCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.officeGetByDistrictIdCompleted, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OfficeGetByDistrictIdCompletedField, handler3, handler2);
                 }
                 while (((object)handler != (object)handler2));
             }
@@ -218,24 +218,24 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<OfficeGetByTehsilIdCompletedEventArgs> OfficeGetByTehsilIdCompleted {
             add {
-                System.EventHandler<OfficeGetByTehsilIdCompletedEventArgs> handler = this.officeGetByTehsilIdCompleted;
+                System.EventHandler<OfficeGetByTehsilIdCompletedEventArgs> handler = this.OfficeGetByTehsilIdCompletedField;
                 System.EventHandler<OfficeGetByTehsilIdCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<OfficeGetByTehsilIdCompletedEventArgs> handler3 = ((System.EventHandler<OfficeGetByTehsilIdCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.officeGetByTehsilIdCompleted, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OfficeGetByTehsilIdCompletedField, handler3, handler2);
                 }
                 while (((object)handler != (object)handler2));
             }
             // A remove racing with an add on this field is also resolved by retry. Whichever swap
             // fails recomputes its change on top of the other's list.
             remove {
-                System.EventHandler<OfficeGetByTehsilIdCompletedEventArgs> handler = this.officeGetByTehsilIdCompleted;
+                System.EventHandler<OfficeGetByTehsilIdCompletedEventArgs> handler = this.OfficeGetByTehsilIdCompletedField;
                 System.EventHandler<OfficeGetByTehsilIdCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<OfficeGetByTehsilIdCompletedEventArgs> handler3 = ((System.EventHandler<OfficeGetByTehsilIdCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.officeGetByTehsilIdCompleted, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OfficeGetByTehsilIdCompletedField, handler3, handler2);
                 }
                 while (((object)handler != (object)handler2));
             }
@@ -246,24 +246,24 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<OfficeDeleteCompletedEventArgs> OfficeDeleteCompleted {
             add {
-                System.EventHandler<OfficeDeleteCompletedEventArgs> handler = this.officeDeleteCompleted;
+                System.EventHandler<OfficeDeleteCompletedEventArgs> handler = this.OfficeDeleteCompletedField;
                 System.EventHandler<OfficeDeleteCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<OfficeDeleteCompletedEventArgs> handler3 = ((System.EventHandler<OfficeDeleteCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.officeDeleteCompleted, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OfficeDeleteCompletedField, handler3, handler2);
                 }
                 while (((object)handler != (object)handler2));
             }
             // Removal order matters when one handler was added more than once. Each remove drops
             // only the most recently added copy.
             remove {
-                System.EventHandler<OfficeDeleteCompletedEventArgs> handler = this.officeDeleteCompleted;
+                System.EventHandler<OfficeDeleteCompletedEventArgs> handler = this.OfficeDeleteCompletedField;
                 System.EventHandler<OfficeDeleteCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<OfficeDeleteCompletedEventArgs> handler3 = ((System.EventHandler<OfficeDeleteCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.officeDeleteCompleted, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OfficeDeleteCompletedField, handler3, handler2);
                 }
                 while (((object)handler != (object)handler2));
             }
@@ -273,24 +273,24 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<OfficeEditCompletedEventArgs> OfficeEditCompleted {
             add {
-                System.EventHandler<OfficeEditCompletedEventArgs> handler = this.officeEditCompleted;
+                System.EventHandler<OfficeEditCompletedEventArgs> handler = this.OfficeEditCompletedField;
                 System.EventHandler<OfficeEditCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<OfficeEditCompletedEventArgs> handler3 = ((System.EventHandler<OfficeEditCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.officeEditCompleted, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OfficeEditCompletedField, handler3, handler2);
                 }
                 while (((object)handler != (object)handler2));
             }
             // Passing null as value makes Remove return the snapshot, so unsubscribing null
             // changes nothing.
             remove {
-                System.EventHandler<OfficeEditCompletedEventArgs> handler = this.officeEditCompleted;
+                System.EventHandler<OfficeEditCompletedEventArgs> handler = this.OfficeEditCompletedField;
                 System.EventHandler<OfficeEditCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<OfficeEditCompletedEventArgs> handler3 = ((System.EventHandler<OfficeEditCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.officeEditCompleted, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OfficeEditCompletedField, handler3, handler2);
                 }
                 while (((object)handler != (object)handler2));
             }
@@ -301,24 +301,24 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<OfficeInsertCompletedEventArgs> OfficeInsertCompleted {
             add {
-                System.EventHandler<OfficeInsertCompletedEventArgs> handler = this.officeInsertCompleted;
+                System.EventHandler<OfficeInsertCompletedEventArgs> handler = this.OfficeInsertCompletedField;
                 System.EventHandler<OfficeInsertCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<OfficeInsertCompletedEventArgs> handler3 = ((System.EventHandler<OfficeInsertCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.officeInsertCompleted, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OfficeInsertCompletedField, handler3, handler2);
                 }
                 while (((object)handler != (object)handler2));
             }
             // As with the other removes, a lost race just means another pass against the current
             // list.
             remove {
-                System.EventHandler<OfficeInsertCompletedEventArgs> handler = this.officeInsertCompleted;
+                System.EventHandler<OfficeInsertCompletedEventArgs> handler = this.OfficeInsertCompletedField;
                 System.EventHandler<OfficeInsertCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<OfficeInsertCompletedEventArgs> handler3 = ((System.EventHandler<OfficeInsertCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.officeInsertCompleted, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OfficeInsertCompletedField, handler3, handler2);
                 }
                 while (((object)handler != (object)handler2));
             }
@@ -328,22 +328,22 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<OfficeGetByUserIdCompletedEventArgs> OfficeGetByUserIdCompleted {
             add {
-                System.EventHandler<OfficeGetByUserIdCompletedEventArgs> handler = this.officeGetByUserIdCompleted;
+                System.EventHandler<OfficeGetByUserIdCompletedEventArgs> handler = this.OfficeGetByUserIdCompletedField;
                 System.EventHandler<OfficeGetByUserIdCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<OfficeGetByUserIdCompletedEventArgs> handler3 = ((System.EventHandler<OfficeGetByUserIdCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.officeGetByUserIdCompleted, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OfficeGetByUserIdCompletedField, handler3, handler2);
                 }
                 while (((object)handler != (object)handler2));
             }
             remove {
-                System.EventHandler<OfficeGetByUserIdCompletedEventArgs> handler = this.officeGetByUserIdCompleted;
+                System.EventHandler<OfficeGetByUserIdCompletedEventArgs> handler = this.OfficeGetByUserIdCompletedField;
                 System.EventHandler<OfficeGetByUserIdCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<OfficeGetByUserIdCompletedEventArgs> handler3 = ((System.EventHandler<OfficeGetByUserIdCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.officeGetByUserIdCompleted, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OfficeGetByUserIdCompletedField, handler3, handler2);
                 }
                 while (((object)handler != (object)handler2));
             }
@@ -354,22 +354,22 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<OfficeGetByUserGroupIdCompletedEventArgs> OfficeGetByUserGroupIdCompleted {
             add {
-                System.EventHandler<OfficeGetByUserGroupIdCompletedEventArgs> handler = this.officeGetByUserGroupIdCompleted;
+                System.EventHandler<OfficeGetByUserGroupIdCompletedEventArgs> handler = this.OfficeGetByUserGroupIdCompletedField;
                 System.EventHandler<OfficeGetByUserGroupIdCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<OfficeGetByUserGroupIdCompletedEventArgs> handler3 = ((System.EventHandler<OfficeGetByUserGroupIdCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.officeGetByUserGroupIdCompleted, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OfficeGetByUserGroupIdCompletedField, handler3, handler2);
                 }
                 while (((object)handler != (object)handler2));
             }
             remove {
-                System.EventHandler<OfficeGetByUserGroupIdCompletedEventArgs> handler = this.officeGetByUserGroupIdCompleted;
+                System.EventHandler<OfficeGetByUserGroupIdCompletedEventArgs> handler = this.OfficeGetByUserGroupIdCompletedField;
                 System.EventHandler<OfficeGetByUserGroupIdCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<OfficeGetByUserGroupIdCompletedEventArgs> handler3 = ((System.EventHandler<OfficeGetByUserGroupIdCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.officeGetByUserGroupIdCompleted, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OfficeGetByUserGroupIdCompletedField, handler3, handler2);
                 }
                 while (((object)handler != (object)handler2));
             }
@@ -379,22 +379,22 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<ModificationTypeGetAllCompletedEventArgs> ModificationTypeGetAllCompleted {
             add {
-                System.EventHandler<ModificationTypeGetAllCompletedEventArgs> handler = this.modificationTypeGetAllCompleted;
+                System.EventHandler<ModificationTypeGetAllCompletedEventArgs> handler = this.ModificationTypeGetAllCompletedField;
                 System.EventHandler<ModificationTypeGetAllCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<ModificationTypeGetAllCompletedEventArgs> handler3 = ((System.EventHandler<ModificationTypeGetAllCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.modificationTypeGetAllCompleted, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.ModificationTypeGetAllCompletedField, handler3, handler2);
                 }
                 while (((object)handler != (object)handler2));
             }
             remove {
-                System.EventHandler<ModificationTypeGetAllCompletedEventArgs> handler = this.modificationTypeGetAllCompleted;
+                System.EventHandler<ModificationTypeGetAllCompletedEventArgs> handler = this.ModificationTypeGetAllCompletedField;
                 System.EventHandler<ModificationTypeGetAllCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<ModificationTypeGetAllCompletedEventArgs> handler3 = ((System.EventHandler<ModificationTypeGetAllCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.modificationTypeGetAllCompleted, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.ModificationTypeGetAllCompletedField, handler3, handler2);
                 }
                 while (((object)handler != (object)handler2));
             }
@@ -404,22 +404,22 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<ModificationTypeGetByModificationTypeIdCompletedEventArgs> ModificationTypeGetByModificationTypeIdCompleted {
             add {
-                System.EventHandler<ModificationTypeGetByModificationTypeIdCompletedEventArgs> handler = this.modificationTypeGetByModificationTypeIdCompleted;
+                System.EventHandler<ModificationTypeGetByModificationTypeIdCompletedEventArgs> handler = this.ModificationTypeGetByModificationTypeIdCompletedField;
                 System.EventHandler<ModificationTypeGetByModificationTypeIdCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<ModificationTypeGetByModificationTypeIdCompletedEventArgs> handler3 = ((System.EventHandler<ModificationTypeGetByModificationTypeIdCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.modificationTypeGetByModificationTypeIdCompleted, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.ModificationTypeGetByModificationTypeIdCompletedField, handler3, handler2);
                 }
                 while (((object)handler != (object)handler2));
             }
             remove {
-                System.EventHandler<ModificationTypeGetByModificationTypeIdCompletedEventArgs> handler = this.modificationTypeGetByModificationTypeIdCompleted;
+                System.EventHandler<ModificationTypeGetByModificationTypeIdCompletedEventArgs> handler = this.ModificationTypeGetByModificationTypeIdCompletedField;
                 System.EventHandler<ModificationTypeGetByModificationTypeIdCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<ModificationTypeGetByModificationTypeIdCompletedEventArgs> handler3 = ((System.EventHandler<ModificationTypeGetByModificationTypeIdCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.modificationTypeGetByModificationTypeIdCompleted, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.ModificationTypeGetByModificationTypeIdCompletedField, handler3, handler2);
                 }
                 while (((object)handler != (object)handler2));
             }
@@ -430,22 +430,22 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<ModificationTypeDeleteCompletedEventArgs> ModificationTypeDeleteCompleted {
             add {
-                System.EventHandler<ModificationTypeDeleteCompletedEventArgs> handler = this.modificationTypeDeleteCompleted;
+                System.EventHandler<ModificationTypeDeleteCompletedEventArgs> handler = this.ModificationTypeDeleteCompletedField;
                 System.EventHandler<ModificationTypeDeleteCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<ModificationTypeDeleteCompletedEventArgs> handler3 = ((System.EventHandler<ModificationTypeDeleteCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.modificationTypeDeleteCompleted, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.ModificationTypeDeleteCompletedField, handler3, handler2);
                 }
                 while (((object)handler != (object)handler2));
             }
             remove {
-                System.EventHandler<ModificationTypeDeleteCompletedEventArgs> handler = this.modificationTypeDeleteCompleted;
+                System.EventHandler<ModificationTypeDeleteCompletedEventArgs> handler = this.ModificationTypeDeleteCompletedField;
                 System.EventHandler<ModificationTypeDeleteCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<ModificationTypeDeleteCompletedEventArgs> handler3 = ((System.EventHandler<ModificationTypeDeleteCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.modificationTypeDeleteCompleted, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.ModificationTypeDeleteCompletedField, handler3, handler2);
                 }
                 while (((object)handler != (object)handler2));
             }
@@ -455,22 +455,22 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<ModificationTypeEditCompletedEventArgs> ModificationTypeEditCompleted {
             add {
-                System.EventHandler<ModificationTypeEditCompletedEventArgs> handler = this.modificationTypeEditCompleted;
+                System.EventHandler<ModificationTypeEditCompletedEventArgs> handler = this.ModificationTypeEditCompletedField;
                 System.EventHandler<ModificationTypeEditCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<ModificationTypeEditCompletedEventArgs> handler3 = ((System.EventHandler<ModificationTypeEditCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.modificationTypeEditCompleted, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.ModificationTypeEditCompletedField, handler3, handler2);
                 }
                 while (((object)handler != (object)handler2));
             }
             remove {
-                System.EventHandler<ModificationTypeEditCompletedEventArgs> handler = this.modificationTypeEditCompleted;
+                System.EventHandler<ModificationTypeEditCompletedEventArgs> handler = this.ModificationTypeEditCompletedField;
                 System.EventHandler<ModificationTypeEditCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<ModificationTypeEditCompletedEventArgs> handler3 = ((System.EventHandler<ModificationTypeEditCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.modificationTypeEditCompleted, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.ModificationTypeEditCompletedField, handler3, handler2);
                 }
                 while (((object)handler != (object)handler2));
             }
@@ -480,22 +480,22 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<ModificationTypeInsertCompletedEventArgs> ModificationTypeInsertCompleted {
             add {
-                System.EventHandler<ModificationTypeInsertCompletedEventArgs> handler = this.modificationTypeInsertCompleted;
+                System.EventHandler<ModificationTypeInsertCompletedEventArgs> handler = this.ModificationTypeInsertCompletedField;
                 System.EventHandler<ModificationTypeInsertCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<ModificationTypeInsertCompletedEventArgs> handler3 = ((System.EventHandler<ModificationTypeInsertCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.modificationTypeInsertCompleted, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.ModificationTypeInsertCompletedField, handler3, handler2);
                 }
                 while (((object)handler != (object)handler2));
             }
             remove {
-                System.EventHandler<ModificationTypeInsertCompletedEventArgs> handler = this.modificationTypeInsertCompleted;
+                System.EventHandler<ModificationTypeInsertCompletedEventArgs> handler = this.ModificationTypeInsertCompletedField;
                 System.EventHandler<ModificationTypeInsertCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<ModificationTypeInsertCompletedEventArgs> handler3 = ((System.EventHandler<ModificationTypeInsertCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.modificationTypeInsertCompleted, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.ModificationTypeInsertCompletedField, handler3, handler2);
                 }
                 while (((object)handler != (object)handler2));
             }
@@ -506,22 +506,22 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<ICDSOfficeInsertCompletedEventArgs> ICDSOfficeInsertCompleted {
             add {
-                System.EventHandler<ICDSOfficeInsertCompletedEventArgs> handler = this.icdsOfficeInsertCompleted;
+                System.EventHandler<ICDSOfficeInsertCompletedEventArgs> handler = this.ICDSOfficeInsertCompletedField;
                 System.EventHandler<ICDSOfficeInsertCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<ICDSOfficeInsertCompletedEventArgs> handler3 = ((System.EventHandler<ICDSOfficeInsertCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.icdsOfficeInsertCompleted, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.ICDSOfficeInsertCompletedField, handler3, handler2);
                 }
                 while (((object)handler != (object)handler2));
             }
             remove {
-                System.EventHandler<ICDSOfficeInsertCompletedEventArgs> handler = this.icdsOfficeInsertCompleted;
+                System.EventHandler<ICDSOfficeInsertCompletedEventArgs> handler = this.ICDSOfficeInsertCompletedField;
                 System.EventHandler<ICDSOfficeInsertCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<ICDSOfficeInsertCompletedEventArgs> handler3 = ((System.EventHandler<ICDSOfficeInsertCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.icdsOfficeInsertCompleted, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.ICDSOfficeInsertCompletedField, handler3, handler2);
                 }
                 while (((object)handler != (object)handler2));
             }
@@ -532,22 +532,22 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<ICDSOfficeEditCompletedEventArgs> ICDSOfficeEditCompleted {
             add {
-                System.EventHandler<ICDSOfficeEditCompletedEventArgs> handler = this.icdsOfficeEditCompleted;
+                System.EventHandler<ICDSOfficeEditCompletedEventArgs> handler = this.ICDSOfficeEditCompletedField;
                 System.EventHandler<ICDSOfficeEditCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<ICDSOfficeEditCompletedEventArgs> handler3 = ((System.EventHandler<ICDSOfficeEditCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.icdsOfficeEditCompleted, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.ICDSOfficeEditCompletedField, handler3, handler2);
                 }
                 while (((object)handler != (object)handler2));
             }
             remove {
-                System.EventHandler<ICDSOfficeEditCompletedEventArgs> handler = this.icdsOfficeEditCompleted;
+                System.EventHandler<ICDSOfficeEditCompletedEventArgs> handler = this.ICDSOfficeEditCompletedField;
                 System.EventHandler<ICDSOfficeEditCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<ICDSOfficeEditCompletedEventArgs> handler3 = ((System.EventHandler<ICDSOfficeEditCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.icdsOfficeEditCompleted, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.ICDSOfficeEditCompletedField, handler3, handler2);
                 }
                 while (((object)handler != (object)handler2));
             }
@@ -557,22 +557,22 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<ICDSOfficeDeleteCompletedEventArgs> ICDSOfficeDeleteCompleted {
             add {
-                System.EventHandler<ICDSOfficeDeleteCompletedEventArgs> handler = this.icdsOfficeDeleteCompleted;
+                System.EventHandler<ICDSOfficeDeleteCompletedEventArgs> handler = this.ICDSOfficeDeleteCompletedField;
                 System.EventHandler<ICDSOfficeDeleteCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<ICDSOfficeDeleteCompletedEventArgs> handler3 = ((System.EventHandler<ICDSOfficeDeleteCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.icdsOfficeDeleteCompleted, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.ICDSOfficeDeleteCompletedField, handler3, handler2);
                 }
                 while (((object)handler != (object)handler2));
             }
             remove {
-                System.EventHandler<ICDSOfficeDeleteCompletedEventArgs> handler = this.icdsOfficeDeleteCompleted;
+                System.EventHandler<ICDSOfficeDeleteCompletedEventArgs> handler = this.ICDSOfficeDeleteCompletedField;
                 System.EventHandler<ICDSOfficeDeleteCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<ICDSOfficeDeleteCompletedEventArgs> handler3 = ((System.EventHandler<ICDSOfficeDeleteCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.icdsOfficeDeleteCompleted, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.ICDSOfficeDeleteCompletedField, handler3, handler2);
                 }
                 while (((object)handler != (object)handler2));
             }
@@ -582,22 +582,22 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<ICDSOfficeGetByICDSOfficeIdCompletedEventArgs> ICDSOfficeGetByICDSOfficeIdCompleted {
             add {
-                System.EventHandler<ICDSOfficeGetByICDSOfficeIdCompletedEventArgs> handler = this.icdsOfficeGetByICDSOfficeIdCompleted;
+                System.EventHandler<ICDSOfficeGetByICDSOfficeIdCompletedEventArgs> handler = this.ICDSOfficeGetByICDSOfficeIdCompletedField;
                 System.EventHandler<ICDSOfficeGetByICDSOfficeIdCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<ICDSOfficeGetByICDSOfficeIdCompletedEventArgs> handler3 = ((System.EventHandler<ICDSOfficeGetByICDSOfficeIdCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.icdsOfficeGetByICDSOfficeIdCompleted, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.ICDSOfficeGetByICDSOfficeIdCompletedField, handler3, handler2);
                 }
                 while (((object)handler != (object)handler2));
             }
             remove {
-                System.EventHandler<ICDSOfficeGetByICDSOfficeIdCompletedEventArgs> handler = this.icdsOfficeGetByICDSOfficeIdCompleted;
+                System.EventHandler<ICDSOfficeGetByICDSOfficeIdCompletedEventArgs> handler = this.ICDSOfficeGetByICDSOfficeIdCompletedField;
                 System.EventHandler<ICDSOfficeGetByICDSOfficeIdCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<ICDSOfficeGetByICDSOfficeIdCompletedEventArgs> handler3 = ((System.EventHandler<ICDSOfficeGetByICDSOfficeIdCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.icdsOfficeGetByICDSOfficeIdCompleted, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.ICDSOfficeGetByICDSOfficeIdCompletedField, handler3, handler2);
                 }
                 while (((object)handler != (object)handler2));
             }
@@ -608,22 +608,22 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<ICDSOfficeGetAllCompletedEventArgs> ICDSOfficeGetAllCompleted {
             add {
-                System.EventHandler<ICDSOfficeGetAllCompletedEventArgs> handler = this.icdsOfficeGetAllCompleted;
+                System.EventHandler<ICDSOfficeGetAllCompletedEventArgs> handler = this.ICDSOfficeGetAllCompletedField;
                 System.EventHandler<ICDSOfficeGetAllCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<ICDSOfficeGetAllCompletedEventArgs> handler3 = ((System.EventHandler<ICDSOfficeGetAllCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.icdsOfficeGetAllCompleted, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.ICDSOfficeGetAllCompletedField, handler3, handler2);
                 }
                 while (((object)handler != (object)handler2));
             }
             remove {
-                System.EventHandler<ICDSOfficeGetAllCompletedEventArgs> handler = this.icdsOfficeGetAllCompleted;
+                System.EventHandler<ICDSOfficeGetAllCompletedEventArgs> handler = this.ICDSOfficeGetAllCompletedField;
                 System.EventHandler<ICDSOfficeGetAllCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<ICDSOfficeGetAllCompletedEventArgs> handler3 = ((System.EventHandler<ICDSOfficeGetAllCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.icdsOfficeGetAllCompleted, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.ICDSOfficeGetAllCompletedField, handler3, handler2);
                 }
                 while (((object)handler != (object)handler2));
             }

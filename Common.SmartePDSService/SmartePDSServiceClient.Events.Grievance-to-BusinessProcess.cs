@@ -7,57 +7,57 @@ namespace Common.SmartePDSService {
         /// field is written only through CompareExchange in the accessors, which keeps each handler
         /// list consistent under concurrent changes.
         /// </summary>
-        private System.EventHandler<GrievanceDeleteCompletedEventArgs> grievanceDeleteCompleted;
+        private System.EventHandler<GrievanceDeleteCompletedEventArgs> GrievanceDeleteCompletedField;
         
-        private System.EventHandler<GrievanceEditCompletedEventArgs> grievanceEditCompleted;
+        private System.EventHandler<GrievanceEditCompletedEventArgs> GrievanceEditCompletedField;
         
-        private System.EventHandler<GrievanceInsertCompletedEventArgs> grievanceInsertCompleted;
+        private System.EventHandler<GrievanceInsertCompletedEventArgs> GrievanceInsertCompletedField;
         
-        private System.EventHandler<FAQInsertCompletedEventArgs> faqInsertCompleted;
+        private System.EventHandler<FAQInsertCompletedEventArgs> FAQInsertCompletedField;
         
-        private System.EventHandler<FAQEditCompletedEventArgs> faqEditCompleted;
+        private System.EventHandler<FAQEditCompletedEventArgs> FAQEditCompletedField;
         
-        private System.EventHandler<FAQDeleteCompletedEventArgs> faqDeleteCompleted;
+        private System.EventHandler<FAQDeleteCompletedEventArgs> FAQDeleteCompletedField;
         
-        private System.EventHandler<FAQGetAllCompletedEventArgs> faqGetAllCompleted;
+        private System.EventHandler<FAQGetAllCompletedEventArgs> FAQGetAllCompletedField;
         
-        private System.EventHandler<FAQGetByFAQIdCompletedEventArgs> faqGetByFAQIdCompleted;
+        private System.EventHandler<FAQGetByFAQIdCompletedEventArgs> FAQGetByFAQIdCompletedField;
         
-        private System.EventHandler<FAQGetByGrivancePropIdCompletedEventArgs> faqGetByGrivancePropIdCompleted;
+        private System.EventHandler<FAQGetByGrivancePropIdCompletedEventArgs> FAQGetByGrivancePropIdCompletedField;
         
         /// <summary>
         /// Each gas company event keeps its own field, like the grievance and FAQ ones, so
         /// contention on one event does not slow the others.
         /// </summary>
-        private System.EventHandler<GasCompanyGetAllCompletedEventArgs> gasCompanyGetAllCompleted;
+        private System.EventHandler<GasCompanyGetAllCompletedEventArgs> GasCompanyGetAllCompletedField;
         
-        private System.EventHandler<GasCompanyGetByGasCompanyIdCompletedEventArgs> gasCompanyGetByGasCompanyIdCompleted;
+        private System.EventHandler<GasCompanyGetByGasCompanyIdCompletedEventArgs> GasCompanyGetByGasCompanyIdCompletedField;
         
-        private System.EventHandler<GasCompanyDeleteCompletedEventArgs> gasCompanyDeleteCompleted;
+        private System.EventHandler<GasCompanyDeleteCompletedEventArgs> GasCompanyDeleteCompletedField;
         
-        private System.EventHandler<GasCompanyEditCompletedEventArgs> gasCompanyEditCompleted;
+        private System.EventHandler<GasCompanyEditCompletedEventArgs> GasCompanyEditCompletedField;
         
-        private System.EventHandler<GetDataCompletedEventArgs> getDataCompleted;
+        private System.EventHandler<GetDataCompletedEventArgs> GetDataCompletedField;
         
-        private System.EventHandler<GetDataUsingDataContractCompletedEventArgs> getDataUsingDataContractCompleted;
+        private System.EventHandler<GetDataUsingDataContractCompletedEventArgs> GetDataUsingDataContractCompletedField;
         
-        private System.EventHandler<CheckWebserverCompletedEventArgs> checkWebserverCompleted;
+        private System.EventHandler<CheckWebserverCompletedEventArgs> CheckWebserverCompletedField;
         
-        private System.EventHandler<GetServerDateCompletedEventArgs> getServerDateCompleted;
+        private System.EventHandler<GetServerDateCompletedEventArgs> GetServerDateCompletedField;
         
         /// <summary>
         /// The business process fields follow the same rule: null until the first subscriber, back
         /// to null after the last one is removed.
         /// </summary>
-        private System.EventHandler<BusinessProcessGetAllCompletedEventArgs> businessProcessGetAllCompleted;
+        private System.EventHandler<BusinessProcessGetAllCompletedEventArgs> BusinessProcessGetAllCompletedField;
         
-        private System.EventHandler<BusinessProcessGetByBPIDCompletedEventArgs> businessProcessGetByBPIDCompleted;
+        private System.EventHandler<BusinessProcessGetByBPIDCompletedEventArgs> BusinessProcessGetByBPIDCompletedField;
         
-        private System.EventHandler<BusinessProcessGetByParentBPIdCompletedEventArgs> businessProcessGetByParentBPIdCompleted;
+        private System.EventHandler<BusinessProcessGetByParentBPIdCompletedEventArgs> BusinessProcessGetByParentBPIdCompletedField;
         
-        private System.EventHandler<BusinessProcessDeleteCompletedEventArgs> businessProcessDeleteCompleted;
+        private System.EventHandler<BusinessProcessDeleteCompletedEventArgs> BusinessProcessDeleteCompletedField;
         
-        private System.EventHandler<BusinessProcessEditCompletedEventArgs> businessProcessEditCompleted;
+        private System.EventHandler<BusinessProcessEditCompletedEventArgs> BusinessProcessEditCompletedField;
         
         /// <summary>
         /// Custom accessors replace the default field-like event so that subscription changes are
@@ -69,7 +69,7 @@ namespace Common.SmartePDSService {
                 // This first read may be stale because the field is not volatile. The loop
                 // corrects that, since CompareExchange fails on any reference other than the one
                 // now stored and hands back the current one.
-                System.EventHandler<GrievanceDeleteCompletedEventArgs> current = this.grievanceDeleteCompleted;
+                System.EventHandler<GrievanceDeleteCompletedEventArgs> current = this.GrievanceDeleteCompletedField;
                 System.EventHandler<GrievanceDeleteCompletedEventArgs> original;
                 do {
                     // Each pass rebuilds updated from the latest known list. A list computed from
@@ -86,14 +86,14 @@ namespace Common.SmartePDSService {
                     // subscribed or unsubscribed after original was read, the returned value
                     // differs from original, nothing is written, and the loop runs again on that
                     // newer list. This way no concurrent change is lost, and no lock is taken.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.grievanceDeleteCompleted, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GrievanceDeleteCompletedField, updated, original);
                 }
                 while ((object.ReferenceEquals(current, original) == false));
             }
             remove {
                 // Unsubscribing follows the same retry pattern as subscribing, so add and remove
                 // may race freely on this event.
-                System.EventHandler<GrievanceDeleteCompletedEventArgs> current = this.grievanceDeleteCompleted;
+                System.EventHandler<GrievanceDeleteCompletedEventArgs> current = this.GrievanceDeleteCompletedField;
                 System.EventHandler<GrievanceDeleteCompletedEventArgs> original;
                 do {
                     original = current;
@@ -105,7 +105,7 @@ namespace Common.SmartePDSService {
                     // Same compare-and-swap as in add: a lost race leaves the field untouched and
                     // the loop repeats with the list another thread just stored, so a removal
                     // never undoes a concurrent add.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.grievanceDeleteCompleted, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GrievanceDeleteCompletedField, updated, original);
                 }
                 while ((object.ReferenceEquals(current, original) == false));
             }
@@ -113,550 +113,550 @@ namespace Common.SmartePDSService {
         
         /// <summary>
         /// Same lock-free add and remove as GrievanceDeleteCompleted, applied to
-        /// grievanceEditCompleted. Adding a handler twice makes it run twice, and each removal
+        /// GrievanceEditCompletedField. Adding a handler twice makes it run twice, and each removal
         /// takes out one copy.
         /// </summary>
         public event System.EventHandler<GrievanceEditCompletedEventArgs> GrievanceEditCompleted {
             add {
-                System.EventHandler<GrievanceEditCompletedEventArgs> current = this.grievanceEditCompleted;
+                System.EventHandler<GrievanceEditCompletedEventArgs> current = this.GrievanceEditCompletedField;
                 System.EventHandler<GrievanceEditCompletedEventArgs> original;
                 do {
                     original = current;
                     // Combine with a null original yields value, so the first subscriber goes
                     // through the same path as later ones.
                     System.EventHandler<GrievanceEditCompletedEventArgs> updated = ((System.EventHandler<GrievanceEditCompletedEventArgs>)(System.Delegate.Combine(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.grievanceEditCompleted, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GrievanceEditCompletedField, updated, original);
                 }
                 while ((object.ReferenceEquals(current, original) == false));
             }
             remove {
-                System.EventHandler<GrievanceEditCompletedEventArgs> current = this.grievanceEditCompleted;
+                System.EventHandler<GrievanceEditCompletedEventArgs> current = this.GrievanceEditCompletedField;
                 System.EventHandler<GrievanceEditCompletedEventArgs> original;
                 do {
                     original = current;
                     // A handler that was never added leaves the list unchanged, and the swap still
                     // succeeds.
                     System.EventHandler<GrievanceEditCompletedEventArgs> updated = ((System.EventHandler<GrievanceEditCompletedEventArgs>)(System.Delegate.Remove(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.grievanceEditCompleted, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GrievanceEditCompletedField, updated, original);
                 }
                 while ((object.ReferenceEquals(current, original) == false));
             }
         }
         
         /// <summary>
-        /// Same pattern for grievanceInsertCompleted. Retries happen only when another thread
+        /// Same pattern for GrievanceInsertCompletedField. Retries happen only when another thread
         /// changes this same field between the read and the swap.
         /// </summary>
         public event System.EventHandler<GrievanceInsertCompletedEventArgs> GrievanceInsertCompleted {
             add {
-                System.EventHandler<GrievanceInsertCompletedEventArgs> current = this.grievanceInsertCompleted;
+                System.EventHandler<GrievanceInsertCompletedEventArgs> current = this.GrievanceInsertCompletedField;
                 System.EventHandler<GrievanceInsertCompletedEventArgs> original;
                 do {
                     original = current;
                     System.EventHandler<GrievanceInsertCompletedEventArgs> updated = ((System.EventHandler<GrievanceInsertCompletedEventArgs>)(System.Delegate.Combine(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.grievanceInsertCompleted, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GrievanceInsertCompletedField, updated, original);
                 }
                 while ((object.ReferenceEquals(current, original) == false));
             }
             remove {
-                System.EventHandler<GrievanceInsertCompletedEventArgs> current = this.grievanceInsertCompleted;
+                System.EventHandler<GrievanceInsertCompletedEventArgs> current = this.GrievanceInsertCompletedField;
                 System.EventHandler<GrievanceInsertCompletedEventArgs> original;
                 do {
                     original = current;
                     System.EventHandler<GrievanceInsertCompletedEventArgs> updated = ((System.EventHandler<GrievanceInsertCompletedEventArgs>)(System.Delegate.Remove(original, value)));
                     // A failed swap means another thread replaced the list, so the removal is
                     // recomputed on the returned value.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.grievanceInsertCompleted, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GrievanceInsertCompletedField, updated, original);
                 }
                 while ((object.ReferenceEquals(current, original) == false));
             }
         }
         
         /// <summary>
-        /// Same lock-free subscription for faqInsertCompleted. Duplicate subscriptions each fire,
+        /// Same lock-free subscription for FAQInsertCompletedField. Duplicate subscriptions each fire,
         /// and removing the last handler resets the field to null.
         /// </summary>
         public event System.EventHandler<FAQInsertCompletedEventArgs> FAQInsertCompleted {
             add {
-                System.EventHandler<FAQInsertCompletedEventArgs> current = this.faqInsertCompleted;
+                System.EventHandler<FAQInsertCompletedEventArgs> current = this.FAQInsertCompletedField;
                 System.EventHandler<FAQInsertCompletedEventArgs> original;
                 do {
                     original = current;
                     System.EventHandler<FAQInsertCompletedEventArgs> updated = ((System.EventHandler<FAQInsertCompletedEventArgs>)(System.Delegate.Combine(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.faqInsertCompleted, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.FAQInsertCompletedField, updated, original);
                 }
                 while ((object.ReferenceEquals(current, original) == false));
             }
             remove {
-                System.EventHandler<FAQInsertCompletedEventArgs> current = this.faqInsertCompleted;
+                System.EventHandler<FAQInsertCompletedEventArgs> current = this.FAQInsertCompletedField;
                 System.EventHandler<FAQInsertCompletedEventArgs> original;
                 do {
                     original = current;
                     System.EventHandler<FAQInsertCompletedEventArgs> updated = ((System.EventHandler<FAQInsertCompletedEventArgs>)(System.Delegate.Remove(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.faqInsertCompleted, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.FAQInsertCompletedField, updated, original);
                 }
                 while ((object.ReferenceEquals(current, original) == false));
             }
         }
         
         /// <summary>
-        /// Same pattern for faqEditCompleted. The loop ends only once the field has been replaced
+        /// Same pattern for FAQEditCompletedField. The loop ends only once the field has been replaced
         /// by a list built from the exact reference it held.
         /// </summary>
         public event System.EventHandler<FAQEditCompletedEventArgs> FAQEditCompleted {
             add {
-                System.EventHandler<FAQEditCompletedEventArgs> current = this.faqEditCompleted;
+                System.EventHandler<FAQEditCompletedEventArgs> current = this.FAQEditCompletedField;
                 System.EventHandler<FAQEditCompletedEventArgs> original;
                 do {
                     original = current;
                     System.EventHandler<FAQEditCompletedEventArgs> updated = ((System.EventHandler<FAQEditCompletedEventArgs>)(System.Delegate.Combine(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.faqEditCompleted, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.FAQEditCompletedField, updated, original);
                 }
                 while ((object.ReferenceEquals(current, original) == false));
             }
             remove {
-                System.EventHandler<FAQEditCompletedEventArgs> current = this.faqEditCompleted;
+                System.EventHandler<FAQEditCompletedEventArgs> current = this.FAQEditCompletedField;
                 System.EventHandler<FAQEditCompletedEventArgs> original;
                 do {
                     original = current;
                     System.EventHandler<FAQEditCompletedEventArgs> updated = ((System.EventHandler<FAQEditCompletedEventArgs>)(System.Delegate.Remove(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.faqEditCompleted, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.FAQEditCompletedField, updated, original);
                 }
                 while ((object.ReferenceEquals(current, original) == false));
             }
         }
         
         /// <summary>
-        /// Same pattern for faqDeleteCompleted. Combine and Remove return new delegates, so a
+        /// Same pattern for FAQDeleteCompletedField. Combine and Remove return new delegates, so a
         /// reader holding the old list keeps a complete, unchanged set of handlers.
         /// </summary>
         public event System.EventHandler<FAQDeleteCompletedEventArgs> FAQDeleteCompleted {
             add {
-                System.EventHandler<FAQDeleteCompletedEventArgs> current = this.faqDeleteCompleted;
+                System.EventHandler<FAQDeleteCompletedEventArgs> current = this.FAQDeleteCompletedField;
                 System.EventHandler<FAQDeleteCompletedEventArgs> original;
                 do {
                     original = current;
                     System.EventHandler<FAQDeleteCompletedEventArgs> updated = ((System.EventHandler<FAQDeleteCompletedEventArgs>)(System.Delegate.Combine(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.faqDeleteCompleted, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.FAQDeleteCompletedField, updated, original);
                 }
                 while ((object.ReferenceEquals(current, original) == false));
             }
             remove {
-                System.EventHandler<FAQDeleteCompletedEventArgs> current = this.faqDeleteCompleted;
+                System.EventHandler<FAQDeleteCompletedEventArgs> current = this.FAQDeleteCompletedField;
                 System.EventHandler<FAQDeleteCompletedEventArgs> original;
                 do {
                     original = current;
                     System.EventHandler<FAQDeleteCompletedEventArgs> updated = ((System.EventHandler<FAQDeleteCompletedEventArgs>)(System.Delegate.Remove(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.faqDeleteCompleted, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.FAQDeleteCompletedField, updated, original);
                 }
                 while ((object.ReferenceEquals(current, original) == false));
             }
         }
         
         /// <summary>
-        /// Same lock-free add and remove for faqGetAllCompleted.
+        /// Same lock-free add and remove for FAQGetAllCompletedField.
         /// </summary>
         public event System.EventHandler<FAQGetAllCompletedEventArgs> FAQGetAllCompleted {
             add {
-                System.EventHandler<FAQGetAllCompletedEventArgs> current = this.faqGetAllCompleted;
+                System.EventHandler<FAQGetAllCompletedEventArgs> current = this.FAQGetAllCompletedField;
                 System.EventHandler<FAQGetAllCompletedEventArgs> original;
                 do {
                     original = current;
                     System.EventHandler<FAQGetAllCompletedEventArgs> updated = ((System.EventHandler<FAQGetAllCompletedEventArgs>)(System.Delegate.Combine(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.faqGetAllCompleted, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.FAQGetAllCompletedField, updated, original);
                 }
                 while ((object.ReferenceEquals(current, original) == false));
             }
             remove {
-                System.EventHandler<FAQGetAllCompletedEventArgs> current = this.faqGetAllCompleted;
+                System.EventHandler<FAQGetAllCompletedEventArgs> current = this.FAQGetAllCompletedField;
                 System.EventHandler<FAQGetAllCompletedEventArgs> original;
                 do {
                     original = current;
                     System.EventHandler<FAQGetAllCompletedEventArgs> updated = ((System.EventHandler<FAQGetAllCompletedEventArgs>)(System.Delegate.Remove(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.faqGetAllCompleted, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.FAQGetAllCompletedField, updated, original);
                 }
                 while ((object.ReferenceEquals(current, original) == false));
             }
         }
         
         /// <summary>
-        /// Same pattern for faqGetByFAQIdCompleted. A null value on either add or remove leaves the
+        /// Same pattern for FAQGetByFAQIdCompletedField. A null value on either add or remove leaves the
         /// list as it is.
         /// </summary>
         public event System.EventHandler<FAQGetByFAQIdCompletedEventArgs> FAQGetByFAQIdCompleted {
             add {
-                System.EventHandler<FAQGetByFAQIdCompletedEventArgs> current = this.faqGetByFAQIdCompleted;
+                System.EventHandler<FAQGetByFAQIdCompletedEventArgs> current = this.FAQGetByFAQIdCompletedField;
                 System.EventHandler<FAQGetByFAQIdCompletedEventArgs> original;
                 do {
                     original = current;
                     System.EventHandler<FAQGetByFAQIdCompletedEventArgs> updated = ((System.EventHandler<FAQGetByFAQIdCompletedEventArgs>)(System.Delegate.Combine(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.faqGetByFAQIdCompleted, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.FAQGetByFAQIdCompletedField, updated, original);
                 }
                 while ((object.ReferenceEquals(current, original) == false));
             }
             remove {
-                System.EventHandler<FAQGetByFAQIdCompletedEventArgs> current = this.faqGetByFAQIdCompleted;
+                System.EventHandler<FAQGetByFAQIdCompletedEventArgs> current = this.FAQGetByFAQIdCompletedField;
                 System.EventHandler<FAQGetByFAQIdCompletedEventArgs> original;
                 do {
                     original = current;
                     System.EventHandler<FAQGetByFAQIdCompletedEventArgs> updated = ((System.EventHandler<FAQGetByFAQIdCompletedEventArgs>)(System.Delegate.Remove(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.faqGetByFAQIdCompleted, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.FAQGetByFAQIdCompletedField, updated, original);
                 }
                 while ((object.ReferenceEquals(current, original) == false));
             }
         }
         
         /// <summary>
-        /// Same pattern for faqGetByGrivancePropIdCompleted. The spelling in the name is kept as it
+        /// Same pattern for FAQGetByGrivancePropIdCompletedField. The spelling in the name is kept as it
         /// stands, since it must match the event args type and the field.
         /// </summary>
         public event System.EventHandler<FAQGetByGrivancePropIdCompletedEventArgs> FAQGetByGrivancePropIdCompleted {
             add {
-                System.EventHandler<FAQGetByGrivancePropIdCompletedEventArgs> current = this.faqGetByGrivancePropIdCompleted;
+                System.EventHandler<FAQGetByGrivancePropIdCompletedEventArgs> current = this.FAQGetByGrivancePropIdCompletedField;
                 System.EventHandler<FAQGetByGrivancePropIdCompletedEventArgs> original;
                 do {
                     original = current;
                     System.EventHandler<FAQGetByGrivancePropIdCompletedEventArgs> updated = ((System.EventHandler<FAQGetByGrivancePropIdCompletedEventArgs>)(System.Delegate.Combine(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.faqGetByGrivancePropIdCompleted, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.FAQGetByGrivancePropIdCompletedField, updated, original);
                 }
                 while ((object.ReferenceEquals(current, original) == false));
             }
             remove {
-                System.EventHandler<FAQGetByGrivancePropIdCompletedEventArgs> current = this.faqGetByGrivancePropIdCompleted;
+                System.EventHandler<FAQGetByGrivancePropIdCompletedEventArgs> current = this.FAQGetByGrivancePropIdCompletedField;
                 System.EventHandler<FAQGetByGrivancePropIdCompletedEventArgs> original;
                 do {
                     original = current;
                     System.EventHandler<FAQGetByGrivancePropIdCompletedEventArgs> updated = ((System.EventHandler<FAQGetByGrivancePropIdCompletedEventArgs>)(System.Delegate.Remove(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.faqGetByGrivancePropIdCompleted, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.FAQGetByGrivancePropIdCompletedField, updated, original);
                 }
                 while ((object.ReferenceEquals(current, original) == false));
             }
         }
         
         /// <summary>
-        /// Same lock-free subscription for gasCompanyGetAllCompleted.
+        /// Same lock-free subscription for GasCompanyGetAllCompletedField.
         /// </summary>
         public event System.EventHandler<GasCompanyGetAllCompletedEventArgs> GasCompanyGetAllCompleted {
             add {
-                System.EventHandler<GasCompanyGetAllCompletedEventArgs> current = this.gasCompanyGetAllCompleted;
+                System.EventHandler<GasCompanyGetAllCompletedEventArgs> current = this.GasCompanyGetAllCompletedField;
                 System.EventHandler<GasCompanyGetAllCompletedEventArgs> original;
                 do {
                     original = current;
                     System.EventHandler<GasCompanyGetAllCompletedEventArgs> updated = ((System.EventHandler<GasCompanyGetAllCompletedEventArgs>)(System.Delegate.Combine(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.gasCompanyGetAllCompleted, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GasCompanyGetAllCompletedField, updated, original);
                 }
                 while ((object.ReferenceEquals(current, original) == false));
             }
             remove {
-                System.EventHandler<GasCompanyGetAllCompletedEventArgs> current = this.gasCompanyGetAllCompleted;
+                System.EventHandler<GasCompanyGetAllCompletedEventArgs> current = this.GasCompanyGetAllCompletedField;
                 System.EventHandler<GasCompanyGetAllCompletedEventArgs> original;
                 do {
                     original = current;
                     System.EventHandler<GasCompanyGetAllCompletedEventArgs> updated = ((System.EventHandler<GasCompanyGetAllCompletedEventArgs>)(System.Delegate.Remove(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.gasCompanyGetAllCompleted, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GasCompanyGetAllCompletedField, updated, original);
                 }
                 while ((object.ReferenceEquals(current, original) == false));
             }
         }
         
         /// <summary>
-        /// Same pattern for gasCompanyGetByGasCompanyIdCompleted. Removing a handler that was added
+        /// Same pattern for GasCompanyGetByGasCompanyIdCompletedField. Removing a handler that was added
         /// twice leaves one copy subscribed.
         /// </summary>
         public event System.EventHandler<GasCompanyGetByGasCompanyIdCompletedEventArgs> GasCompanyGetByGasCompanyIdCompleted {
             add {
-                System.EventHandler<GasCompanyGetByGasCompanyIdCompletedEventArgs> current = this.gasCompanyGetByGasCompanyIdCompleted;
+                System.EventHandler<GasCompanyGetByGasCompanyIdCompletedEventArgs> current = this.GasCompanyGetByGasCompanyIdCompletedField;
                 System.EventHandler<GasCompanyGetByGasCompanyIdCompletedEventArgs> original;
                 do {
                     original = current;
                     System.EventHandler<GasCompanyGetByGasCompanyIdCompletedEventArgs> updated = ((System.EventHandler<GasCompanyGetByGasCompanyIdCompletedEventArgs>)(System.Delegate.Combine(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.gasCompanyGetByGasCompanyIdCompleted, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GasCompanyGetByGasCompanyIdCompletedField, updated, original);
                 }
                 while ((object.ReferenceEquals(current, original) == false));
             }
             remove {
-                System.EventHandler<GasCompanyGetByGasCompanyIdCompletedEventArgs> current = this.gasCompanyGetByGasCompanyIdCompleted;
+                System.EventHandler<GasCompanyGetByGasCompanyIdCompletedEventArgs> current = this.GasCompanyGetByGasCompanyIdCompletedField;
                 System.EventHandler<GasCompanyGetByGasCompanyIdCompletedEventArgs> original;
                 do {
                     original = current;
                     System.EventHandler<GasCompanyGetByGasCompanyIdCompletedEventArgs> updated = ((System.EventHandler<GasCompanyGetByGasCompanyIdCompletedEventArgs>)(System.Delegate.Remove(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.gasCompanyGetByGasCompanyIdCompleted, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GasCompanyGetByGasCompanyIdCompletedField, updated, original);
                 }
                 while ((object.ReferenceEquals(current, original) == false));
             }
         }
         
         /// <summary>
-        /// Same pattern for gasCompanyDeleteCompleted.
+        /// Same pattern for GasCompanyDeleteCompletedField.
         /// </summary>
         public event System.EventHandler<GasCompanyDeleteCompletedEventArgs> GasCompanyDeleteCompleted {
             add {
-                System.EventHandler<GasCompanyDeleteCompletedEventArgs> current = this.gasCompanyDeleteCompleted;
+                System.EventHandler<GasCompanyDeleteCompletedEventArgs> current = this.GasCompanyDeleteCompletedField;
                 System.EventHandler<GasCompanyDeleteCompletedEventArgs> original;
                 do {
                     original = current;
                     System.EventHandler<GasCompanyDeleteCompletedEventArgs> updated = ((System.EventHandler<GasCompanyDeleteCompletedEventArgs>)(System.Delegate.Combine(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.gasCompanyDeleteCompleted, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GasCompanyDeleteCompletedField, updated, original);
                 }
                 while ((object.ReferenceEquals(current, original) == false));
             }
             remove {
-                System.EventHandler<GasCompanyDeleteCompletedEventArgs> current = this.gasCompanyDeleteCompleted;
+                System.EventHandler<GasCompanyDeleteCompletedEventArgs> current = this.GasCompanyDeleteCompletedField;
                 System.EventHandler<GasCompanyDeleteCompletedEventArgs> original;
                 do {
                     original = current;
                     System.EventHandler<GasCompanyDeleteCompletedEventArgs> updated = ((System.EventHandler<GasCompanyDeleteCompletedEventArgs>)(System.Delegate.Remove(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.gasCompanyDeleteCompleted, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GasCompanyDeleteCompletedField, updated, original);
                 }
                 while ((object.ReferenceEquals(current, original) == false));
             }
         }
         
         /// <summary>
-        /// Same pattern for gasCompanyEditCompleted. Concurrent add and remove calls on this event
+        /// Same pattern for GasCompanyEditCompletedField. Concurrent add and remove calls on this event
         /// are applied one after another, each on the latest list.
         /// </summary>
         public event System.EventHandler<GasCompanyEditCompletedEventArgs> GasCompanyEditCompleted {
             add {
-                System.EventHandler<GasCompanyEditCompletedEventArgs> current = this.gasCompanyEditCompleted;
+                System.EventHandler<GasCompanyEditCompletedEventArgs> current = this.GasCompanyEditCompletedField;
                 System.EventHandler<GasCompanyEditCompletedEventArgs> original;
                 do {
                     original = current;
                     System.EventHandler<GasCompanyEditCompletedEventArgs> updated = ((System.EventHandler<GasCompanyEditCompletedEventArgs>)(System.Delegate.Combine(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.gasCompanyEditCompleted, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GasCompanyEditCompletedField, updated, original);
                 }
                 while ((object.ReferenceEquals(current, original) == false));
             }
             remove {
-                System.EventHandler<GasCompanyEditCompletedEventArgs> current = this.gasCompanyEditCompleted;
+                System.EventHandler<GasCompanyEditCompletedEventArgs> current = this.GasCompanyEditCompletedField;
                 System.EventHandler<GasCompanyEditCompletedEventArgs> original;
                 do {
                     original = current;
                     System.EventHandler<GasCompanyEditCompletedEventArgs> updated = ((System.EventHandler<GasCompanyEditCompletedEventArgs>)(System.Delegate.Remove(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.gasCompanyEditCompleted, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GasCompanyEditCompletedField, updated, original);
                 }
                 while ((object.ReferenceEquals(current, original) == false));
             }
         }
         
         /// <summary>
-        /// Same lock-free subscription for getDataCompleted.
+        /// Same lock-free subscription for GetDataCompletedField.
         /// </summary>
         public event System.EventHandler<GetDataCompletedEventArgs> GetDataCompleted {
             add {
-                System.EventHandler<GetDataCompletedEventArgs> current = this.getDataCompleted;
+                System.EventHandler<GetDataCompletedEventArgs> current = this.GetDataCompletedField;
                 System.EventHandler<GetDataCompletedEventArgs> original;
                 do {
                     original = current;
                     System.EventHandler<GetDataCompletedEventArgs> updated = ((System.EventHandler<GetDataCompletedEventArgs>)(System.Delegate.Combine(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.getDataCompleted, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetDataCompletedField, updated, original);
                 }
                 while ((object.ReferenceEquals(current, original) == false));
             }
             remove {
-                System.EventHandler<GetDataCompletedEventArgs> current = this.getDataCompleted;
+                System.EventHandler<GetDataCompletedEventArgs> current = this.GetDataCompletedField;
                 System.EventHandler<GetDataCompletedEventArgs> original;
                 do {
                     original = current;
                     System.EventHandler<GetDataCompletedEventArgs> updated = ((System.EventHandler<GetDataCompletedEventArgs>)(System.Delegate.Remove(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.getDataCompleted, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetDataCompletedField, updated, original);
                 }
                 while ((object.ReferenceEquals(current, original) == false));
             }
         }
         
         /// <summary>
-        /// Same pattern for getDataUsingDataContractCompleted.
+        /// Same pattern for GetDataUsingDataContractCompletedField.
         /// </summary>
         public event System.EventHandler<GetDataUsingDataContractCompletedEventArgs> GetDataUsingDataContractCompleted {
             add {
-                System.EventHandler<GetDataUsingDataContractCompletedEventArgs> current = this.getDataUsingDataContractCompleted;
+                System.EventHandler<GetDataUsingDataContractCompletedEventArgs> current = this.GetDataUsingDataContractCompletedField;
                 System.EventHandler<GetDataUsingDataContractCompletedEventArgs> original;
                 do {
                     original = current;
                     System.EventHandler<GetDataUsingDataContractCompletedEventArgs> updated = ((System.EventHandler<GetDataUsingDataContractCompletedEventArgs>)(System.Delegate.Combine(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.getDataUsingDataContractCompleted, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetDataUsingDataContractCompletedField, updated, original);
                 }
                 while ((object.ReferenceEquals(current, original) == false));
             }
             remove {
-                System.EventHandler<GetDataUsingDataContractCompletedEventArgs> current = this.getDataUsingDataContractCompleted;
+                System.EventHandler<GetDataUsingDataContractCompletedEventArgs> current = this.GetDataUsingDataContractCompletedField;
                 System.EventHandler<GetDataUsingDataContractCompletedEventArgs> original;
                 do {
                     original = current;
                     System.EventHandler<GetDataUsingDataContractCompletedEventArgs> updated = ((System.EventHandler<GetDataUsingDataContractCompletedEventArgs>)(System.Delegate.Remove(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.getDataUsingDataContractCompleted, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetDataUsingDataContractCompletedField, updated, original);
                 }
                 while ((object.ReferenceEquals(current, original) == false));
             }
         }
         
         /// <summary>
-        /// Same pattern for checkWebserverCompleted. Each handler added stays subscribed until an
+        /// Same pattern for CheckWebserverCompletedField. Each handler added stays subscribed until an
         /// equal delegate is removed.
         /// </summary>
         public event System.EventHandler<CheckWebserverCompletedEventArgs> CheckWebserverCompleted {
             add {
-                System.EventHandler<CheckWebserverCompletedEventArgs> current = this.checkWebserverCompleted;
+                System.EventHandler<CheckWebserverCompletedEventArgs> current = this.CheckWebserverCompletedField;
                 System.EventHandler<CheckWebserverCompletedEventArgs> original;
                 do {
                     original = current;
                     System.EventHandler<CheckWebserverCompletedEventArgs> updated = ((System.EventHandler<CheckWebserverCompletedEventArgs>)(System.Delegate.Combine(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.checkWebserverCompleted, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.CheckWebserverCompletedField, updated, original);
                 }
                 while ((object.ReferenceEquals(current, original) == false));
             }
             remove {
-                System.EventHandler<CheckWebserverCompletedEventArgs> current = this.checkWebserverCompleted;
+                System.EventHandler<CheckWebserverCompletedEventArgs> current = this.CheckWebserverCompletedField;
                 System.EventHandler<CheckWebserverCompletedEventArgs> original;
                 do {
                     original = current;
                     System.EventHandler<CheckWebserverCompletedEventArgs> updated = ((System.EventHandler<CheckWebserverCompletedEventArgs>)(System.Delegate.Remove(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.checkWebserverCompleted, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.CheckWebserverCompletedField, updated, original);
                 }
                 while ((object.ReferenceEquals(current, original) == false));
             }
         }
         
         /// <summary>
-        /// Same pattern for getServerDateCompleted.
+        /// Same pattern for GetServerDateCompletedField.
         /// </summary>
         public event System.EventHandler<GetServerDateCompletedEventArgs> GetServerDateCompleted {
             add {
-                System.EventHandler<GetServerDateCompletedEventArgs> current = this.getServerDateCompleted;
+                System.EventHandler<GetServerDateCompletedEventArgs> current = this.GetServerDateCompletedField;
                 System.EventHandler<GetServerDateCompletedEventArgs> original;
                 do {
                     original = current;
                     System.EventHandler<GetServerDateCompletedEventArgs> updated = ((System.EventHandler<GetServerDateCompletedEventArgs>)(System.Delegate.Combine(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.getServerDateCompleted, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetServerDateCompletedField, updated, original);
                 }
                 while ((object.ReferenceEquals(current, original) == false));
             }
             remove {
-                System.EventHandler<GetServerDateCompletedEventArgs> current = this.getServerDateCompleted;
+                System.EventHandler<GetServerDateCompletedEventArgs> current = this.GetServerDateCompletedField;
                 System.EventHandler<GetServerDateCompletedEventArgs> original;
                 do {
                     original = current;
                     System.EventHandler<GetServerDateCompletedEventArgs> updated = ((System.EventHandler<GetServerDateCompletedEventArgs>)(System.Delegate.Remove(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.getServerDateCompleted, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetServerDateCompletedField, updated, original);
                 }
                 while ((object.ReferenceEquals(current, original) == false));
             }
         }
         
         /// <summary>
-        /// Same lock-free subscription for businessProcessGetAllCompleted.
+        /// Same lock-free subscription for BusinessProcessGetAllCompletedField.
         /// </summary>
         public event System.EventHandler<BusinessProcessGetAllCompletedEventArgs> BusinessProcessGetAllCompleted {
             add {
-                System.EventHandler<BusinessProcessGetAllCompletedEventArgs> current = this.businessProcessGetAllCompleted;
+                System.EventHandler<BusinessProcessGetAllCompletedEventArgs> current = this.BusinessProcessGetAllCompletedField;
                 System.EventHandler<BusinessProcessGetAllCompletedEventArgs> original;
                 do {
                     original = current;
                     System.EventHandler<BusinessProcessGetAllCompletedEventArgs> updated = ((System.EventHandler<BusinessProcessGetAllCompletedEventArgs>)(System.Delegate.Combine(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.businessProcessGetAllCompleted, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.BusinessProcessGetAllCompletedField, updated, original);
                 }
                 while ((object.ReferenceEquals(current, original) == false));
             }
             remove {
-                System.EventHandler<BusinessProcessGetAllCompletedEventArgs> current = this.businessProcessGetAllCompleted;
+                System.EventHandler<BusinessProcessGetAllCompletedEventArgs> current = this.BusinessProcessGetAllCompletedField;
                 System.EventHandler<BusinessProcessGetAllCompletedEventArgs> original;
                 do {
                     original = current;
                     System.EventHandler<BusinessProcessGetAllCompletedEventArgs> updated = ((System.EventHandler<BusinessProcessGetAllCompletedEventArgs>)(System.Delegate.Remove(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.businessProcessGetAllCompleted, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.BusinessProcessGetAllCompletedField, updated, original);
                 }
                 while ((object.ReferenceEquals(current, original) == false));
             }
         }
         
         /// <summary>
-        /// Same pattern for businessProcessGetByBPIDCompleted. The ID casing is kept as in the args
+        /// Same pattern for BusinessProcessGetByBPIDCompletedField. The ID casing is kept as in the args
         /// type name.
         /// </summary>
         public event System.EventHandler<BusinessProcessGetByBPIDCompletedEventArgs> BusinessProcessGetByBPIDCompleted {
             add {
-                System.EventHandler<BusinessProcessGetByBPIDCompletedEventArgs> current = this.businessProcessGetByBPIDCompleted;
+                System.EventHandler<BusinessProcessGetByBPIDCompletedEventArgs> current = this.BusinessProcessGetByBPIDCompletedField;
                 System.EventHandler<BusinessProcessGetByBPIDCompletedEventArgs> original;
                 do {
                     original = current;
                     System.EventHandler<BusinessProcessGetByBPIDCompletedEventArgs> updated = ((System.EventHandler<BusinessProcessGetByBPIDCompletedEventArgs>)(System.Delegate.Combine(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.businessProcessGetByBPIDCompleted, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.BusinessProcessGetByBPIDCompletedField, updated, original);
                 }
                 while ((object.ReferenceEquals(current, original) == false));
             }
             remove {
-                System.EventHandler<BusinessProcessGetByBPIDCompletedEventArgs> current = this.businessProcessGetByBPIDCompleted;
+                System.EventHandler<BusinessProcessGetByBPIDCompletedEventArgs> current = this.BusinessProcessGetByBPIDCompletedField;
                 System.EventHandler<BusinessProcessGetByBPIDCompletedEventArgs> original;
                 do {
                     original = current;
                     System.EventHandler<BusinessProcessGetByBPIDCompletedEventArgs> updated = ((System.EventHandler<BusinessProcessGetByBPIDCompletedEventArgs>)(System.Delegate.Remove(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.businessProcessGetByBPIDCompleted, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.BusinessProcessGetByBPIDCompletedField, updated, original);
                 }
                 while ((object.ReferenceEquals(current, original) == false));
             }
         }
         
         /// <summary>
-        /// Same pattern for businessProcessGetByParentBPIdCompleted.
+        /// Same pattern for BusinessProcessGetByParentBPIdCompletedField.
         /// </summary>
         public event System.EventHandler<BusinessProcessGetByParentBPIdCompletedEventArgs> BusinessProcessGetByParentBPIdCompleted {
             add {
-                System.EventHandler<BusinessProcessGetByParentBPIdCompletedEventArgs> current = this.businessProcessGetByParentBPIdCompleted;
+                System.EventHandler<BusinessProcessGetByParentBPIdCompletedEventArgs> current = this.BusinessProcessGetByParentBPIdCompletedField;
                 System.EventHandler<BusinessProcessGetByParentBPIdCompletedEventArgs> original;
                 do {
                     original = current;
                     System.EventHandler<BusinessProcessGetByParentBPIdCompletedEventArgs> updated = ((System.EventHandler<BusinessProcessGetByParentBPIdCompletedEventArgs>)(System.Delegate.Combine(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.businessProcessGetByParentBPIdCompleted, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.BusinessProcessGetByParentBPIdCompletedField, updated, original);
                 }
                 while ((object.ReferenceEquals(current, original) == false));
             }
             remove {
-                System.EventHandler<BusinessProcessGetByParentBPIdCompletedEventArgs> current = this.businessProcessGetByParentBPIdCompleted;
+                System.EventHandler<BusinessProcessGetByParentBPIdCompletedEventArgs> current = this.BusinessProcessGetByParentBPIdCompletedField;
                 System.EventHandler<BusinessProcessGetByParentBPIdCompletedEventArgs> original;
                 do {
                     original = current;
                     System.EventHandler<BusinessProcessGetByParentBPIdCompletedEventArgs> updated = ((System.EventHandler<BusinessProcessGetByParentBPIdCompletedEventArgs>)(System.Delegate.Remove(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.businessProcessGetByParentBPIdCompleted, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.BusinessProcessGetByParentBPIdCompletedField, updated, original);
                 }
                 while ((object.ReferenceEquals(current, original) == false));
             }
         }
         
         /// <summary>
-        /// Same pattern for businessProcessDeleteCompleted. Removal with no match stores back the
+        /// Same pattern for BusinessProcessDeleteCompletedField. Removal with no match stores back the
         /// same reference, so the loop ends after one pass.
         /// </summary>
         public event System.EventHandler<BusinessProcessDeleteCompletedEventArgs> BusinessProcessDeleteCompleted {
             add {
-                System.EventHandler<BusinessProcessDeleteCompletedEventArgs> current = this.businessProcessDeleteCompleted;
+                System.EventHandler<BusinessProcessDeleteCompletedEventArgs> current = this.BusinessProcessDeleteCompletedField;
                 System.EventHandler<BusinessProcessDeleteCompletedEventArgs> original;
                 do {
                     original = current;
                     System.EventHandler<BusinessProcessDeleteCompletedEventArgs> updated = ((System.EventHandler<BusinessProcessDeleteCompletedEventArgs>)(System.Delegate.Combine(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.businessProcessDeleteCompleted, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.BusinessProcessDeleteCompletedField, updated, original);
                 }
                 while ((object.ReferenceEquals(current, original) == false));
             }
             remove {
-                System.EventHandler<BusinessProcessDeleteCompletedEventArgs> current = this.businessProcessDeleteCompleted;
+                System.EventHandler<BusinessProcessDeleteCompletedEventArgs> current = this.BusinessProcessDeleteCompletedField;
                 System.EventHandler<BusinessProcessDeleteCompletedEventArgs> original;
                 do {
                     original = current;
                     System.EventHandler<BusinessProcessDeleteCompletedEventArgs> updated = ((System.EventHandler<BusinessProcessDeleteCompletedEventArgs>)(System.Delegate.Remove(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.businessProcessDeleteCompleted, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.BusinessProcessDeleteCompletedField, updated, original);
                 }
                 while ((object.ReferenceEquals(current, original) == false));
             }
         }
         
         /// <summary>
-        /// Same lock-free subscription for businessProcessEditCompleted. The field is written only
+        /// Same lock-free subscription for BusinessProcessEditCompletedField. The field is written only
         /// by this add and remove.
         /// </summary>
         public event System.EventHandler<BusinessProcessEditCompletedEventArgs> BusinessProcessEditCompleted {
             add {
-                System.EventHandler<BusinessProcessEditCompletedEventArgs> current = this.businessProcessEditCompleted;
+                System.EventHandler<BusinessProcessEditCompletedEventArgs> current = this.BusinessProcessEditCompletedField;
                 System.EventHandler<BusinessProcessEditCompletedEventArgs> original;
                 do {
                     original = current;
@@ -664,19 +664,19 @@ namespace Common.SmartePDSService {
                     // Example: if A is subscribed and two threads add B and C at once, one swap
                     // wins with A+B. The other sees A+B returned instead of A, retries, and stores
                     // A+B+C.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.businessProcessEditCompleted, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.BusinessProcessEditCompletedField, updated, original);
                 }
                 while ((object.ReferenceEquals(current, original) == false));
             }
             remove {
-                System.EventHandler<BusinessProcessEditCompletedEventArgs> current = this.businessProcessEditCompleted;
+                System.EventHandler<BusinessProcessEditCompletedEventArgs> current = this.BusinessProcessEditCompletedField;
                 System.EventHandler<BusinessProcessEditCompletedEventArgs> original;
                 do {
                     original = current;
                     System.EventHandler<BusinessProcessEditCompletedEventArgs> updated = ((System.EventHandler<BusinessProcessEditCompletedEventArgs>)(System.Delegate.Remove(original, value)));
                     // Example: with A+B stored, removing B while another thread adds C ends as A+C
                     // whichever swap lands first, because the loser retries on the winner's list.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.businessProcessEditCompleted, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.BusinessProcessEditCompletedField, updated, original);
                 }
                 while ((object.ReferenceEquals(current, original) == false));
             }

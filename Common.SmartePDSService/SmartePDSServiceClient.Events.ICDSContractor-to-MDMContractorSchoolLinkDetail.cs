@@ -6,101 +6,101 @@ namespace Common.SmartePDSService {
         /// and null again after the last handler is removed. The accessors below only ever replace
         /// it whole through Interlocked.CompareExchange.
         /// </summary>
-        private System.EventHandler<ICDSContractorInsertCompletedEventArgs> onICDSContractorInsertCompleted;
+        private System.EventHandler<ICDSContractorInsertCompletedEventArgs> ICDSContractorInsertCompletedField;
         
         /// <summary>
         /// Backing list for ICDSOfficeContractorLinkGetAllCompleted, null when nobody is
         /// subscribed.
         /// </summary>
-        private System.EventHandler<ICDSOfficeContractorLinkGetAllCompletedEventArgs> onICDSOfficeContractorLinkGetAllCompleted;
+        private System.EventHandler<ICDSOfficeContractorLinkGetAllCompletedEventArgs> ICDSOfficeContractorLinkGetAllCompletedField;
         
         /// <summary>
         /// Backing list for ICDSOfficeContractorLinkGetByICDSOfficeIdCompleted, null when nobody is
         /// subscribed.
         /// </summary>
-        private System.EventHandler<ICDSOfficeContractorLinkGetByICDSOfficeIdCompletedEventArgs> onICDSOfficeContractorLinkGetByICDSOfficeIdCompleted;
+        private System.EventHandler<ICDSOfficeContractorLinkGetByICDSOfficeIdCompletedEventArgs> ICDSOfficeContractorLinkGetByICDSOfficeIdCompletedField;
         
         /// <summary>
         /// Backing list for
         /// ICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompleted, null when
         /// nobody is subscribed.
         /// </summary>
-        private System.EventHandler<ICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompletedEventArgs> onICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompleted;
+        private System.EventHandler<ICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompletedEventArgs> ICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompletedField;
         
         /// <summary>
         /// Backing list for ICDSOfficeContractorLinkInsertCompleted, null when nobody is
         /// subscribed.
         /// </summary>
-        private System.EventHandler<ICDSOfficeContractorLinkInsertCompletedEventArgs> onICDSOfficeContractorLinkInsertCompleted;
+        private System.EventHandler<ICDSOfficeContractorLinkInsertCompletedEventArgs> ICDSOfficeContractorLinkInsertCompletedField;
         
         /// <summary>
         /// Backing list for ICDSOfficeContractorLinkViewGetAllCompleted, null when nobody is
         /// subscribed.
         /// </summary>
-        private System.EventHandler<ICDSOfficeContractorLinkViewGetAllCompletedEventArgs> onICDSOfficeContractorLinkViewGetAllCompleted;
+        private System.EventHandler<ICDSOfficeContractorLinkViewGetAllCompletedEventArgs> ICDSOfficeContractorLinkViewGetAllCompletedField;
         
         /// <summary>
         /// Backing list for MDMDDOContractorLinkGetByMDMDDOIdCompleted, null when nobody is
         /// subscribed.
         /// </summary>
-        private System.EventHandler<MDMDDOContractorLinkGetByMDMDDOIdCompletedEventArgs> onMDMDDOContractorLinkGetByMDMDDOIdCompleted;
+        private System.EventHandler<MDMDDOContractorLinkGetByMDMDDOIdCompletedEventArgs> MDMDDOContractorLinkGetByMDMDDOIdCompletedField;
         
         /// <summary>
         /// Backing list for MDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompleted,
         /// null when nobody is subscribed.
         /// </summary>
-        private System.EventHandler<MDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompletedEventArgs> onMDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompleted;
+        private System.EventHandler<MDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompletedEventArgs> MDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompletedField;
         
         /// <summary>
         /// Backing list for MDMDDOContractorLinkInsertCompleted, null when nobody is subscribed.
         /// </summary>
-        private System.EventHandler<MDMDDOContractorLinkInsertCompletedEventArgs> onMDMDDOContractorLinkInsertCompleted;
+        private System.EventHandler<MDMDDOContractorLinkInsertCompletedEventArgs> MDMDDOContractorLinkInsertCompletedField;
         
         /// <summary>
         /// Backing list for MDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompleted, null
         /// when nobody is subscribed.
         /// </summary>
-        private System.EventHandler<MDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompletedEventArgs> onMDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompleted;
+        private System.EventHandler<MDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompletedEventArgs> MDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompletedField;
         
         /// <summary>
         /// Backing list for GetContractorNameViewGetBySchoolIdContractorIdCompleted, null when
         /// nobody is subscribed.
         /// </summary>
-        private System.EventHandler<GetContractorNameViewGetBySchoolIdContractorIdCompletedEventArgs> onGetContractorNameViewGetBySchoolIdContractorIdCompleted;
+        private System.EventHandler<GetContractorNameViewGetBySchoolIdContractorIdCompletedEventArgs> GetContractorNameViewGetBySchoolIdContractorIdCompletedField;
         
         /// <summary>
         /// Backing list for MDMContractorSchoolLinkViewGetAllCompleted, null when nobody is
         /// subscribed.
         /// </summary>
-        private System.EventHandler<MDMContractorSchoolLinkViewGetAllCompletedEventArgs> onMDMContractorSchoolLinkViewGetAllCompleted;
+        private System.EventHandler<MDMContractorSchoolLinkViewGetAllCompletedEventArgs> MDMContractorSchoolLinkViewGetAllCompletedField;
         
         /// <summary>
         /// Backing list for MDMContractorSchoolLinkEditCompleted, null when nobody is subscribed.
         /// </summary>
-        private System.EventHandler<MDMContractorSchoolLinkEditCompletedEventArgs> onMDMContractorSchoolLinkEditCompleted;
+        private System.EventHandler<MDMContractorSchoolLinkEditCompletedEventArgs> MDMContractorSchoolLinkEditCompletedField;
         
         /// <summary>
         /// Backing list for MDMContractorSchoolLinkDeleteCompleted, null when nobody is subscribed.
         /// </summary>
-        private System.EventHandler<MDMContractorSchoolLinkDeleteCompletedEventArgs> onMDMContractorSchoolLinkDeleteCompleted;
+        private System.EventHandler<MDMContractorSchoolLinkDeleteCompletedEventArgs> MDMContractorSchoolLinkDeleteCompletedField;
         
         /// <summary>
         /// Backing list for MDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompleted, null
         /// when nobody is subscribed.
         /// </summary>
-        private System.EventHandler<MDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompletedEventArgs> onMDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompleted;
+        private System.EventHandler<MDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompletedEventArgs> MDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompletedField;
         
         /// <summary>
         /// Backing list for MDMContractorSchoolLinkDetailEditCompleted, null when nobody is
         /// subscribed.
         /// </summary>
-        private System.EventHandler<MDMContractorSchoolLinkDetailEditCompletedEventArgs> onMDMContractorSchoolLinkDetailEditCompleted;
+        private System.EventHandler<MDMContractorSchoolLinkDetailEditCompletedEventArgs> MDMContractorSchoolLinkDetailEditCompletedField;
         
         /// <summary>
         /// Backing list for MDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompleted, null when
         /// nobody is subscribed.
         /// </summary>
-        private System.EventHandler<MDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompletedEventArgs> onMDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompleted;
+        private System.EventHandler<MDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompletedEventArgs> MDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompletedField;
         
         /// <summary>
         /// Completion notice for adding a contractor. Subscribing and unsubscribing are safe to
@@ -113,7 +113,7 @@ namespace Common.SmartePDSService {
                 // This first read may be stale by the time the exchange runs; the loop below
                 // tolerates that. Each retry starts from the value CompareExchange returned rather
                 // than reading the field again.
-                System.EventHandler<ICDSContractorInsertCompletedEventArgs> inHandler = this.onICDSContractorInsertCompleted;
+                System.EventHandler<ICDSContractorInsertCompletedEventArgs> inHandler = this.ICDSContractorInsertCompletedField;
                 System.EventHandler<ICDSContractorInsertCompletedEventArgs> comparand;
                 do {
                     // comparand must be set on every pass, because it is both the expected value
@@ -131,14 +131,14 @@ namespace Common.SmartePDSService {
                     // subscribed or unsubscribed between the read and this call, the return
                     // differs from comparand, nothing is written, and the loop retries with the
                     // newer list. This keeps every concurrent add without a lock.
-                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.onICDSContractorInsertCompleted, outHandler, comparand);
+                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.ICDSContractorInsertCompletedField, outHandler, comparand);
                 }
                 while ((inHandler != comparand));
             }
             // Mirrors the add accessor but subtracts value. The same retry rule applies, so a
             // removal racing an add on another thread cannot undo that add.
             remove {
-                System.EventHandler<ICDSContractorInsertCompletedEventArgs> inHandler = this.onICDSContractorInsertCompleted;
+                System.EventHandler<ICDSContractorInsertCompletedEventArgs> inHandler = this.ICDSContractorInsertCompletedField;
                 System.EventHandler<ICDSContractorInsertCompletedEventArgs> comparand;
                 do {
                     comparand = inHandler;
@@ -149,7 +149,7 @@ namespace Common.SmartePDSService {
                     // so the exchange writes back the same list and the loop ends on the first
                     // pass. If value was added more than once, only its last occurrence goes per
                     // removal. Removing the final handler leaves the field null.
-                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.onICDSContractorInsertCompleted, outHandler, comparand);
+                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.ICDSContractorInsertCompletedField, outHandler, comparand);
                 }
                 while ((inHandler != comparand));
             }
@@ -161,22 +161,22 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<ICDSOfficeContractorLinkGetAllCompletedEventArgs> ICDSOfficeContractorLinkGetAllCompleted {
             add {
-                System.EventHandler<ICDSOfficeContractorLinkGetAllCompletedEventArgs> inHandler = this.onICDSOfficeContractorLinkGetAllCompleted;
+                System.EventHandler<ICDSOfficeContractorLinkGetAllCompletedEventArgs> inHandler = this.ICDSOfficeContractorLinkGetAllCompletedField;
                 System.EventHandler<ICDSOfficeContractorLinkGetAllCompletedEventArgs> comparand;
                 do {
                     comparand = inHandler;
                     System.EventHandler<ICDSOfficeContractorLinkGetAllCompletedEventArgs> outHandler = ((System.EventHandler<ICDSOfficeContractorLinkGetAllCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.onICDSOfficeContractorLinkGetAllCompleted, outHandler, comparand);
+                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.ICDSOfficeContractorLinkGetAllCompletedField, outHandler, comparand);
                 }
                 while ((inHandler != comparand));
             }
             remove {
-                System.EventHandler<ICDSOfficeContractorLinkGetAllCompletedEventArgs> inHandler = this.onICDSOfficeContractorLinkGetAllCompleted;
+                System.EventHandler<ICDSOfficeContractorLinkGetAllCompletedEventArgs> inHandler = this.ICDSOfficeContractorLinkGetAllCompletedField;
                 System.EventHandler<ICDSOfficeContractorLinkGetAllCompletedEventArgs> comparand;
                 do {
                     comparand = inHandler;
                     System.EventHandler<ICDSOfficeContractorLinkGetAllCompletedEventArgs> outHandler = ((System.EventHandler<ICDSOfficeContractorLinkGetAllCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.onICDSOfficeContractorLinkGetAllCompleted, outHandler, comparand);
+                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.ICDSOfficeContractorLinkGetAllCompletedField, outHandler, comparand);
                 }
                 while ((inHandler != comparand));
             }
@@ -188,22 +188,22 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<ICDSOfficeContractorLinkGetByICDSOfficeIdCompletedEventArgs> ICDSOfficeContractorLinkGetByICDSOfficeIdCompleted {
             add {
-                System.EventHandler<ICDSOfficeContractorLinkGetByICDSOfficeIdCompletedEventArgs> inHandler = this.onICDSOfficeContractorLinkGetByICDSOfficeIdCompleted;
+                System.EventHandler<ICDSOfficeContractorLinkGetByICDSOfficeIdCompletedEventArgs> inHandler = this.ICDSOfficeContractorLinkGetByICDSOfficeIdCompletedField;
                 System.EventHandler<ICDSOfficeContractorLinkGetByICDSOfficeIdCompletedEventArgs> comparand;
                 do {
                     comparand = inHandler;
                     System.EventHandler<ICDSOfficeContractorLinkGetByICDSOfficeIdCompletedEventArgs> outHandler = ((System.EventHandler<ICDSOfficeContractorLinkGetByICDSOfficeIdCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.onICDSOfficeContractorLinkGetByICDSOfficeIdCompleted, outHandler, comparand);
+                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.ICDSOfficeContractorLinkGetByICDSOfficeIdCompletedField, outHandler, comparand);
                 }
                 while ((inHandler != comparand));
             }
             remove {
-                System.EventHandler<ICDSOfficeContractorLinkGetByICDSOfficeIdCompletedEventArgs> inHandler = this.onICDSOfficeContractorLinkGetByICDSOfficeIdCompleted;
+                System.EventHandler<ICDSOfficeContractorLinkGetByICDSOfficeIdCompletedEventArgs> inHandler = this.ICDSOfficeContractorLinkGetByICDSOfficeIdCompletedField;
                 System.EventHandler<ICDSOfficeContractorLinkGetByICDSOfficeIdCompletedEventArgs> comparand;
                 do {
                     comparand = inHandler;
                     System.EventHandler<ICDSOfficeContractorLinkGetByICDSOfficeIdCompletedEventArgs> outHandler = ((System.EventHandler<ICDSOfficeContractorLinkGetByICDSOfficeIdCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.onICDSOfficeContractorLinkGetByICDSOfficeIdCompleted, outHandler, comparand);
+                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.ICDSOfficeContractorLinkGetByICDSOfficeIdCompletedField, outHandler, comparand);
                 }
                 while ((inHandler != comparand));
             }
@@ -215,22 +215,22 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<ICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompletedEventArgs> ICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompleted {
             add {
-                System.EventHandler<ICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompletedEventArgs> inHandler = this.onICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompleted;
+                System.EventHandler<ICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompletedEventArgs> inHandler = this.ICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompletedField;
                 System.EventHandler<ICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompletedEventArgs> comparand;
                 do {
                     comparand = inHandler;
                     System.EventHandler<ICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompletedEventArgs> outHandler = ((System.EventHandler<ICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.onICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompleted, outHandler, comparand);
+                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.ICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompletedField, outHandler, comparand);
                 }
                 while ((inHandler != comparand));
             }
             remove {
-                System.EventHandler<ICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompletedEventArgs> inHandler = this.onICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompleted;
+                System.EventHandler<ICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompletedEventArgs> inHandler = this.ICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompletedField;
                 System.EventHandler<ICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompletedEventArgs> comparand;
                 do {
                     comparand = inHandler;
                     System.EventHandler<ICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompletedEventArgs> outHandler = ((System.EventHandler<ICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.onICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompleted, outHandler, comparand);
+                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.ICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompletedField, outHandler, comparand);
                 }
                 while ((inHandler != comparand));
             }
@@ -242,22 +242,22 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<ICDSOfficeContractorLinkInsertCompletedEventArgs> ICDSOfficeContractorLinkInsertCompleted {
             add {
-                System.EventHandler<ICDSOfficeContractorLinkInsertCompletedEventArgs> inHandler = this.onICDSOfficeContractorLinkInsertCompleted;
+                System.EventHandler<ICDSOfficeContractorLinkInsertCompletedEventArgs> inHandler = this.ICDSOfficeContractorLinkInsertCompletedField;
                 System.EventHandler<ICDSOfficeContractorLinkInsertCompletedEventArgs> comparand;
                 do {
                     comparand = inHandler;
                     System.EventHandler<ICDSOfficeContractorLinkInsertCompletedEventArgs> outHandler = ((System.EventHandler<ICDSOfficeContractorLinkInsertCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.onICDSOfficeContractorLinkInsertCompleted, outHandler, comparand);
+                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.ICDSOfficeContractorLinkInsertCompletedField, outHandler, comparand);
                 }
                 while ((inHandler != comparand));
             }
             remove {
-                System.EventHandler<ICDSOfficeContractorLinkInsertCompletedEventArgs> inHandler = this.onICDSOfficeContractorLinkInsertCompleted;
+                System.EventHandler<ICDSOfficeContractorLinkInsertCompletedEventArgs> inHandler = this.ICDSOfficeContractorLinkInsertCompletedField;
                 System.EventHandler<ICDSOfficeContractorLinkInsertCompletedEventArgs> comparand;
                 do {
                     comparand = inHandler;
                     System.EventHandler<ICDSOfficeContractorLinkInsertCompletedEventArgs> outHandler = ((System.EventHandler<ICDSOfficeContractorLinkInsertCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.onICDSOfficeContractorLinkInsertCompleted, outHandler, comparand);
+                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.ICDSOfficeContractorLinkInsertCompletedField, outHandler, comparand);
                 }
                 while ((inHandler != comparand));
             }
@@ -269,22 +269,22 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<ICDSOfficeContractorLinkViewGetAllCompletedEventArgs> ICDSOfficeContractorLinkViewGetAllCompleted {
             add {
-                System.EventHandler<ICDSOfficeContractorLinkViewGetAllCompletedEventArgs> inHandler = this.onICDSOfficeContractorLinkViewGetAllCompleted;
+                System.EventHandler<ICDSOfficeContractorLinkViewGetAllCompletedEventArgs> inHandler = this.ICDSOfficeContractorLinkViewGetAllCompletedField;
                 System.EventHandler<ICDSOfficeContractorLinkViewGetAllCompletedEventArgs> comparand;
                 do {
                     comparand = inHandler;
                     System.EventHandler<ICDSOfficeContractorLinkViewGetAllCompletedEventArgs> outHandler = ((System.EventHandler<ICDSOfficeContractorLinkViewGetAllCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.onICDSOfficeContractorLinkViewGetAllCompleted, outHandler, comparand);
+                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.ICDSOfficeContractorLinkViewGetAllCompletedField, outHandler, comparand);
                 }
                 while ((inHandler != comparand));
             }
             remove {
-                System.EventHandler<ICDSOfficeContractorLinkViewGetAllCompletedEventArgs> inHandler = this.onICDSOfficeContractorLinkViewGetAllCompleted;
+                System.EventHandler<ICDSOfficeContractorLinkViewGetAllCompletedEventArgs> inHandler = this.ICDSOfficeContractorLinkViewGetAllCompletedField;
                 System.EventHandler<ICDSOfficeContractorLinkViewGetAllCompletedEventArgs> comparand;
                 do {
                     comparand = inHandler;
                     System.EventHandler<ICDSOfficeContractorLinkViewGetAllCompletedEventArgs> outHandler = ((System.EventHandler<ICDSOfficeContractorLinkViewGetAllCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.onICDSOfficeContractorLinkViewGetAllCompleted, outHandler, comparand);
+                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.ICDSOfficeContractorLinkViewGetAllCompletedField, outHandler, comparand);
                 }
                 while ((inHandler != comparand));
             }
@@ -296,22 +296,22 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<MDMDDOContractorLinkGetByMDMDDOIdCompletedEventArgs> MDMDDOContractorLinkGetByMDMDDOIdCompleted {
             add {
-                System.EventHandler<MDMDDOContractorLinkGetByMDMDDOIdCompletedEventArgs> inHandler = this.onMDMDDOContractorLinkGetByMDMDDOIdCompleted;
+                System.EventHandler<MDMDDOContractorLinkGetByMDMDDOIdCompletedEventArgs> inHandler = this.MDMDDOContractorLinkGetByMDMDDOIdCompletedField;
                 System.EventHandler<MDMDDOContractorLinkGetByMDMDDOIdCompletedEventArgs> comparand;
                 do {
                     comparand = inHandler;
                     System.EventHandler<MDMDDOContractorLinkGetByMDMDDOIdCompletedEventArgs> outHandler = ((System.EventHandler<MDMDDOContractorLinkGetByMDMDDOIdCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.onMDMDDOContractorLinkGetByMDMDDOIdCompleted, outHandler, comparand);
+                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.MDMDDOContractorLinkGetByMDMDDOIdCompletedField, outHandler, comparand);
                 }
                 while ((inHandler != comparand));
             }
             remove {
-                System.EventHandler<MDMDDOContractorLinkGetByMDMDDOIdCompletedEventArgs> inHandler = this.onMDMDDOContractorLinkGetByMDMDDOIdCompleted;
+                System.EventHandler<MDMDDOContractorLinkGetByMDMDDOIdCompletedEventArgs> inHandler = this.MDMDDOContractorLinkGetByMDMDDOIdCompletedField;
                 System.EventHandler<MDMDDOContractorLinkGetByMDMDDOIdCompletedEventArgs> comparand;
                 do {
                     comparand = inHandler;
                     System.EventHandler<MDMDDOContractorLinkGetByMDMDDOIdCompletedEventArgs> outHandler = ((System.EventHandler<MDMDDOContractorLinkGetByMDMDDOIdCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.onMDMDDOContractorLinkGetByMDMDDOIdCompleted, outHandler, comparand);
+                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.MDMDDOContractorLinkGetByMDMDDOIdCompletedField, outHandler, comparand);
                 }
                 while ((inHandler != comparand));
             }
@@ -323,22 +323,22 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<MDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompletedEventArgs> MDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompleted {
             add {
-                System.EventHandler<MDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompletedEventArgs> inHandler = this.onMDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompleted;
+                System.EventHandler<MDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompletedEventArgs> inHandler = this.MDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompletedField;
                 System.EventHandler<MDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompletedEventArgs> comparand;
                 do {
                     comparand = inHandler;
                     System.EventHandler<MDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompletedEventArgs> outHandler = ((System.EventHandler<MDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.onMDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompleted, outHandler, comparand);
+                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.MDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompletedField, outHandler, comparand);
                 }
                 while ((inHandler != comparand));
             }
             remove {
-                System.EventHandler<MDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompletedEventArgs> inHandler = this.onMDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompleted;
+                System.EventHandler<MDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompletedEventArgs> inHandler = this.MDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompletedField;
                 System.EventHandler<MDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompletedEventArgs> comparand;
                 do {
                     comparand = inHandler;
                     System.EventHandler<MDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompletedEventArgs> outHandler = ((System.EventHandler<MDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.onMDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompleted, outHandler, comparand);
+                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.MDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompletedField, outHandler, comparand);
                 }
                 while ((inHandler != comparand));
             }
@@ -350,22 +350,22 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<MDMDDOContractorLinkInsertCompletedEventArgs> MDMDDOContractorLinkInsertCompleted {
             add {
-                System.EventHandler<MDMDDOContractorLinkInsertCompletedEventArgs> inHandler = this.onMDMDDOContractorLinkInsertCompleted;
+                System.EventHandler<MDMDDOContractorLinkInsertCompletedEventArgs> inHandler = this.MDMDDOContractorLinkInsertCompletedField;
                 System.EventHandler<MDMDDOContractorLinkInsertCompletedEventArgs> comparand;
                 do {
                     comparand = inHandler;
                     System.EventHandler<MDMDDOContractorLinkInsertCompletedEventArgs> outHandler = ((System.EventHandler<MDMDDOContractorLinkInsertCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.onMDMDDOContractorLinkInsertCompleted, outHandler, comparand);
+                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.MDMDDOContractorLinkInsertCompletedField, outHandler, comparand);
                 }
                 while ((inHandler != comparand));
             }
             remove {
-                System.EventHandler<MDMDDOContractorLinkInsertCompletedEventArgs> inHandler = this.onMDMDDOContractorLinkInsertCompleted;
+                System.EventHandler<MDMDDOContractorLinkInsertCompletedEventArgs> inHandler = this.MDMDDOContractorLinkInsertCompletedField;
                 System.EventHandler<MDMDDOContractorLinkInsertCompletedEventArgs> comparand;
                 do {
                     comparand = inHandler;
                     System.EventHandler<MDMDDOContractorLinkInsertCompletedEventArgs> outHandler = ((System.EventHandler<MDMDDOContractorLinkInsertCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.onMDMDDOContractorLinkInsertCompleted, outHandler, comparand);
+                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.MDMDDOContractorLinkInsertCompletedField, outHandler, comparand);
                 }
                 while ((inHandler != comparand));
             }
@@ -377,22 +377,22 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<MDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompletedEventArgs> MDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompleted {
             add {
-                System.EventHandler<MDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompletedEventArgs> inHandler = this.onMDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompleted;
+                System.EventHandler<MDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompletedEventArgs> inHandler = this.MDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompletedField;
                 System.EventHandler<MDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompletedEventArgs> comparand;
                 do {
                     comparand = inHandler;
                     System.EventHandler<MDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompletedEventArgs> outHandler = ((System.EventHandler<MDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.onMDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompleted, outHandler, comparand);
+                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.MDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompletedField, outHandler, comparand);
                 }
                 while ((inHandler != comparand));
             }
             remove {
-                System.EventHandler<MDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompletedEventArgs> inHandler = this.onMDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompleted;
+                System.EventHandler<MDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompletedEventArgs> inHandler = this.MDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompletedField;
                 System.EventHandler<MDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompletedEventArgs> comparand;
                 do {
                     comparand = inHandler;
                     System.EventHandler<MDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompletedEventArgs> outHandler = ((System.EventHandler<MDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.onMDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompleted, outHandler, comparand);
+                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.MDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompletedField, outHandler, comparand);
                 }
                 while ((inHandler != comparand));
             }
@@ -404,22 +404,22 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<GetContractorNameViewGetBySchoolIdContractorIdCompletedEventArgs> GetContractorNameViewGetBySchoolIdContractorIdCompleted {
             add {
-                System.EventHandler<GetContractorNameViewGetBySchoolIdContractorIdCompletedEventArgs> inHandler = this.onGetContractorNameViewGetBySchoolIdContractorIdCompleted;
+                System.EventHandler<GetContractorNameViewGetBySchoolIdContractorIdCompletedEventArgs> inHandler = this.GetContractorNameViewGetBySchoolIdContractorIdCompletedField;
                 System.EventHandler<GetContractorNameViewGetBySchoolIdContractorIdCompletedEventArgs> comparand;
                 do {
                     comparand = inHandler;
                     System.EventHandler<GetContractorNameViewGetBySchoolIdContractorIdCompletedEventArgs> outHandler = ((System.EventHandler<GetContractorNameViewGetBySchoolIdContractorIdCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.onGetContractorNameViewGetBySchoolIdContractorIdCompleted, outHandler, comparand);
+                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.GetContractorNameViewGetBySchoolIdContractorIdCompletedField, outHandler, comparand);
                 }
                 while ((inHandler != comparand));
             }
             remove {
-                System.EventHandler<GetContractorNameViewGetBySchoolIdContractorIdCompletedEventArgs> inHandler = this.onGetContractorNameViewGetBySchoolIdContractorIdCompleted;
+                System.EventHandler<GetContractorNameViewGetBySchoolIdContractorIdCompletedEventArgs> inHandler = this.GetContractorNameViewGetBySchoolIdContractorIdCompletedField;
                 System.EventHandler<GetContractorNameViewGetBySchoolIdContractorIdCompletedEventArgs> comparand;
                 do {
                     comparand = inHandler;
                     System.EventHandler<GetContractorNameViewGetBySchoolIdContractorIdCompletedEventArgs> outHandler = ((System.EventHandler<GetContractorNameViewGetBySchoolIdContractorIdCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.onGetContractorNameViewGetBySchoolIdContractorIdCompleted, outHandler, comparand);
+                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.GetContractorNameViewGetBySchoolIdContractorIdCompletedField, outHandler, comparand);
                 }
                 while ((inHandler != comparand));
             }
@@ -431,22 +431,22 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<MDMContractorSchoolLinkViewGetAllCompletedEventArgs> MDMContractorSchoolLinkViewGetAllCompleted {
             add {
-                System.EventHandler<MDMContractorSchoolLinkViewGetAllCompletedEventArgs> inHandler = this.onMDMContractorSchoolLinkViewGetAllCompleted;
+                System.EventHandler<MDMContractorSchoolLinkViewGetAllCompletedEventArgs> inHandler = this.MDMContractorSchoolLinkViewGetAllCompletedField;
                 System.EventHandler<MDMContractorSchoolLinkViewGetAllCompletedEventArgs> comparand;
                 do {
                     comparand = inHandler;
                     System.EventHandler<MDMContractorSchoolLinkViewGetAllCompletedEventArgs> outHandler = ((System.EventHandler<MDMContractorSchoolLinkViewGetAllCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.onMDMContractorSchoolLinkViewGetAllCompleted, outHandler, comparand);
+                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.MDMContractorSchoolLinkViewGetAllCompletedField, outHandler, comparand);
                 }
                 while ((inHandler != comparand));
             }
             remove {
-                System.EventHandler<MDMContractorSchoolLinkViewGetAllCompletedEventArgs> inHandler = this.onMDMContractorSchoolLinkViewGetAllCompleted;
+                System.EventHandler<MDMContractorSchoolLinkViewGetAllCompletedEventArgs> inHandler = this.MDMContractorSchoolLinkViewGetAllCompletedField;
                 System.EventHandler<MDMContractorSchoolLinkViewGetAllCompletedEventArgs> comparand;
                 do {
                     comparand = inHandler;
                     System.EventHandler<MDMContractorSchoolLinkViewGetAllCompletedEventArgs> outHandler = ((System.EventHandler<MDMContractorSchoolLinkViewGetAllCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.onMDMContractorSchoolLinkViewGetAllCompleted, outHandler, comparand);
+                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.MDMContractorSchoolLinkViewGetAllCompletedField, outHandler, comparand);
                 }
                 while ((inHandler != comparand));
             }
@@ -458,22 +458,22 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<MDMContractorSchoolLinkEditCompletedEventArgs> MDMContractorSchoolLinkEditCompleted {
             add {
-                System.EventHandler<MDMContractorSchoolLinkEditCompletedEventArgs> inHandler = this.onMDMContractorSchoolLinkEditCompleted;
+                System.EventHandler<MDMContractorSchoolLinkEditCompletedEventArgs> inHandler = this.MDMContractorSchoolLinkEditCompletedField;
                 System.EventHandler<MDMContractorSchoolLinkEditCompletedEventArgs> comparand;
                 do {
                     comparand = inHandler;
                     System.EventHandler<MDMContractorSchoolLinkEditCompletedEventArgs> outHandler = ((System.EventHandler<MDMContractorSchoolLinkEditCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.onMDMContractorSchoolLinkEditCompleted, outHandler, comparand);
+                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.MDMContractorSchoolLinkEditCompletedField, outHandler, comparand);
                 }
                 while ((inHandler != comparand));
             }
             remove {
-                System.EventHandler<MDMContractorSchoolLinkEditCompletedEventArgs> inHandler = this.onMDMContractorSchoolLinkEditCompleted;
+                System.EventHandler<MDMContractorSchoolLinkEditCompletedEventArgs> inHandler = this.MDMContractorSchoolLinkEditCompletedField;
                 System.EventHandler<MDMContractorSchoolLinkEditCompletedEventArgs> comparand;
                 do {
                     comparand = inHandler;
                     System.EventHandler<MDMContractorSchoolLinkEditCompletedEventArgs> outHandler = ((System.EventHandler<MDMContractorSchoolLinkEditCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.onMDMContractorSchoolLinkEditCompleted, outHandler, comparand);
+                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.MDMContractorSchoolLinkEditCompletedField, outHandler, comparand);
                 }
                 while ((inHandler != comparand));
             }
@@ -485,22 +485,22 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<MDMContractorSchoolLinkDeleteCompletedEventArgs> MDMContractorSchoolLinkDeleteCompleted {
             add {
-                System.EventHandler<MDMContractorSchoolLinkDeleteCompletedEventArgs> inHandler = this.onMDMContractorSchoolLinkDeleteCompleted;
+                System.EventHandler<MDMContractorSchoolLinkDeleteCompletedEventArgs> inHandler = this.MDMContractorSchoolLinkDeleteCompletedField;
                 System.EventHandler<MDMContractorSchoolLinkDeleteCompletedEventArgs> comparand;
                 do {
                     comparand = inHandler;
                     System.EventHandler<MDMContractorSchoolLinkDeleteCompletedEventArgs> outHandler = ((System.EventHandler<MDMContractorSchoolLinkDeleteCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.onMDMContractorSchoolLinkDeleteCompleted, outHandler, comparand);
+                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.MDMContractorSchoolLinkDeleteCompletedField, outHandler, comparand);
                 }
                 while ((inHandler != comparand));
             }
             remove {
-                System.EventHandler<MDMContractorSchoolLinkDeleteCompletedEventArgs> inHandler = this.onMDMContractorSchoolLinkDeleteCompleted;
+                System.EventHandler<MDMContractorSchoolLinkDeleteCompletedEventArgs> inHandler = this.MDMContractorSchoolLinkDeleteCompletedField;
                 System.EventHandler<MDMContractorSchoolLinkDeleteCompletedEventArgs> comparand;
                 do {
                     comparand = inHandler;
                     System.EventHandler<MDMContractorSchoolLinkDeleteCompletedEventArgs> outHandler = ((System.EventHandler<MDMContractorSchoolLinkDeleteCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.onMDMContractorSchoolLinkDeleteCompleted, outHandler, comparand);
+                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.MDMContractorSchoolLinkDeleteCompletedField, outHandler, comparand);
                 }
                 while ((inHandler != comparand));
             }
@@ -512,22 +512,22 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<MDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompletedEventArgs> MDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompleted {
             add {
-                System.EventHandler<MDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompletedEventArgs> inHandler = this.onMDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompleted;
+                System.EventHandler<MDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompletedEventArgs> inHandler = this.MDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompletedField;
                 System.EventHandler<MDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompletedEventArgs> comparand;
                 do {
                     comparand = inHandler;
                     System.EventHandler<MDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompletedEventArgs> outHandler = ((System.EventHandler<MDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.onMDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompleted, outHandler, comparand);
+                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.MDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompletedField, outHandler, comparand);
                 }
                 while ((inHandler != comparand));
             }
             remove {
-                System.EventHandler<MDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompletedEventArgs> inHandler = this.onMDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompleted;
+                System.EventHandler<MDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompletedEventArgs> inHandler = this.MDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompletedField;
                 System.EventHandler<MDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompletedEventArgs> comparand;
                 do {
                     comparand = inHandler;
                     System.EventHandler<MDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompletedEventArgs> outHandler = ((System.EventHandler<MDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.onMDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompleted, outHandler, comparand);
+                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.MDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompletedField, outHandler, comparand);
                 }
                 while ((inHandler != comparand));
             }
@@ -539,22 +539,22 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<MDMContractorSchoolLinkDetailEditCompletedEventArgs> MDMContractorSchoolLinkDetailEditCompleted {
             add {
-                System.EventHandler<MDMContractorSchoolLinkDetailEditCompletedEventArgs> inHandler = this.onMDMContractorSchoolLinkDetailEditCompleted;
+                System.EventHandler<MDMContractorSchoolLinkDetailEditCompletedEventArgs> inHandler = this.MDMContractorSchoolLinkDetailEditCompletedField;
                 System.EventHandler<MDMContractorSchoolLinkDetailEditCompletedEventArgs> comparand;
                 do {
                     comparand = inHandler;
                     System.EventHandler<MDMContractorSchoolLinkDetailEditCompletedEventArgs> outHandler = ((System.EventHandler<MDMContractorSchoolLinkDetailEditCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.onMDMContractorSchoolLinkDetailEditCompleted, outHandler, comparand);
+                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.MDMContractorSchoolLinkDetailEditCompletedField, outHandler, comparand);
                 }
                 while ((inHandler != comparand));
             }
             remove {
-                System.EventHandler<MDMContractorSchoolLinkDetailEditCompletedEventArgs> inHandler = this.onMDMContractorSchoolLinkDetailEditCompleted;
+                System.EventHandler<MDMContractorSchoolLinkDetailEditCompletedEventArgs> inHandler = this.MDMContractorSchoolLinkDetailEditCompletedField;
                 System.EventHandler<MDMContractorSchoolLinkDetailEditCompletedEventArgs> comparand;
                 do {
                     comparand = inHandler;
                     System.EventHandler<MDMContractorSchoolLinkDetailEditCompletedEventArgs> outHandler = ((System.EventHandler<MDMContractorSchoolLinkDetailEditCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.onMDMContractorSchoolLinkDetailEditCompleted, outHandler, comparand);
+                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.MDMContractorSchoolLinkDetailEditCompletedField, outHandler, comparand);
                 }
                 while ((inHandler != comparand));
             }
@@ -566,22 +566,22 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<MDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompletedEventArgs> MDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompleted {
             add {
-                System.EventHandler<MDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompletedEventArgs> inHandler = this.onMDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompleted;
+                System.EventHandler<MDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompletedEventArgs> inHandler = this.MDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompletedField;
                 System.EventHandler<MDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompletedEventArgs> comparand;
                 do {
                     comparand = inHandler;
                     System.EventHandler<MDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompletedEventArgs> outHandler = ((System.EventHandler<MDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.onMDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompleted, outHandler, comparand);
+                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.MDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompletedField, outHandler, comparand);
                 }
                 while ((inHandler != comparand));
             }
             remove {
-                System.EventHandler<MDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompletedEventArgs> inHandler = this.onMDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompleted;
+                System.EventHandler<MDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompletedEventArgs> inHandler = this.MDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompletedField;
                 System.EventHandler<MDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompletedEventArgs> comparand;
                 do {
                     comparand = inHandler;
                     System.EventHandler<MDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompletedEventArgs> outHandler = ((System.EventHandler<MDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.onMDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompleted, outHandler, comparand);
+                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.MDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompletedField, outHandler, comparand);
                 }
                 while ((inHandler != comparand));
             }

@@ -80,11 +80,11 @@ namespace Common.SmartePDSService {
             // The event is tested against null and then raised through the same field, so a
             // handler removed on another thread between the two steps could still leave a null to
             // be invoked.
-            if ((this.faqEditCompleted != null)) {
+            if ((this.FAQEditCompletedField != null)) {
                 System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
                 // Reading the result property of these arguments when Error is set or the call was
                 // cancelled throws, so handlers must check Error first.
-                this.faqEditCompleted(this, new FAQEditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.FAQEditCompletedField(this, new FAQEditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -155,9 +155,9 @@ namespace Common.SmartePDSService {
         /// Fires on the captured synchronization context once the delete call finishes or fails.
         /// </summary>
         private void OnFAQDeleteCompleted(object state) {
-            if ((this.faqDeleteCompleted != null)) {
+            if ((this.FAQDeleteCompletedField != null)) {
                 System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.faqDeleteCompleted(this, new FAQDeleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.FAQDeleteCompletedField(this, new FAQDeleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -221,9 +221,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnFAQGetAllCompleted(object state) {
-            if ((this.faqGetAllCompleted != null)) {
+            if ((this.FAQGetAllCompletedField != null)) {
                 System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.faqGetAllCompleted(this, new FAQGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.FAQGetAllCompletedField(this, new FAQGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -282,9 +282,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnFAQGetByFAQIdCompleted(object state) {
-            if ((this.faqGetByFAQIdCompleted != null)) {
+            if ((this.FAQGetByFAQIdCompletedField != null)) {
                 System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.faqGetByFAQIdCompleted(this, new FAQGetByFAQIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.FAQGetByFAQIdCompletedField(this, new FAQGetByFAQIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -343,9 +343,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnFAQGetByGrivancePropIdCompleted(object state) {
-            if ((this.faqGetByGrivancePropIdCompleted != null)) {
+            if ((this.FAQGetByGrivancePropIdCompletedField != null)) {
                 System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.faqGetByGrivancePropIdCompleted(this, new FAQGetByGrivancePropIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.FAQGetByGrivancePropIdCompletedField(this, new FAQGetByGrivancePropIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -407,9 +407,9 @@ namespace Common.SmartePDSService {
         /// is read.
         /// </summary>
         private void OnGasCompanyGetAllCompleted(object state) {
-            if ((this.gasCompanyGetAllCompleted != null)) {
+            if ((this.GasCompanyGetAllCompletedField != null)) {
                 System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.gasCompanyGetAllCompleted(this, new GasCompanyGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GasCompanyGetAllCompletedField(this, new GasCompanyGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -467,9 +467,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnGasCompanyGetByGasCompanyIdCompleted(object state) {
-            if ((this.gasCompanyGetByGasCompanyIdCompleted != null)) {
+            if ((this.GasCompanyGetByGasCompanyIdCompletedField != null)) {
                 System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.gasCompanyGetByGasCompanyIdCompleted(this, new GasCompanyGetByGasCompanyIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GasCompanyGetByGasCompanyIdCompletedField(this, new GasCompanyGetByGasCompanyIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -528,9 +528,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnGasCompanyDeleteCompleted(object state) {
-            if ((this.gasCompanyDeleteCompleted != null)) {
+            if ((this.GasCompanyDeleteCompletedField != null)) {
                 System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.gasCompanyDeleteCompleted(this, new GasCompanyDeleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GasCompanyDeleteCompletedField(this, new GasCompanyDeleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -592,9 +592,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnGasCompanyEditCompleted(object state) {
-            if ((this.gasCompanyEditCompleted != null)) {
+            if ((this.GasCompanyEditCompletedField != null)) {
                 System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.gasCompanyEditCompleted(this, new GasCompanyEditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GasCompanyEditCompletedField(this, new GasCompanyEditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

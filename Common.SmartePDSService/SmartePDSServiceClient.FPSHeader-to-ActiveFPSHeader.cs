@@ -45,9 +45,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnFPSHeaderGetByShopNoOfficeIdCompleted(object state) {
-            if ((this.fpsHeaderGetByShopNoOfficeIdCompleted != null)) {
+            if ((this.FPSHeaderGetByShopNoOfficeIdCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.fpsHeaderGetByShopNoOfficeIdCompleted(this, new FPSHeaderGetByShopNoOfficeIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.FPSHeaderGetByShopNoOfficeIdCompletedField(this, new FPSHeaderGetByShopNoOfficeIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -97,9 +97,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnFPSHeaderInsertCompleted(object state) {
-            if ((this.fpsHeaderInsertCompleted != null)) {
+            if ((this.FPSHeaderInsertCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.fpsHeaderInsertCompleted(this, new FPSHeaderInsertCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.FPSHeaderInsertCompletedField(this, new FPSHeaderInsertCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -149,9 +149,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnFPSHeaderDeleteCompleted(object state) {
-            if ((this.fpsHeaderDeleteCompleted != null)) {
+            if ((this.FPSHeaderDeleteCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.fpsHeaderDeleteCompleted(this, new FPSHeaderDeleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.FPSHeaderDeleteCompletedField(this, new FPSHeaderDeleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -201,9 +201,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnFPSHeaderGetByHeaderIdCompleted(object state) {
-            if ((this.fpsHeaderGetByHeaderIdCompleted != null)) {
+            if ((this.FPSHeaderGetByHeaderIdCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.fpsHeaderGetByHeaderIdCompleted(this, new FPSHeaderGetByHeaderIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.FPSHeaderGetByHeaderIdCompletedField(this, new FPSHeaderGetByHeaderIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -253,9 +253,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnFPSHeaderEditCompleted(object state) {
-            if ((this.fpsHeaderEditCompleted != null)) {
+            if ((this.FPSHeaderEditCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.fpsHeaderEditCompleted(this, new FPSHeaderEditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.FPSHeaderEditCompletedField(this, new FPSHeaderEditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -305,9 +305,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnFPSGetByHeaderIdCompleted(object state) {
-            if ((this.fpsGetByHeaderIdCompleted != null)) {
+            if ((this.FPSGetByHeaderIdCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.fpsGetByHeaderIdCompleted(this, new FPSGetByHeaderIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.FPSGetByHeaderIdCompletedField(this, new FPSGetByHeaderIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -356,9 +356,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnActiveFPSGetAllCompleted(object state) {
-            if ((this.activeFPSGetAllCompleted != null)) {
+            if ((this.ActiveFPSGetAllCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.activeFPSGetAllCompleted(this, new ActiveFPSGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ActiveFPSGetAllCompletedField(this, new ActiveFPSGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -407,9 +407,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnActiveFPSHeaderGetByTehsilIdCompleted(object state) {
-            if ((this.activeFPSHeaderGetByTehsilIdCompleted != null)) {
+            if ((this.ActiveFPSHeaderGetByTehsilIdCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.activeFPSHeaderGetByTehsilIdCompleted(this, new ActiveFPSHeaderGetByTehsilIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ActiveFPSHeaderGetByTehsilIdCompletedField(this, new ActiveFPSHeaderGetByTehsilIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

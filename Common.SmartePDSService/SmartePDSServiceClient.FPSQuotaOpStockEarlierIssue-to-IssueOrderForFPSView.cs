@@ -49,9 +49,9 @@ namespace Common.SmartePDSService {
 		}
 		
 		private void OnSMSLogInsertCompleted(object state) {
-			if ((this.smsLogInsertCompleted != null)) {
+			if ((this.SMSLogInsertCompletedField != null)) {
 				System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-				this.smsLogInsertCompleted(this, new SMSLogInsertCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.SMSLogInsertCompletedField(this, new SMSLogInsertCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 		
@@ -102,9 +102,9 @@ namespace Common.SmartePDSService {
 		}
 		
 		private void OnSMSGetByBPIdSMSNoCompleted(object state) {
-			if ((this.smsGetByBPIdSMSNoCompleted != null)) {
+			if ((this.SMSGetByBPIdSMSNoCompletedField != null)) {
 				System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-				this.smsGetByBPIdSMSNoCompleted(this, new SMSGetByBPIdSMSNoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.SMSGetByBPIdSMSNoCompletedField(this, new SMSGetByBPIdSMSNoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 		
@@ -157,9 +157,9 @@ namespace Common.SmartePDSService {
 		}
 		
 		private void OnSMSLogGetByBPIdDocIdSMSNoCompleted(object state) {
-			if ((this.smsLogGetByBPIdDocIdSMSNoCompleted != null)) {
+			if ((this.SMSLogGetByBPIdDocIdSMSNoCompletedField != null)) {
 				System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-				this.smsLogGetByBPIdDocIdSMSNoCompleted(this, new SMSLogGetByBPIdDocIdSMSNoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.SMSLogGetByBPIdDocIdSMSNoCompletedField(this, new SMSLogGetByBPIdDocIdSMSNoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 		

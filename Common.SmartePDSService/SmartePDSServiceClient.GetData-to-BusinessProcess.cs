@@ -29,12 +29,12 @@ namespace Common.SmartePDSService {
             // With no subscriber, the completed state is dropped. That includes e.Error, so a
             // failed call made through the Async pattern passes silently unless a handler is
             // attached.
-            if ((this.getDataCompleted != null)) {
+            if ((this.GetDataCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
                 // Error, Cancelled and UserState are copied through unchanged. When Error is set,
                 // Results may not hold a usable value, so handlers should check Error before
                 // reading the result.
-                this.getDataCompleted(this, new GetDataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetDataCompletedField(this, new GetDataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -103,9 +103,9 @@ namespace Common.SmartePDSService {
         }
 
         private void OnGetDataUsingDataContractCompleted(object state) {
-            if ((this.getDataUsingDataContractCompleted != null)) {
+            if ((this.GetDataUsingDataContractCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.getDataUsingDataContractCompleted(this, new GetDataUsingDataContractCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetDataUsingDataContractCompletedField(this, new GetDataUsingDataContractCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -162,9 +162,9 @@ namespace Common.SmartePDSService {
         }
 
         private void OnCheckWebserverCompleted(object state) {
-            if ((this.checkWebserverCompleted != null)) {
+            if ((this.CheckWebserverCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.checkWebserverCompleted(this, new CheckWebserverCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CheckWebserverCompletedField(this, new CheckWebserverCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -227,9 +227,9 @@ namespace Common.SmartePDSService {
         }
 
         private void OnGetServerDateCompleted(object state) {
-            if ((this.getServerDateCompleted != null)) {
+            if ((this.GetServerDateCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.getServerDateCompleted(this, new GetServerDateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetServerDateCompletedField(this, new GetServerDateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -288,9 +288,9 @@ namespace Common.SmartePDSService {
         }
 
         private void OnBusinessProcessGetAllCompleted(object state) {
-            if ((this.businessProcessGetAllCompleted != null)) {
+            if ((this.BusinessProcessGetAllCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.businessProcessGetAllCompleted(this, new BusinessProcessGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.BusinessProcessGetAllCompletedField(this, new BusinessProcessGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -348,9 +348,9 @@ namespace Common.SmartePDSService {
         }
 
         private void OnBusinessProcessGetByBPIDCompleted(object state) {
-            if ((this.businessProcessGetByBPIDCompleted != null)) {
+            if ((this.BusinessProcessGetByBPIDCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.businessProcessGetByBPIDCompleted(this, new BusinessProcessGetByBPIDCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.BusinessProcessGetByBPIDCompletedField(this, new BusinessProcessGetByBPIDCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -409,9 +409,9 @@ namespace Common.SmartePDSService {
         }
 
         private void OnBusinessProcessGetByParentBPIdCompleted(object state) {
-            if ((this.businessProcessGetByParentBPIdCompleted != null)) {
+            if ((this.BusinessProcessGetByParentBPIdCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.businessProcessGetByParentBPIdCompleted(this, new BusinessProcessGetByParentBPIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.BusinessProcessGetByParentBPIdCompletedField(this, new BusinessProcessGetByParentBPIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -474,9 +474,9 @@ namespace Common.SmartePDSService {
         }
 
         private void OnBusinessProcessDeleteCompleted(object state) {
-            if ((this.businessProcessDeleteCompleted != null)) {
+            if ((this.BusinessProcessDeleteCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.businessProcessDeleteCompleted(this, new BusinessProcessDeleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.BusinessProcessDeleteCompletedField(this, new BusinessProcessDeleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -541,9 +541,9 @@ namespace Common.SmartePDSService {
         }
 
         private void OnBusinessProcessEditCompleted(object state) {
-            if ((this.businessProcessEditCompleted != null)) {
+            if ((this.BusinessProcessEditCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.businessProcessEditCompleted(this, new BusinessProcessEditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.BusinessProcessEditCompletedField(this, new BusinessProcessEditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 

@@ -284,9 +284,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnGoodsIssueRecordsEditCompleted(object state) {
-            if ((this.goodsIssueRecordsEditCompleted != null)) {
+            if ((this.GoodsIssueRecordsEditCompletedField != null)) {
                 System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.goodsIssueRecordsEditCompleted(this, new GoodsIssueRecordsEditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GoodsIssueRecordsEditCompletedField(this, new GoodsIssueRecordsEditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -336,9 +336,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnGoodsReceiptGetByGoodsReceiptIdCompleted(object state) {
-            if ((this.goodsReceiptGetByGoodsReceiptIdCompleted != null)) {
+            if ((this.GoodsReceiptGetByGoodsReceiptIdCompletedField != null)) {
                 System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.goodsReceiptGetByGoodsReceiptIdCompleted(this, new GoodsReceiptGetByGoodsReceiptIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GoodsReceiptGetByGoodsReceiptIdCompletedField(this, new GoodsReceiptGetByGoodsReceiptIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -388,9 +388,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnGoodsReceiptInsertCompleted(object state) {
-            if ((this.goodsReceiptInsertCompleted != null)) {
+            if ((this.GoodsReceiptInsertCompletedField != null)) {
                 System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.goodsReceiptInsertCompleted(this, new GoodsReceiptInsertCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GoodsReceiptInsertCompletedField(this, new GoodsReceiptInsertCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -26,9 +26,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnGoodsReceiptEditCompleted(object state) {
-            if ((this.goodsReceiptEditCompleted != null)) {
+            if ((this.GoodsReceiptEditCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.goodsReceiptEditCompleted(this, new GoodsReceiptEditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GoodsReceiptEditCompletedField(this, new GoodsReceiptEditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -78,9 +78,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnGoodsReceiptDeleteCompleted(object state) {
-            if ((this.goodsReceiptDeleteCompleted != null)) {
+            if ((this.GoodsReceiptDeleteCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.goodsReceiptDeleteCompleted(this, new GoodsReceiptDeleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GoodsReceiptDeleteCompletedField(this, new GoodsReceiptDeleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -130,9 +130,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnGoodsReceiptUnLoadingDeleteCompleted(object state) {
-            if ((this.goodsReceiptUnLoadingDeleteCompleted != null)) {
+            if ((this.GoodsReceiptUnLoadingDeleteCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.goodsReceiptUnLoadingDeleteCompleted(this, new GoodsReceiptUnLoadingDeleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GoodsReceiptUnLoadingDeleteCompletedField(this, new GoodsReceiptUnLoadingDeleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -205,9 +205,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnGoodsReceiptUnloadingDelete1Completed(object state) {
-            if ((this.goodsReceiptUnloadingDelete1Completed != null)) {
+            if ((this.GoodsReceiptUnloadingDelete1CompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.goodsReceiptUnloadingDelete1Completed(this, new GoodsReceiptUnloadingDelete1CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GoodsReceiptUnloadingDelete1CompletedField(this, new GoodsReceiptUnloadingDelete1CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -258,9 +258,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnGoodsReceiptPendingGetByROIdGodownIdCompleted(object state) {
-            if ((this.goodsReceiptPendingGetByROIdGodownIdCompleted != null)) {
+            if ((this.GoodsReceiptPendingGetByROIdGodownIdCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.goodsReceiptPendingGetByROIdGodownIdCompleted(this, new GoodsReceiptPendingGetByROIdGodownIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GoodsReceiptPendingGetByROIdGodownIdCompletedField(this, new GoodsReceiptPendingGetByROIdGodownIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -313,9 +313,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnPendingReleaseOrderViewGetByVendorIdGodownIdCompleted(object state) {
-            if ((this.pendingReleaseOrderViewGetByVendorIdGodownIdCompleted != null)) {
+            if ((this.PendingReleaseOrderViewGetByVendorIdGodownIdCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.pendingReleaseOrderViewGetByVendorIdGodownIdCompleted(this, new PendingReleaseOrderViewGetByVendorIdGodownIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.PendingReleaseOrderViewGetByVendorIdGodownIdCompletedField(this, new PendingReleaseOrderViewGetByVendorIdGodownIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -368,9 +368,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnGetPendingVendorsForGoodsReceiptCompleted(object state) {
-            if ((this.getPendingVendorsForGoodsReceiptCompleted != null)) {
+            if ((this.GetPendingVendorsForGoodsReceiptCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.getPendingVendorsForGoodsReceiptCompleted(this, new GetPendingVendorsForGoodsReceiptCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetPendingVendorsForGoodsReceiptCompletedField(this, new GetPendingVendorsForGoodsReceiptCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -421,9 +421,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnFPSHeaderGetByShopNoCompleted(object state) {
-            if ((this.fpsHeaderGetByShopNoCompleted != null)) {
+            if ((this.FPSHeaderGetByShopNoCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.fpsHeaderGetByShopNoCompleted(this, new FPSHeaderGetByShopNoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.FPSHeaderGetByShopNoCompletedField(this, new FPSHeaderGetByShopNoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 

@@ -47,9 +47,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnICDSOfficeContractorLinkGetAllCompleted(object state) {
-            if ((this.onICDSOfficeContractorLinkGetAllCompleted != null)) {
+            if ((this.ICDSOfficeContractorLinkGetAllCompletedField != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.onICDSOfficeContractorLinkGetAllCompleted(this, new ICDSOfficeContractorLinkGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ICDSOfficeContractorLinkGetAllCompletedField(this, new ICDSOfficeContractorLinkGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -103,9 +103,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnICDSOfficeContractorLinkGetByICDSOfficeIdCompleted(object state) {
-            if ((this.onICDSOfficeContractorLinkGetByICDSOfficeIdCompleted != null)) {
+            if ((this.ICDSOfficeContractorLinkGetByICDSOfficeIdCompletedField != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.onICDSOfficeContractorLinkGetByICDSOfficeIdCompleted(this, new ICDSOfficeContractorLinkGetByICDSOfficeIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ICDSOfficeContractorLinkGetByICDSOfficeIdCompletedField(this, new ICDSOfficeContractorLinkGetByICDSOfficeIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -160,9 +160,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompleted(object state) {
-            if ((this.onICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompleted != null)) {
+            if ((this.ICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompletedField != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.onICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompleted(this, new ICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompletedField(this, new ICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -217,9 +217,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnICDSOfficeContractorLinkInsertCompleted(object state) {
-            if ((this.onICDSOfficeContractorLinkInsertCompleted != null)) {
+            if ((this.ICDSOfficeContractorLinkInsertCompletedField != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.onICDSOfficeContractorLinkInsertCompleted(this, new ICDSOfficeContractorLinkInsertCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ICDSOfficeContractorLinkInsertCompletedField(this, new ICDSOfficeContractorLinkInsertCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -273,9 +273,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnICDSOfficeContractorLinkViewGetAllCompleted(object state) {
-            if ((this.onICDSOfficeContractorLinkViewGetAllCompleted != null)) {
+            if ((this.ICDSOfficeContractorLinkViewGetAllCompletedField != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.onICDSOfficeContractorLinkViewGetAllCompleted(this, new ICDSOfficeContractorLinkViewGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ICDSOfficeContractorLinkViewGetAllCompletedField(this, new ICDSOfficeContractorLinkViewGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -329,9 +329,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnMDMDDOContractorLinkGetByMDMDDOIdCompleted(object state) {
-            if ((this.onMDMDDOContractorLinkGetByMDMDDOIdCompleted != null)) {
+            if ((this.MDMDDOContractorLinkGetByMDMDDOIdCompletedField != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.onMDMDDOContractorLinkGetByMDMDDOIdCompleted(this, new MDMDDOContractorLinkGetByMDMDDOIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.MDMDDOContractorLinkGetByMDMDDOIdCompletedField(this, new MDMDDOContractorLinkGetByMDMDDOIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -386,9 +386,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnMDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompleted(object state) {
-            if ((this.onMDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompleted != null)) {
+            if ((this.MDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompletedField != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.onMDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompleted(this, new MDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.MDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompletedField(this, new MDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

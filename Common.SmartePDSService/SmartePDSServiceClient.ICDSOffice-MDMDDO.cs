@@ -28,9 +28,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnICDSOfficeInsertCompleted(object state) {
-            if ((this.icdsOfficeInsertCompleted != null)) {
+            if ((this.ICDSOfficeInsertCompletedField != null)) {
                 System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.icdsOfficeInsertCompleted(this, new ICDSOfficeInsertCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ICDSOfficeInsertCompletedField(this, new ICDSOfficeInsertCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -80,9 +80,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnICDSOfficeEditCompleted(object state) {
-            if ((this.icdsOfficeEditCompleted != null)) {
+            if ((this.ICDSOfficeEditCompletedField != null)) {
                 System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.icdsOfficeEditCompleted(this, new ICDSOfficeEditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ICDSOfficeEditCompletedField(this, new ICDSOfficeEditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -132,9 +132,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnICDSOfficeDeleteCompleted(object state) {
-            if ((this.icdsOfficeDeleteCompleted != null)) {
+            if ((this.ICDSOfficeDeleteCompletedField != null)) {
                 System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.icdsOfficeDeleteCompleted(this, new ICDSOfficeDeleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ICDSOfficeDeleteCompletedField(this, new ICDSOfficeDeleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -184,9 +184,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnICDSOfficeGetByICDSOfficeIdCompleted(object state) {
-            if ((this.icdsOfficeGetByICDSOfficeIdCompleted != null)) {
+            if ((this.ICDSOfficeGetByICDSOfficeIdCompletedField != null)) {
                 System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.icdsOfficeGetByICDSOfficeIdCompleted(this, new ICDSOfficeGetByICDSOfficeIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ICDSOfficeGetByICDSOfficeIdCompletedField(this, new ICDSOfficeGetByICDSOfficeIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -235,9 +235,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnICDSOfficeGetAllCompleted(object state) {
-            if ((this.icdsOfficeGetAllCompleted != null)) {
+            if ((this.ICDSOfficeGetAllCompletedField != null)) {
                 System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.icdsOfficeGetAllCompleted(this, new ICDSOfficeGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ICDSOfficeGetAllCompletedField(this, new ICDSOfficeGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

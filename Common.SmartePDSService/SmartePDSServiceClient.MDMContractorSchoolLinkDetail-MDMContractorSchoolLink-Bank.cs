@@ -13,9 +13,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnMDMContractorSchoolLinkDetailEditCompleted(object state) {
-            if ((this.onMDMContractorSchoolLinkDetailEditCompleted != null)) {
+            if ((this.MDMContractorSchoolLinkDetailEditCompletedField != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.onMDMContractorSchoolLinkDetailEditCompleted(this, new MDMContractorSchoolLinkDetailEditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.MDMContractorSchoolLinkDetailEditCompletedField(this, new MDMContractorSchoolLinkDetailEditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -66,9 +66,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnMDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompleted(object state) {
-            if ((this.onMDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompleted != null)) {
+            if ((this.MDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompletedField != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.onMDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompleted(this, new MDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.MDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompletedField(this, new MDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -28,9 +28,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnMDMDDOContractorLinkInsertCompleted(object state) {
-            if ((this.onMDMDDOContractorLinkInsertCompleted != null)) {
+            if ((this.MDMDDOContractorLinkInsertCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.onMDMDDOContractorLinkInsertCompleted(this, new MDMDDOContractorLinkInsertCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.MDMDDOContractorLinkInsertCompletedField(this, new MDMDDOContractorLinkInsertCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -81,9 +81,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnMDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompleted(object state) {
-            if ((this.onMDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompleted != null)) {
+            if ((this.MDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.onMDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompleted(this, new MDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.MDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompletedField(this, new MDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -135,9 +135,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnGetContractorNameViewGetBySchoolIdContractorIdCompleted(object state) {
-            if ((this.onGetContractorNameViewGetBySchoolIdContractorIdCompleted != null)) {
+            if ((this.GetContractorNameViewGetBySchoolIdContractorIdCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.onGetContractorNameViewGetBySchoolIdContractorIdCompleted(this, new GetContractorNameViewGetBySchoolIdContractorIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetContractorNameViewGetBySchoolIdContractorIdCompletedField(this, new GetContractorNameViewGetBySchoolIdContractorIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -187,9 +187,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnMDMContractorSchoolLinkViewGetAllCompleted(object state) {
-            if ((this.onMDMContractorSchoolLinkViewGetAllCompleted != null)) {
+            if ((this.MDMContractorSchoolLinkViewGetAllCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.onMDMContractorSchoolLinkViewGetAllCompleted(this, new MDMContractorSchoolLinkViewGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.MDMContractorSchoolLinkViewGetAllCompletedField(this, new MDMContractorSchoolLinkViewGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -238,9 +238,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnMDMContractorSchoolLinkEditCompleted(object state) {
-            if ((this.onMDMContractorSchoolLinkEditCompleted != null)) {
+            if ((this.MDMContractorSchoolLinkEditCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.onMDMContractorSchoolLinkEditCompleted(this, new MDMContractorSchoolLinkEditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.MDMContractorSchoolLinkEditCompletedField(this, new MDMContractorSchoolLinkEditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -290,9 +290,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnMDMContractorSchoolLinkDeleteCompleted(object state) {
-            if ((this.onMDMContractorSchoolLinkDeleteCompleted != null)) {
+            if ((this.MDMContractorSchoolLinkDeleteCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.onMDMContractorSchoolLinkDeleteCompleted(this, new MDMContractorSchoolLinkDeleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.MDMContractorSchoolLinkDeleteCompletedField(this, new MDMContractorSchoolLinkDeleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -342,9 +342,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnMDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompleted(object state) {
-            if ((this.onMDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompleted != null)) {
+            if ((this.MDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.onMDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompleted(this, new MDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.MDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompletedField(this, new MDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

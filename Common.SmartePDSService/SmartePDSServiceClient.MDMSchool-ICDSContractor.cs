@@ -551,9 +551,9 @@ namespace Common.SmartePDSService {
         /// and any fault are discarded.
         /// </summary>
         private void OnICDSContractorInsertCompleted(object state) {
-            if ((this.onICDSContractorInsertCompleted != null)) {
+            if ((this.ICDSContractorInsertCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.onICDSContractorInsertCompleted(this, new ICDSContractorInsertCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ICDSContractorInsertCompletedField(this, new ICDSContractorInsertCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

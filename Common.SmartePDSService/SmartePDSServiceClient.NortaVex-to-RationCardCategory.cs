@@ -434,9 +434,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnCommodityCategoryGetAllCompleted(object state) {
-            if ((this.commodityCategoryGetAllCompleted != null)) {
+            if ((this.CommodityCategoryGetAllCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.commodityCategoryGetAllCompleted(this, new CommodityCategoryGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CommodityCategoryGetAllCompletedField(this, new CommodityCategoryGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -80,9 +80,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnOfficeInsertCompleted(object state) {
-            if ((this.officeInsertCompleted != null)) {
+            if ((this.OfficeInsertCompletedField != null)) {
                 System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.officeInsertCompleted(this, new OfficeInsertCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.OfficeInsertCompletedField(this, new OfficeInsertCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -128,9 +128,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnOfficeEditCompleted(object state) {
-            if ((this.officeEditCompleted != null)) {
+            if ((this.OfficeEditCompletedField != null)) {
                 System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.officeEditCompleted(this, new OfficeEditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.OfficeEditCompletedField(this, new OfficeEditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -176,9 +176,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnOfficeGetByUserIdCompleted(object state) {
-            if ((this.officeGetByUserIdCompleted != null)) {
+            if ((this.OfficeGetByUserIdCompletedField != null)) {
                 System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.officeGetByUserIdCompleted(this, new OfficeGetByUserIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.OfficeGetByUserIdCompletedField(this, new OfficeGetByUserIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -224,9 +224,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnOfficeGetByUserGroupIdCompleted(object state) {
-            if ((this.officeGetByUserGroupIdCompleted != null)) {
+            if ((this.OfficeGetByUserGroupIdCompletedField != null)) {
                 System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.officeGetByUserGroupIdCompleted(this, new OfficeGetByUserGroupIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.OfficeGetByUserGroupIdCompletedField(this, new OfficeGetByUserGroupIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -272,9 +272,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnModificationTypeInsertCompleted(object state) {
-            if ((this.modificationTypeInsertCompleted != null)) {
+            if ((this.ModificationTypeInsertCompletedField != null)) {
                 System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.modificationTypeInsertCompleted(this, new ModificationTypeInsertCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ModificationTypeInsertCompletedField(this, new ModificationTypeInsertCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -320,9 +320,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnModificationTypeEditCompleted(object state) {
-            if ((this.modificationTypeEditCompleted != null)) {
+            if ((this.ModificationTypeEditCompletedField != null)) {
                 System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.modificationTypeEditCompleted(this, new ModificationTypeEditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ModificationTypeEditCompletedField(this, new ModificationTypeEditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -368,9 +368,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnModificationTypeDeleteCompleted(object state) {
-            if ((this.modificationTypeDeleteCompleted != null)) {
+            if ((this.ModificationTypeDeleteCompletedField != null)) {
                 System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.modificationTypeDeleteCompleted(this, new ModificationTypeDeleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ModificationTypeDeleteCompletedField(this, new ModificationTypeDeleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -415,9 +415,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnModificationTypeGetAllCompleted(object state) {
-            if ((this.modificationTypeGetAllCompleted != null)) {
+            if ((this.ModificationTypeGetAllCompletedField != null)) {
                 System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.modificationTypeGetAllCompleted(this, new ModificationTypeGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ModificationTypeGetAllCompletedField(this, new ModificationTypeGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -462,9 +462,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnModificationTypeGetByModificationTypeIdCompleted(object state) {
-            if ((this.modificationTypeGetByModificationTypeIdCompleted != null)) {
+            if ((this.ModificationTypeGetByModificationTypeIdCompletedField != null)) {
                 System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.modificationTypeGetByModificationTypeIdCompleted(this, new ModificationTypeGetByModificationTypeIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ModificationTypeGetByModificationTypeIdCompletedField(this, new ModificationTypeGetByModificationTypeIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -21,9 +21,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnPendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompleted(object state) {
-            if ((this.pendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompleted != null)) {
+            if ((this.PendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.pendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompleted(this, new PendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.PendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedField(this, new PendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -83,9 +83,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnPendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompleted(object state) {
-            if ((this.pendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompleted != null)) {
+            if ((this.PendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.pendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompleted(this, new PendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.PendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedField(this, new PendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -141,9 +141,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnAvailableCapacityOfGodownGetByGodownIdCompleted(object state) {
-            if ((this.availableCapacityOfGodownGetByGodownIdCompleted != null)) {
+            if ((this.AvailableCapacityOfGodownGetByGodownIdCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.availableCapacityOfGodownGetByGodownIdCompleted(this, new AvailableCapacityOfGodownGetByGodownIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.AvailableCapacityOfGodownGetByGodownIdCompletedField(this, new AvailableCapacityOfGodownGetByGodownIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -195,9 +195,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnRequiementGetByPlanMonthStockTallyDateCompleted(object state) {
-            if ((this.requiementGetByPlanMonthStockTallyDateCompleted != null)) {
+            if ((this.RequiementGetByPlanMonthStockTallyDateCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.requiementGetByPlanMonthStockTallyDateCompleted(this, new RequiementGetByPlanMonthStockTallyDateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.RequiementGetByPlanMonthStockTallyDateCompletedField(this, new RequiementGetByPlanMonthStockTallyDateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -249,9 +249,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnGodownStockGetByGodownIdCompleted(object state) {
-            if ((this.godownStockGetByGodownIdCompleted != null)) {
+            if ((this.GodownStockGetByGodownIdCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.godownStockGetByGodownIdCompleted(this, new GodownStockGetByGodownIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GodownStockGetByGodownIdCompletedField(this, new GodownStockGetByGodownIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -302,9 +302,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnGetGodownStockAsOnDateCompleted(object state) {
-            if ((this.getGodownStockAsOnDateCompleted != null)) {
+            if ((this.GetGodownStockAsOnDateCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.getGodownStockAsOnDateCompleted(this, new GetGodownStockAsOnDateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetGodownStockAsOnDateCompletedField(this, new GetGodownStockAsOnDateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -361,9 +361,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnFPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompleted(object state) {
-            if ((this.fpsQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompleted != null)) {
+            if ((this.FPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.fpsQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompleted(this, new FPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.FPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompletedField(this, new FPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

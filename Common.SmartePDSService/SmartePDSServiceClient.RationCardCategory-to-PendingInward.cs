@@ -21,9 +21,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnRationCardCategoryGetAllCompleted(object state) {
-            if ((this.rationCardCategoryGetAllCompleted != null)) {
+            if ((this.RationCardCategoryGetAllCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.rationCardCategoryGetAllCompleted(this, new RationCardCategoryGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.RationCardCategoryGetAllCompletedField(this, new RationCardCategoryGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -93,9 +93,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnCommodityCategoryGetBySchemeTypeIdsInListCompleted(object state) {
-            if ((this.commodityCategoryGetBySchemeTypeIdsInListCompleted != null)) {
+            if ((this.CommodityCategoryGetBySchemeTypeIdsInListCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.commodityCategoryGetBySchemeTypeIdsInListCompleted(this, new CommodityCategoryGetBySchemeTypeIdsInListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CommodityCategoryGetBySchemeTypeIdsInListCompletedField(this, new CommodityCategoryGetBySchemeTypeIdsInListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -164,9 +164,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnDistinctSchemeCategoryViewGetBySchemeTypeIdsInListCompleted(object state) {
-            if ((this.distinctSchemeCategoryViewGetBySchemeTypeIdsInListCompleted != null)) {
+            if ((this.DistinctSchemeCategoryViewGetBySchemeTypeIdsInListCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.distinctSchemeCategoryViewGetBySchemeTypeIdsInListCompleted(this, new DistinctSchemeCategoryViewGetBySchemeTypeIdsInListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.DistinctSchemeCategoryViewGetBySchemeTypeIdsInListCompletedField(this, new DistinctSchemeCategoryViewGetBySchemeTypeIdsInListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -230,9 +230,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnSchemeCategoryViewGetAllCompleted(object state) {
-            if ((this.schemeCategoryViewGetAllCompleted != null)) {
+            if ((this.SchemeCategoryViewGetAllCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.schemeCategoryViewGetAllCompleted(this, new SchemeCategoryViewGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.SchemeCategoryViewGetAllCompletedField(this, new SchemeCategoryViewGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -295,9 +295,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnDistinctRateCategoryGetAllCompleted(object state) {
-            if ((this.distinctRateCategoryGetAllCompleted != null)) {
+            if ((this.DistinctRateCategoryGetAllCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.distinctRateCategoryGetAllCompleted(this, new DistinctRateCategoryGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.DistinctRateCategoryGetAllCompletedField(this, new DistinctRateCategoryGetAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -366,9 +366,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnReqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompleted(object state) {
-            if ((this.reqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompleted != null)) {
+            if ((this.ReqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.reqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompleted(this, new ReqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ReqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompletedField(this, new ReqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -443,9 +443,9 @@ namespace Common.SmartePDSService {
         }
         
         private void OnStockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompleted(object state) {
-            if ((this.stockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompleted != null)) {
+            if ((this.StockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedField != null)) {
                 System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISmartePDSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.stockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompleted(this, new StockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.StockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedField(this, new StockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
