@@ -107,48 +107,48 @@ namespace Common.SmartePDSService {
             add {
                 // Takes one snapshot before the loop. Later passes reuse the value that
                 // CompareExchange returns, so the field is read only once per attempt.
-                System.EventHandler<CommodityCategoryGetAllCompletedEventArgs> CommodityCategoryGetAllCompletedEventHandler = this.CommodityCategoryGetAllCompletedField;
-                System.EventHandler<CommodityCategoryGetAllCompletedEventArgs> prev;
+                System.EventHandler<CommodityCategoryGetAllCompletedEventArgs> current = this.CommodityCategoryGetAllCompletedField;
+                System.EventHandler<CommodityCategoryGetAllCompletedEventArgs> comparand;
                 // This is a lock-free compare-and-swap loop. It builds a new combined delegate
                 // from the snapshot and publishes it only if the field still holds that snapshot.
                 // If another thread changed the field in between, it retries with the newer value,
                 // so neither thread's subscription is lost.
                 do {
-                    prev = CommodityCategoryGetAllCompletedEventHandler;
-                    // Delegate.Combine returns a new delegate and leaves prev untouched.
-                    // Combine(null, value) gives value, and Combine(prev, null) gives prev. Adding
+                    comparand = current;
+                    // Delegate.Combine returns a new delegate and leaves comparand untouched.
+                    // Combine(null, value) gives value, and Combine(comparand, null) gives comparand. Adding
                     // the same handler twice puts it in the list twice, so it runs twice per
                     // completion.
-                    System.EventHandler<CommodityCategoryGetAllCompletedEventArgs> next = ((System.EventHandler<CommodityCategoryGetAllCompletedEventArgs>)(System.Delegate.Combine(prev, value)));
+                    System.EventHandler<CommodityCategoryGetAllCompletedEventArgs> updated = ((System.EventHandler<CommodityCategoryGetAllCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
                     #pragma warning disable 420
-                    // CompareExchange writes next only if the field still equals prev by
+                    // CompareExchange writes updated only if the field still equals comparand by
                     // reference. It always returns what the field held before the call, and the
                     // loop condition uses that value to decide whether the write happened.
-                    CommodityCategoryGetAllCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.CommodityCategoryGetAllCompletedField, next, prev);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.CommodityCategoryGetAllCompletedField, updated, comparand);
                     #pragma warning restore 420
                 }
-                    while (((object)CommodityCategoryGetAllCompletedEventHandler != (object)prev));
+                    while (((object)current != (object)comparand));
             }
             // Mirrors the add accessor, using Delegate.Remove in place of Combine, so
             // unsubscribing is just as safe under concurrent access.
             remove {
-                System.EventHandler<CommodityCategoryGetAllCompletedEventArgs> CommodityCategoryGetAllCompletedEventHandler = this.CommodityCategoryGetAllCompletedField;
-                System.EventHandler<CommodityCategoryGetAllCompletedEventArgs> prev;
+                System.EventHandler<CommodityCategoryGetAllCompletedEventArgs> current = this.CommodityCategoryGetAllCompletedField;
+                System.EventHandler<CommodityCategoryGetAllCompletedEventArgs> comparand;
                 do {
-                    prev = CommodityCategoryGetAllCompletedEventHandler;
+                    comparand = current;
                     // Delegate.Remove drops only the last occurrence of value. If value is not
-                    // subscribed, it returns prev unchanged, and the swap then stores the same
+                    // subscribed, it returns comparand unchanged, and the swap then stores the same
                     // reference, so the loop ends after one pass. Removing the only handler leaves
                     // null.
-                    System.EventHandler<CommodityCategoryGetAllCompletedEventArgs> next = ((System.EventHandler<CommodityCategoryGetAllCompletedEventArgs>)(System.Delegate.Remove(prev, value)));
+                    System.EventHandler<CommodityCategoryGetAllCompletedEventArgs> updated = ((System.EventHandler<CommodityCategoryGetAllCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
                     #pragma warning disable 420
                     // A concurrent add or remove between the snapshot and this call makes the
-                    // returned value differ from prev. The loop then retries so that removal is
+                    // returned value differ from comparand. The loop then retries so that removal is
                     // applied to the current list.
-                    CommodityCategoryGetAllCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.CommodityCategoryGetAllCompletedField, next, prev);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.CommodityCategoryGetAllCompletedField, updated, comparand);
                     #pragma warning restore 420
                 }
-                    while (((object)CommodityCategoryGetAllCompletedEventHandler != (object)prev));
+                    while (((object)current != (object)comparand));
             }
         }
         
@@ -159,38 +159,38 @@ namespace Common.SmartePDSService {
             add {
                 // Snapshot of the current handlers. The loop below retries until the swap sees
                 // this exact reference still in place.
-                System.EventHandler<RationCardCategoryGetAllCompletedEventArgs> RationCardCategoryGetAllCompletedEventHandler = this.RationCardCategoryGetAllCompletedField;
-                System.EventHandler<RationCardCategoryGetAllCompletedEventArgs> prev;
+                System.EventHandler<RationCardCategoryGetAllCompletedEventArgs> current = this.RationCardCategoryGetAllCompletedField;
+                System.EventHandler<RationCardCategoryGetAllCompletedEventArgs> comparand;
                 do {
-                    prev = RationCardCategoryGetAllCompletedEventHandler;
-                    // Combine leaves prev unchanged and returns a new list with value appended. A
+                    comparand = current;
+                    // Combine leaves comparand unchanged and returns a new list with value appended. A
                     // null value leaves the list as it was.
-                    System.EventHandler<RationCardCategoryGetAllCompletedEventArgs> next = ((System.EventHandler<RationCardCategoryGetAllCompletedEventArgs>)(System.Delegate.Combine(prev, value)));
+                    System.EventHandler<RationCardCategoryGetAllCompletedEventArgs> updated = ((System.EventHandler<RationCardCategoryGetAllCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
                     #pragma warning disable 420
                     // The swap succeeds only when no other thread replaced the field since the
                     // snapshot. Otherwise the returned current value seeds the next attempt.
-                    RationCardCategoryGetAllCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.RationCardCategoryGetAllCompletedField, next, prev);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.RationCardCategoryGetAllCompletedField, updated, comparand);
                     #pragma warning restore 420
                 }
-                    while (((object)RationCardCategoryGetAllCompletedEventHandler != (object)prev));
+                    while (((object)current != (object)comparand));
             }
             // Same retry loop as add, so a removal racing with a subscription on another thread
             // cannot overwrite it.
             remove {
-                System.EventHandler<RationCardCategoryGetAllCompletedEventArgs> RationCardCategoryGetAllCompletedEventHandler = this.RationCardCategoryGetAllCompletedField;
-                System.EventHandler<RationCardCategoryGetAllCompletedEventArgs> prev;
+                System.EventHandler<RationCardCategoryGetAllCompletedEventArgs> current = this.RationCardCategoryGetAllCompletedField;
+                System.EventHandler<RationCardCategoryGetAllCompletedEventArgs> comparand;
                 do {
-                    prev = RationCardCategoryGetAllCompletedEventHandler;
+                    comparand = current;
                     // Only the last matching occurrence is removed. An unknown handler leaves the
                     // list unchanged.
-                    System.EventHandler<RationCardCategoryGetAllCompletedEventArgs> next = ((System.EventHandler<RationCardCategoryGetAllCompletedEventArgs>)(System.Delegate.Remove(prev, value)));
+                    System.EventHandler<RationCardCategoryGetAllCompletedEventArgs> updated = ((System.EventHandler<RationCardCategoryGetAllCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
                     #pragma warning disable 420
                     // The comparison below casts to object so it tests reference identity, which
                     // is what CompareExchange guarantees, rather than delegate value equality.
-                    RationCardCategoryGetAllCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.RationCardCategoryGetAllCompletedField, next, prev);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.RationCardCategoryGetAllCompletedField, updated, comparand);
                     #pragma warning restore 420
                 }
-                    while (((object)RationCardCategoryGetAllCompletedEventHandler != (object)prev));
+                    while (((object)current != (object)comparand));
             }
         }
         
@@ -199,36 +199,36 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<CommodityCategoryGetBySchemeTypeIdsInListCompletedEventArgs> CommodityCategoryGetBySchemeTypeIdsInListCompleted {
             add {
-                System.EventHandler<CommodityCategoryGetBySchemeTypeIdsInListCompletedEventArgs> CommodityCategoryGetBySchemeTypeIdsInListCompletedEventHandler = this.CommodityCategoryGetBySchemeTypeIdsInListCompletedField;
-                System.EventHandler<CommodityCategoryGetBySchemeTypeIdsInListCompletedEventArgs> prev;
+                System.EventHandler<CommodityCategoryGetBySchemeTypeIdsInListCompletedEventArgs> current = this.CommodityCategoryGetBySchemeTypeIdsInListCompletedField;
+                System.EventHandler<CommodityCategoryGetBySchemeTypeIdsInListCompletedEventArgs> comparand;
                 do {
-                    prev = CommodityCategoryGetBySchemeTypeIdsInListCompletedEventHandler;
+                    comparand = current;
                     // Builds the candidate list from the snapshot. If the swap fails, this is
                     // thrown away and rebuilt from the newer value.
-                    System.EventHandler<CommodityCategoryGetBySchemeTypeIdsInListCompletedEventArgs> next = ((System.EventHandler<CommodityCategoryGetBySchemeTypeIdsInListCompletedEventArgs>)(System.Delegate.Combine(prev, value)));
+                    System.EventHandler<CommodityCategoryGetBySchemeTypeIdsInListCompletedEventArgs> updated = ((System.EventHandler<CommodityCategoryGetBySchemeTypeIdsInListCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
                     #pragma warning disable 420
-                    // Returns the field's previous value. It equals prev only when this thread's
+                    // Returns the field's previous value. It equals comparand only when this thread's
                     // write took effect.
-                    CommodityCategoryGetBySchemeTypeIdsInListCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.CommodityCategoryGetBySchemeTypeIdsInListCompletedField, next, prev);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.CommodityCategoryGetBySchemeTypeIdsInListCompletedField, updated, comparand);
                     #pragma warning restore 420
                 }
-                    while (((object)CommodityCategoryGetBySchemeTypeIdsInListCompletedEventHandler != (object)prev));
+                    while (((object)current != (object)comparand));
             }
             remove {
-                System.EventHandler<CommodityCategoryGetBySchemeTypeIdsInListCompletedEventArgs> CommodityCategoryGetBySchemeTypeIdsInListCompletedEventHandler = this.CommodityCategoryGetBySchemeTypeIdsInListCompletedField;
-                System.EventHandler<CommodityCategoryGetBySchemeTypeIdsInListCompletedEventArgs> prev;
+                System.EventHandler<CommodityCategoryGetBySchemeTypeIdsInListCompletedEventArgs> current = this.CommodityCategoryGetBySchemeTypeIdsInListCompletedField;
+                System.EventHandler<CommodityCategoryGetBySchemeTypeIdsInListCompletedEventArgs> comparand;
                 do {
-                    prev = CommodityCategoryGetBySchemeTypeIdsInListCompletedEventHandler;
-                    // Removing a handler that was never added yields prev itself, so the swap is a
+                    comparand = current;
+                    // Removing a handler that was never added yields comparand itself, so the swap is a
                     // no-op and the loop exits.
-                    System.EventHandler<CommodityCategoryGetBySchemeTypeIdsInListCompletedEventArgs> next = ((System.EventHandler<CommodityCategoryGetBySchemeTypeIdsInListCompletedEventArgs>)(System.Delegate.Remove(prev, value)));
+                    System.EventHandler<CommodityCategoryGetBySchemeTypeIdsInListCompletedEventArgs> updated = ((System.EventHandler<CommodityCategoryGetBySchemeTypeIdsInListCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
                     #pragma warning disable 420
                     // Retries on contention so that concurrent unsubscriptions each take effect
                     // exactly once.
-                    CommodityCategoryGetBySchemeTypeIdsInListCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.CommodityCategoryGetBySchemeTypeIdsInListCompletedField, next, prev);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.CommodityCategoryGetBySchemeTypeIdsInListCompletedField, updated, comparand);
                     #pragma warning restore 420
                 }
-                    while (((object)CommodityCategoryGetBySchemeTypeIdsInListCompletedEventHandler != (object)prev));
+                    while (((object)current != (object)comparand));
             }
         }
         
@@ -237,35 +237,35 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<DistinctSchemeCategoryViewGetBySchemeTypeIdsInListCompletedEventArgs> DistinctSchemeCategoryViewGetBySchemeTypeIdsInListCompleted {
             add {
-                System.EventHandler<DistinctSchemeCategoryViewGetBySchemeTypeIdsInListCompletedEventArgs> DistinctSchemeCategoryViewGetBySchemeTypeIdsInListCompletedEventHandler = this.DistinctSchemeCategoryViewGetBySchemeTypeIdsInListCompletedField;
-                System.EventHandler<DistinctSchemeCategoryViewGetBySchemeTypeIdsInListCompletedEventArgs> prev;
+                System.EventHandler<DistinctSchemeCategoryViewGetBySchemeTypeIdsInListCompletedEventArgs> current = this.DistinctSchemeCategoryViewGetBySchemeTypeIdsInListCompletedField;
+                System.EventHandler<DistinctSchemeCategoryViewGetBySchemeTypeIdsInListCompletedEventArgs> comparand;
                 do {
-                    prev = DistinctSchemeCategoryViewGetBySchemeTypeIdsInListCompletedEventHandler;
+                    comparand = current;
                     // A new delegate is created on every attempt, because delegates cannot be
                     // changed in place.
-                    System.EventHandler<DistinctSchemeCategoryViewGetBySchemeTypeIdsInListCompletedEventArgs> next = ((System.EventHandler<DistinctSchemeCategoryViewGetBySchemeTypeIdsInListCompletedEventArgs>)(System.Delegate.Combine(prev, value)));
+                    System.EventHandler<DistinctSchemeCategoryViewGetBySchemeTypeIdsInListCompletedEventArgs> updated = ((System.EventHandler<DistinctSchemeCategoryViewGetBySchemeTypeIdsInListCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
                     #pragma warning disable 420
-                    // The loop exits once the field held prev at the moment of the swap.
-                    DistinctSchemeCategoryViewGetBySchemeTypeIdsInListCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.DistinctSchemeCategoryViewGetBySchemeTypeIdsInListCompletedField, next, prev);
+                    // The loop exits once the field held comparand at the moment of the swap.
+                    current = System.Threading.Interlocked.CompareExchange(ref this.DistinctSchemeCategoryViewGetBySchemeTypeIdsInListCompletedField, updated, comparand);
                     #pragma warning restore 420
                 }
-                    while (((object)DistinctSchemeCategoryViewGetBySchemeTypeIdsInListCompletedEventHandler != (object)prev));
+                    while (((object)current != (object)comparand));
             }
             remove {
-                System.EventHandler<DistinctSchemeCategoryViewGetBySchemeTypeIdsInListCompletedEventArgs> DistinctSchemeCategoryViewGetBySchemeTypeIdsInListCompletedEventHandler = this.DistinctSchemeCategoryViewGetBySchemeTypeIdsInListCompletedField;
-                System.EventHandler<DistinctSchemeCategoryViewGetBySchemeTypeIdsInListCompletedEventArgs> prev;
+                System.EventHandler<DistinctSchemeCategoryViewGetBySchemeTypeIdsInListCompletedEventArgs> current = this.DistinctSchemeCategoryViewGetBySchemeTypeIdsInListCompletedField;
+                System.EventHandler<DistinctSchemeCategoryViewGetBySchemeTypeIdsInListCompletedEventArgs> comparand;
                 do {
-                    prev = DistinctSchemeCategoryViewGetBySchemeTypeIdsInListCompletedEventHandler;
+                    comparand = current;
                     // Delegate.Remove on a null list returns null, so unsubscribing from an event
                     // with no handlers is harmless.
-                    System.EventHandler<DistinctSchemeCategoryViewGetBySchemeTypeIdsInListCompletedEventArgs> next = ((System.EventHandler<DistinctSchemeCategoryViewGetBySchemeTypeIdsInListCompletedEventArgs>)(System.Delegate.Remove(prev, value)));
+                    System.EventHandler<DistinctSchemeCategoryViewGetBySchemeTypeIdsInListCompletedEventArgs> updated = ((System.EventHandler<DistinctSchemeCategoryViewGetBySchemeTypeIdsInListCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
                     #pragma warning disable 420
                     // A mismatch here means another thread won the race. The removal is recomputed
                     // from the newer list.
-                    DistinctSchemeCategoryViewGetBySchemeTypeIdsInListCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.DistinctSchemeCategoryViewGetBySchemeTypeIdsInListCompletedField, next, prev);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.DistinctSchemeCategoryViewGetBySchemeTypeIdsInListCompletedField, updated, comparand);
                     #pragma warning restore 420
                 }
-                    while (((object)DistinctSchemeCategoryViewGetBySchemeTypeIdsInListCompletedEventHandler != (object)prev));
+                    while (((object)current != (object)comparand));
             }
         }
         
@@ -274,34 +274,34 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<SchemeCategoryViewGetAllCompletedEventArgs> SchemeCategoryViewGetAllCompleted {
             add {
-                System.EventHandler<SchemeCategoryViewGetAllCompletedEventArgs> SchemeCategoryViewGetAllCompletedEventHandler = this.SchemeCategoryViewGetAllCompletedField;
-                System.EventHandler<SchemeCategoryViewGetAllCompletedEventArgs> prev;
+                System.EventHandler<SchemeCategoryViewGetAllCompletedEventArgs> current = this.SchemeCategoryViewGetAllCompletedField;
+                System.EventHandler<SchemeCategoryViewGetAllCompletedEventArgs> comparand;
                 do {
-                    prev = SchemeCategoryViewGetAllCompletedEventHandler;
+                    comparand = current;
                     // Combining onto a null snapshot simply yields value as the whole list.
-                    System.EventHandler<SchemeCategoryViewGetAllCompletedEventArgs> next = ((System.EventHandler<SchemeCategoryViewGetAllCompletedEventArgs>)(System.Delegate.Combine(prev, value)));
+                    System.EventHandler<SchemeCategoryViewGetAllCompletedEventArgs> updated = ((System.EventHandler<SchemeCategoryViewGetAllCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
                     #pragma warning disable 420
-                    // Publishes next only if the field is still the snapshot. Otherwise this
+                    // Publishes updated only if the field is still the snapshot. Otherwise this
                     // retries with the current list.
-                    SchemeCategoryViewGetAllCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.SchemeCategoryViewGetAllCompletedField, next, prev);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SchemeCategoryViewGetAllCompletedField, updated, comparand);
                     #pragma warning restore 420
                 }
-                    while (((object)SchemeCategoryViewGetAllCompletedEventHandler != (object)prev));
+                    while (((object)current != (object)comparand));
             }
             remove {
-                System.EventHandler<SchemeCategoryViewGetAllCompletedEventArgs> SchemeCategoryViewGetAllCompletedEventHandler = this.SchemeCategoryViewGetAllCompletedField;
-                System.EventHandler<SchemeCategoryViewGetAllCompletedEventArgs> prev;
+                System.EventHandler<SchemeCategoryViewGetAllCompletedEventArgs> current = this.SchemeCategoryViewGetAllCompletedField;
+                System.EventHandler<SchemeCategoryViewGetAllCompletedEventArgs> comparand;
                 do {
-                    prev = SchemeCategoryViewGetAllCompletedEventHandler;
+                    comparand = current;
                     // Removes the last occurrence of value. Other copies of the same handler stay
                     // subscribed.
-                    System.EventHandler<SchemeCategoryViewGetAllCompletedEventArgs> next = ((System.EventHandler<SchemeCategoryViewGetAllCompletedEventArgs>)(System.Delegate.Remove(prev, value)));
+                    System.EventHandler<SchemeCategoryViewGetAllCompletedEventArgs> updated = ((System.EventHandler<SchemeCategoryViewGetAllCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
                     #pragma warning disable 420
                     // Same retry check as the add path, so concurrent changes are not lost.
-                    SchemeCategoryViewGetAllCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.SchemeCategoryViewGetAllCompletedField, next, prev);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SchemeCategoryViewGetAllCompletedField, updated, comparand);
                     #pragma warning restore 420
                 }
-                    while (((object)SchemeCategoryViewGetAllCompletedEventHandler != (object)prev));
+                    while (((object)current != (object)comparand));
             }
         }
         
@@ -310,34 +310,34 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<DistinctRateCategoryGetAllCompletedEventArgs> DistinctRateCategoryGetAllCompleted {
             add {
-                System.EventHandler<DistinctRateCategoryGetAllCompletedEventArgs> DistinctRateCategoryGetAllCompletedEventHandler = this.DistinctRateCategoryGetAllCompletedField;
-                System.EventHandler<DistinctRateCategoryGetAllCompletedEventArgs> prev;
+                System.EventHandler<DistinctRateCategoryGetAllCompletedEventArgs> current = this.DistinctRateCategoryGetAllCompletedField;
+                System.EventHandler<DistinctRateCategoryGetAllCompletedEventArgs> comparand;
                 do {
-                    prev = DistinctRateCategoryGetAllCompletedEventHandler;
+                    comparand = current;
                     // Builds the new list without touching the field. Only the swap below
                     // publishes it.
-                    System.EventHandler<DistinctRateCategoryGetAllCompletedEventArgs> next = ((System.EventHandler<DistinctRateCategoryGetAllCompletedEventArgs>)(System.Delegate.Combine(prev, value)));
+                    System.EventHandler<DistinctRateCategoryGetAllCompletedEventArgs> updated = ((System.EventHandler<DistinctRateCategoryGetAllCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
                     #pragma warning disable 420
                     // Reference-based swap. A changed field makes the loop run again with the
                     // returned value.
-                    DistinctRateCategoryGetAllCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.DistinctRateCategoryGetAllCompletedField, next, prev);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.DistinctRateCategoryGetAllCompletedField, updated, comparand);
                     #pragma warning restore 420
                 }
-                    while (((object)DistinctRateCategoryGetAllCompletedEventHandler != (object)prev));
+                    while (((object)current != (object)comparand));
             }
             remove {
-                System.EventHandler<DistinctRateCategoryGetAllCompletedEventArgs> DistinctRateCategoryGetAllCompletedEventHandler = this.DistinctRateCategoryGetAllCompletedField;
-                System.EventHandler<DistinctRateCategoryGetAllCompletedEventArgs> prev;
+                System.EventHandler<DistinctRateCategoryGetAllCompletedEventArgs> current = this.DistinctRateCategoryGetAllCompletedField;
+                System.EventHandler<DistinctRateCategoryGetAllCompletedEventArgs> comparand;
                 do {
-                    prev = DistinctRateCategoryGetAllCompletedEventHandler;
+                    comparand = current;
                     // Leaves the list unchanged when value is not present.
-                    System.EventHandler<DistinctRateCategoryGetAllCompletedEventArgs> next = ((System.EventHandler<DistinctRateCategoryGetAllCompletedEventArgs>)(System.Delegate.Remove(prev, value)));
+                    System.EventHandler<DistinctRateCategoryGetAllCompletedEventArgs> updated = ((System.EventHandler<DistinctRateCategoryGetAllCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
                     #pragma warning disable 420
                     // Retries until the removal is applied to the list that is actually current.
-                    DistinctRateCategoryGetAllCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.DistinctRateCategoryGetAllCompletedField, next, prev);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.DistinctRateCategoryGetAllCompletedField, updated, comparand);
                     #pragma warning restore 420
                 }
-                    while (((object)DistinctRateCategoryGetAllCompletedEventHandler != (object)prev));
+                    while (((object)current != (object)comparand));
             }
         }
         
@@ -346,32 +346,32 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<ReqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompletedEventArgs> ReqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompleted {
             add {
-                System.EventHandler<ReqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompletedEventArgs> ReqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompletedEventHandler = this.ReqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompletedField;
-                System.EventHandler<ReqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompletedEventArgs> prev;
+                System.EventHandler<ReqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompletedEventArgs> current = this.ReqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompletedField;
+                System.EventHandler<ReqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompletedEventArgs> comparand;
                 do {
-                    prev = ReqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompletedEventHandler;
+                    comparand = current;
                     // Candidate list: the snapshot plus value. Duplicates are kept, not merged.
-                    System.EventHandler<ReqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompletedEventArgs> next = ((System.EventHandler<ReqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompletedEventArgs>)(System.Delegate.Combine(prev, value)));
+                    System.EventHandler<ReqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompletedEventArgs> updated = ((System.EventHandler<ReqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
                     #pragma warning disable 420
                     // Succeeds only if no other subscription change happened since the snapshot.
-                    ReqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.ReqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompletedField, next, prev);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.ReqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompletedField, updated, comparand);
                     #pragma warning restore 420
                 }
-                    while (((object)ReqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompletedEventHandler != (object)prev));
+                    while (((object)current != (object)comparand));
             }
             remove {
-                System.EventHandler<ReqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompletedEventArgs> ReqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompletedEventHandler = this.ReqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompletedField;
-                System.EventHandler<ReqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompletedEventArgs> prev;
+                System.EventHandler<ReqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompletedEventArgs> current = this.ReqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompletedField;
+                System.EventHandler<ReqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompletedEventArgs> comparand;
                 do {
-                    prev = ReqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompletedEventHandler;
+                    comparand = current;
                     // Candidate list with the last occurrence of value removed.
-                    System.EventHandler<ReqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompletedEventArgs> next = ((System.EventHandler<ReqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompletedEventArgs>)(System.Delegate.Remove(prev, value)));
+                    System.EventHandler<ReqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompletedEventArgs> updated = ((System.EventHandler<ReqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
                     #pragma warning disable 420
                     // Retries on contention, just like the add accessor.
-                    ReqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.ReqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompletedField, next, prev);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.ReqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompletedField, updated, comparand);
                     #pragma warning restore 420
                 }
-                    while (((object)ReqirementGetByGodownIdCommodityIdSchemeIdCategoryIdMonthCompletedEventHandler != (object)prev));
+                    while (((object)current != (object)comparand));
             }
         }
         
@@ -380,35 +380,35 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<StockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs> StockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompleted {
             add {
-                System.EventHandler<StockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs> StockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventHandler = this.StockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedField;
-                System.EventHandler<StockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs> prev;
+                System.EventHandler<StockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs> current = this.StockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedField;
+                System.EventHandler<StockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs> comparand;
                 do {
-                    prev = StockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventHandler;
+                    comparand = current;
                     // Recomputed on each pass from the latest snapshot, so a retry never reuses a
                     // stale combination.
-                    System.EventHandler<StockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs> next = ((System.EventHandler<StockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs>)(System.Delegate.Combine(prev, value)));
+                    System.EventHandler<StockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs> updated = ((System.EventHandler<StockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
                     #pragma warning disable 420
                     // The returned previous value drives the loop test below.
-                    StockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.StockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedField, next, prev);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.StockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedField, updated, comparand);
                     #pragma warning restore 420
                 }
-                    while (((object)StockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventHandler != (object)prev));
+                    while (((object)current != (object)comparand));
             }
             remove {
-                System.EventHandler<StockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs> StockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventHandler = this.StockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedField;
-                System.EventHandler<StockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs> prev;
+                System.EventHandler<StockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs> current = this.StockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedField;
+                System.EventHandler<StockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs> comparand;
                 do {
-                    prev = StockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventHandler;
+                    comparand = current;
                     // Removing an unsubscribed handler produces no change and ends the loop at
                     // once.
-                    System.EventHandler<StockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs> next = ((System.EventHandler<StockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs>)(System.Delegate.Remove(prev, value)));
+                    System.EventHandler<StockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs> updated = ((System.EventHandler<StockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
                     #pragma warning disable 420
                     // Publishes the removal only if the list is still the one it was computed
                     // from.
-                    StockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.StockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedField, next, prev);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.StockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedField, updated, comparand);
                     #pragma warning restore 420
                 }
-                    while (((object)StockGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventHandler != (object)prev));
+                    while (((object)current != (object)comparand));
             }
         }
         
@@ -417,34 +417,34 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<PendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs> PendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompleted {
             add {
-                System.EventHandler<PendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs> PendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventHandler = this.PendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedField;
-                System.EventHandler<PendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs> prev;
+                System.EventHandler<PendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs> current = this.PendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedField;
+                System.EventHandler<PendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs> comparand;
                 do {
-                    prev = PendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventHandler;
-                    // Combine appends value after the handlers already in prev, so handlers run in
+                    comparand = current;
+                    // Combine appends value after the handlers already in comparand, so handlers run in
                     // subscription order.
-                    System.EventHandler<PendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs> next = ((System.EventHandler<PendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs>)(System.Delegate.Combine(prev, value)));
+                    System.EventHandler<PendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs> updated = ((System.EventHandler<PendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
                     #pragma warning disable 420
                     // An atomic publish. Losing the race just causes another pass.
-                    PendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.PendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedField, next, prev);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.PendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedField, updated, comparand);
                     #pragma warning restore 420
                 }
-                    while (((object)PendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventHandler != (object)prev));
+                    while (((object)current != (object)comparand));
             }
             remove {
-                System.EventHandler<PendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs> PendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventHandler = this.PendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedField;
-                System.EventHandler<PendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs> prev;
+                System.EventHandler<PendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs> current = this.PendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedField;
+                System.EventHandler<PendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs> comparand;
                 do {
-                    prev = PendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventHandler;
+                    comparand = current;
                     // If this leaves no handlers, the result is null rather than an empty
                     // delegate.
-                    System.EventHandler<PendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs> next = ((System.EventHandler<PendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs>)(System.Delegate.Remove(prev, value)));
+                    System.EventHandler<PendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs> updated = ((System.EventHandler<PendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
                     #pragma warning disable 420
                     // Same compare-and-swap retry as the other accessors.
-                    PendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.PendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedField, next, prev);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.PendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedField, updated, comparand);
                     #pragma warning restore 420
                 }
-                    while (((object)PendingInwardGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventHandler != (object)prev));
+                    while (((object)current != (object)comparand));
             }
         }
         
@@ -453,34 +453,34 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<PendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs> PendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompleted {
             add {
-                System.EventHandler<PendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs> PendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventHandler = this.PendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedField;
-                System.EventHandler<PendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs> prev;
+                System.EventHandler<PendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs> current = this.PendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedField;
+                System.EventHandler<PendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs> comparand;
                 do {
-                    prev = PendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventHandler;
+                    comparand = current;
                     // Builds the new list from the snapshot only. The field is written solely by
                     // the swap.
-                    System.EventHandler<PendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs> next = ((System.EventHandler<PendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs>)(System.Delegate.Combine(prev, value)));
+                    System.EventHandler<PendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs> updated = ((System.EventHandler<PendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
                     #pragma warning disable 420
-                    // Retries until the field still held prev at the moment of the write.
-                    PendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.PendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedField, next, prev);
+                    // Retries until the field still held comparand at the moment of the write.
+                    current = System.Threading.Interlocked.CompareExchange(ref this.PendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedField, updated, comparand);
                     #pragma warning restore 420
                 }
-                    while (((object)PendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventHandler != (object)prev));
+                    while (((object)current != (object)comparand));
             }
             remove {
-                System.EventHandler<PendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs> PendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventHandler = this.PendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedField;
-                System.EventHandler<PendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs> prev;
+                System.EventHandler<PendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs> current = this.PendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedField;
+                System.EventHandler<PendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs> comparand;
                 do {
-                    prev = PendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventHandler;
+                    comparand = current;
                     // Removes the last matching handler. Earlier duplicates remain.
-                    System.EventHandler<PendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs> next = ((System.EventHandler<PendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs>)(System.Delegate.Remove(prev, value)));
+                    System.EventHandler<PendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs> updated = ((System.EventHandler<PendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
                     #pragma warning disable 420
                     // Mismatch means a concurrent change happened. The loop recomputes from the
                     // returned list.
-                    PendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.PendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedField, next, prev);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.PendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedField, updated, comparand);
                     #pragma warning restore 420
                 }
-                    while (((object)PendingSupplyGetByGodownIdCommodityIdSchemeIdCategoryIdDateCompletedEventHandler != (object)prev));
+                    while (((object)current != (object)comparand));
             }
         }
         
@@ -489,33 +489,33 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<AvailableCapacityOfGodownGetByGodownIdCompletedEventArgs> AvailableCapacityOfGodownGetByGodownIdCompleted {
             add {
-                System.EventHandler<AvailableCapacityOfGodownGetByGodownIdCompletedEventArgs> AvailableCapacityOfGodownGetByGodownIdCompletedEventHandler = this.AvailableCapacityOfGodownGetByGodownIdCompletedField;
-                System.EventHandler<AvailableCapacityOfGodownGetByGodownIdCompletedEventArgs> prev;
+                System.EventHandler<AvailableCapacityOfGodownGetByGodownIdCompletedEventArgs> current = this.AvailableCapacityOfGodownGetByGodownIdCompletedField;
+                System.EventHandler<AvailableCapacityOfGodownGetByGodownIdCompletedEventArgs> comparand;
                 do {
-                    prev = AvailableCapacityOfGodownGetByGodownIdCompletedEventHandler;
-                    // A null value leaves prev unchanged, so the swap stores the same reference.
-                    System.EventHandler<AvailableCapacityOfGodownGetByGodownIdCompletedEventArgs> next = ((System.EventHandler<AvailableCapacityOfGodownGetByGodownIdCompletedEventArgs>)(System.Delegate.Combine(prev, value)));
+                    comparand = current;
+                    // A null value leaves comparand unchanged, so the swap stores the same reference.
+                    System.EventHandler<AvailableCapacityOfGodownGetByGodownIdCompletedEventArgs> updated = ((System.EventHandler<AvailableCapacityOfGodownGetByGodownIdCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
                     #pragma warning disable 420
                     // Publishes the combined list atomically.
-                    AvailableCapacityOfGodownGetByGodownIdCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.AvailableCapacityOfGodownGetByGodownIdCompletedField, next, prev);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.AvailableCapacityOfGodownGetByGodownIdCompletedField, updated, comparand);
                     #pragma warning restore 420
                 }
-                    while (((object)AvailableCapacityOfGodownGetByGodownIdCompletedEventHandler != (object)prev));
+                    while (((object)current != (object)comparand));
             }
             remove {
-                System.EventHandler<AvailableCapacityOfGodownGetByGodownIdCompletedEventArgs> AvailableCapacityOfGodownGetByGodownIdCompletedEventHandler = this.AvailableCapacityOfGodownGetByGodownIdCompletedField;
-                System.EventHandler<AvailableCapacityOfGodownGetByGodownIdCompletedEventArgs> prev;
+                System.EventHandler<AvailableCapacityOfGodownGetByGodownIdCompletedEventArgs> current = this.AvailableCapacityOfGodownGetByGodownIdCompletedField;
+                System.EventHandler<AvailableCapacityOfGodownGetByGodownIdCompletedEventArgs> comparand;
                 do {
-                    prev = AvailableCapacityOfGodownGetByGodownIdCompletedEventHandler;
+                    comparand = current;
                     // The snapshot itself is never modified, so a concurrent invoker holding it is
                     // unaffected.
-                    System.EventHandler<AvailableCapacityOfGodownGetByGodownIdCompletedEventArgs> next = ((System.EventHandler<AvailableCapacityOfGodownGetByGodownIdCompletedEventArgs>)(System.Delegate.Remove(prev, value)));
+                    System.EventHandler<AvailableCapacityOfGodownGetByGodownIdCompletedEventArgs> updated = ((System.EventHandler<AvailableCapacityOfGodownGetByGodownIdCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
                     #pragma warning disable 420
                     // Retries on contention.
-                    AvailableCapacityOfGodownGetByGodownIdCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.AvailableCapacityOfGodownGetByGodownIdCompletedField, next, prev);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.AvailableCapacityOfGodownGetByGodownIdCompletedField, updated, comparand);
                     #pragma warning restore 420
                 }
-                    while (((object)AvailableCapacityOfGodownGetByGodownIdCompletedEventHandler != (object)prev));
+                    while (((object)current != (object)comparand));
             }
         }
         
@@ -524,33 +524,33 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<RequiementGetByPlanMonthStockTallyDateCompletedEventArgs> RequiementGetByPlanMonthStockTallyDateCompleted {
             add {
-                System.EventHandler<RequiementGetByPlanMonthStockTallyDateCompletedEventArgs> RequiementGetByPlanMonthStockTallyDateCompletedEventHandler = this.RequiementGetByPlanMonthStockTallyDateCompletedField;
-                System.EventHandler<RequiementGetByPlanMonthStockTallyDateCompletedEventArgs> prev;
+                System.EventHandler<RequiementGetByPlanMonthStockTallyDateCompletedEventArgs> current = this.RequiementGetByPlanMonthStockTallyDateCompletedField;
+                System.EventHandler<RequiementGetByPlanMonthStockTallyDateCompletedEventArgs> comparand;
                 do {
-                    prev = RequiementGetByPlanMonthStockTallyDateCompletedEventHandler;
+                    comparand = current;
                     // Computes the appended list. It is discarded if the swap below loses.
-                    System.EventHandler<RequiementGetByPlanMonthStockTallyDateCompletedEventArgs> next = ((System.EventHandler<RequiementGetByPlanMonthStockTallyDateCompletedEventArgs>)(System.Delegate.Combine(prev, value)));
+                    System.EventHandler<RequiementGetByPlanMonthStockTallyDateCompletedEventArgs> updated = ((System.EventHandler<RequiementGetByPlanMonthStockTallyDateCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
                     #pragma warning disable 420
                     // CompareExchange returns the earlier value of the field, whether or not the
                     // write happened.
-                    RequiementGetByPlanMonthStockTallyDateCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.RequiementGetByPlanMonthStockTallyDateCompletedField, next, prev);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.RequiementGetByPlanMonthStockTallyDateCompletedField, updated, comparand);
                     #pragma warning restore 420
                 }
-                    while (((object)RequiementGetByPlanMonthStockTallyDateCompletedEventHandler != (object)prev));
+                    while (((object)current != (object)comparand));
             }
             remove {
-                System.EventHandler<RequiementGetByPlanMonthStockTallyDateCompletedEventArgs> RequiementGetByPlanMonthStockTallyDateCompletedEventHandler = this.RequiementGetByPlanMonthStockTallyDateCompletedField;
-                System.EventHandler<RequiementGetByPlanMonthStockTallyDateCompletedEventArgs> prev;
+                System.EventHandler<RequiementGetByPlanMonthStockTallyDateCompletedEventArgs> current = this.RequiementGetByPlanMonthStockTallyDateCompletedField;
+                System.EventHandler<RequiementGetByPlanMonthStockTallyDateCompletedEventArgs> comparand;
                 do {
-                    prev = RequiementGetByPlanMonthStockTallyDateCompletedEventHandler;
-                    // An unknown handler leaves prev as the result.
-                    System.EventHandler<RequiementGetByPlanMonthStockTallyDateCompletedEventArgs> next = ((System.EventHandler<RequiementGetByPlanMonthStockTallyDateCompletedEventArgs>)(System.Delegate.Remove(prev, value)));
+                    comparand = current;
+                    // An unknown handler leaves comparand as the result.
+                    System.EventHandler<RequiementGetByPlanMonthStockTallyDateCompletedEventArgs> updated = ((System.EventHandler<RequiementGetByPlanMonthStockTallyDateCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
                     #pragma warning disable 420
                     // Publishes the removal only against an unchanged list.
-                    RequiementGetByPlanMonthStockTallyDateCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.RequiementGetByPlanMonthStockTallyDateCompletedField, next, prev);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.RequiementGetByPlanMonthStockTallyDateCompletedField, updated, comparand);
                     #pragma warning restore 420
                 }
-                    while (((object)RequiementGetByPlanMonthStockTallyDateCompletedEventHandler != (object)prev));
+                    while (((object)current != (object)comparand));
             }
         }
         
@@ -559,33 +559,33 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<GodownStockGetByGodownIdCompletedEventArgs> GodownStockGetByGodownIdCompleted {
             add {
-                System.EventHandler<GodownStockGetByGodownIdCompletedEventArgs> GodownStockGetByGodownIdCompletedEventHandler = this.GodownStockGetByGodownIdCompletedField;
-                System.EventHandler<GodownStockGetByGodownIdCompletedEventArgs> prev;
+                System.EventHandler<GodownStockGetByGodownIdCompletedEventArgs> current = this.GodownStockGetByGodownIdCompletedField;
+                System.EventHandler<GodownStockGetByGodownIdCompletedEventArgs> comparand;
                 do {
-                    prev = GodownStockGetByGodownIdCompletedEventHandler;
+                    comparand = current;
                     // A new combined delegate is built on every attempt.
-                    System.EventHandler<GodownStockGetByGodownIdCompletedEventArgs> next = ((System.EventHandler<GodownStockGetByGodownIdCompletedEventArgs>)(System.Delegate.Combine(prev, value)));
+                    System.EventHandler<GodownStockGetByGodownIdCompletedEventArgs> updated = ((System.EventHandler<GodownStockGetByGodownIdCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
                     #pragma warning disable 420
                     // Reference comparison decides success. Equal-but-distinct delegates would not
                     // count.
-                    GodownStockGetByGodownIdCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.GodownStockGetByGodownIdCompletedField, next, prev);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GodownStockGetByGodownIdCompletedField, updated, comparand);
                     #pragma warning restore 420
                 }
-                    while (((object)GodownStockGetByGodownIdCompletedEventHandler != (object)prev));
+                    while (((object)current != (object)comparand));
             }
             remove {
-                System.EventHandler<GodownStockGetByGodownIdCompletedEventArgs> GodownStockGetByGodownIdCompletedEventHandler = this.GodownStockGetByGodownIdCompletedField;
-                System.EventHandler<GodownStockGetByGodownIdCompletedEventArgs> prev;
+                System.EventHandler<GodownStockGetByGodownIdCompletedEventArgs> current = this.GodownStockGetByGodownIdCompletedField;
+                System.EventHandler<GodownStockGetByGodownIdCompletedEventArgs> comparand;
                 do {
-                    prev = GodownStockGetByGodownIdCompletedEventHandler;
+                    comparand = current;
                     // Removes the last occurrence of value, if any.
-                    System.EventHandler<GodownStockGetByGodownIdCompletedEventArgs> next = ((System.EventHandler<GodownStockGetByGodownIdCompletedEventArgs>)(System.Delegate.Remove(prev, value)));
+                    System.EventHandler<GodownStockGetByGodownIdCompletedEventArgs> updated = ((System.EventHandler<GodownStockGetByGodownIdCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
                     #pragma warning disable 420
                     // Retries so that concurrent unsubscriptions are not overwritten.
-                    GodownStockGetByGodownIdCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.GodownStockGetByGodownIdCompletedField, next, prev);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GodownStockGetByGodownIdCompletedField, updated, comparand);
                     #pragma warning restore 420
                 }
-                    while (((object)GodownStockGetByGodownIdCompletedEventHandler != (object)prev));
+                    while (((object)current != (object)comparand));
             }
         }
         
@@ -594,33 +594,33 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<GetGodownStockAsOnDateCompletedEventArgs> GetGodownStockAsOnDateCompleted {
             add {
-                System.EventHandler<GetGodownStockAsOnDateCompletedEventArgs> GetGodownStockAsOnDateCompletedEventHandler = this.GetGodownStockAsOnDateCompletedField;
-                System.EventHandler<GetGodownStockAsOnDateCompletedEventArgs> prev;
+                System.EventHandler<GetGodownStockAsOnDateCompletedEventArgs> current = this.GetGodownStockAsOnDateCompletedField;
+                System.EventHandler<GetGodownStockAsOnDateCompletedEventArgs> comparand;
                 do {
-                    prev = GetGodownStockAsOnDateCompletedEventHandler;
+                    comparand = current;
                     // Appends value to the snapshot's invocation list.
-                    System.EventHandler<GetGodownStockAsOnDateCompletedEventArgs> next = ((System.EventHandler<GetGodownStockAsOnDateCompletedEventArgs>)(System.Delegate.Combine(prev, value)));
+                    System.EventHandler<GetGodownStockAsOnDateCompletedEventArgs> updated = ((System.EventHandler<GetGodownStockAsOnDateCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
                     #pragma warning disable 420
                     // The swap fails and the loop repeats if another thread changed the field
                     // first.
-                    GetGodownStockAsOnDateCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.GetGodownStockAsOnDateCompletedField, next, prev);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetGodownStockAsOnDateCompletedField, updated, comparand);
                     #pragma warning restore 420
                 }
-                    while (((object)GetGodownStockAsOnDateCompletedEventHandler != (object)prev));
+                    while (((object)current != (object)comparand));
             }
             remove {
-                System.EventHandler<GetGodownStockAsOnDateCompletedEventArgs> GetGodownStockAsOnDateCompletedEventHandler = this.GetGodownStockAsOnDateCompletedField;
-                System.EventHandler<GetGodownStockAsOnDateCompletedEventArgs> prev;
+                System.EventHandler<GetGodownStockAsOnDateCompletedEventArgs> current = this.GetGodownStockAsOnDateCompletedField;
+                System.EventHandler<GetGodownStockAsOnDateCompletedEventArgs> comparand;
                 do {
-                    prev = GetGodownStockAsOnDateCompletedEventHandler;
+                    comparand = current;
                     // Removing from a null list yields null, and the loop exits after one pass.
-                    System.EventHandler<GetGodownStockAsOnDateCompletedEventArgs> next = ((System.EventHandler<GetGodownStockAsOnDateCompletedEventArgs>)(System.Delegate.Remove(prev, value)));
+                    System.EventHandler<GetGodownStockAsOnDateCompletedEventArgs> updated = ((System.EventHandler<GetGodownStockAsOnDateCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
                     #pragma warning disable 420
                     // Same atomic publish as the add path.
-                    GetGodownStockAsOnDateCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.GetGodownStockAsOnDateCompletedField, next, prev);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetGodownStockAsOnDateCompletedField, updated, comparand);
                     #pragma warning restore 420
                 }
-                    while (((object)GetGodownStockAsOnDateCompletedEventHandler != (object)prev));
+                    while (((object)current != (object)comparand));
             }
         }
         
@@ -629,32 +629,32 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<FPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompletedEventArgs> FPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompleted {
             add {
-                System.EventHandler<FPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompletedEventArgs> FPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompletedEventHandler = this.FPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompletedField;
-                System.EventHandler<FPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompletedEventArgs> prev;
+                System.EventHandler<FPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompletedEventArgs> current = this.FPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompletedField;
+                System.EventHandler<FPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompletedEventArgs> comparand;
                 do {
-                    prev = FPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompletedEventHandler;
+                    comparand = current;
                     // Candidate list built off to the side. Only the swap makes it visible.
-                    System.EventHandler<FPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompletedEventArgs> next = ((System.EventHandler<FPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompletedEventArgs>)(System.Delegate.Combine(prev, value)));
+                    System.EventHandler<FPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompletedEventArgs> updated = ((System.EventHandler<FPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
                     #pragma warning disable 420
                     // Retries with the returned value when the snapshot went stale.
-                    FPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.FPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompletedField, next, prev);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.FPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompletedField, updated, comparand);
                     #pragma warning restore 420
                 }
-                    while (((object)FPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompletedEventHandler != (object)prev));
+                    while (((object)current != (object)comparand));
             }
             remove {
-                System.EventHandler<FPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompletedEventArgs> FPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompletedEventHandler = this.FPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompletedField;
-                System.EventHandler<FPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompletedEventArgs> prev;
+                System.EventHandler<FPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompletedEventArgs> current = this.FPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompletedField;
+                System.EventHandler<FPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompletedEventArgs> comparand;
                 do {
-                    prev = FPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompletedEventHandler;
+                    comparand = current;
                     // Drops the last occurrence of value. Subscribing twice needs two removals.
-                    System.EventHandler<FPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompletedEventArgs> next = ((System.EventHandler<FPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompletedEventArgs>)(System.Delegate.Remove(prev, value)));
+                    System.EventHandler<FPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompletedEventArgs> updated = ((System.EventHandler<FPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
                     #pragma warning disable 420
                     // Publishes only if no concurrent change occurred.
-                    FPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.FPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompletedField, next, prev);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.FPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompletedField, updated, comparand);
                     #pragma warning restore 420
                 }
-                    while (((object)FPSQuotaOpStockEarlierIssueGetBySchemeIdCategoryIdCompletedEventHandler != (object)prev));
+                    while (((object)current != (object)comparand));
             }
         }
         
@@ -663,33 +663,33 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<SMSLogInsertCompletedEventArgs> SMSLogInsertCompleted {
             add {
-                System.EventHandler<SMSLogInsertCompletedEventArgs> SMSLogInsertCompletedEventHandler = this.SMSLogInsertCompletedField;
-                System.EventHandler<SMSLogInsertCompletedEventArgs> prev;
+                System.EventHandler<SMSLogInsertCompletedEventArgs> current = this.SMSLogInsertCompletedField;
+                System.EventHandler<SMSLogInsertCompletedEventArgs> comparand;
                 do {
-                    prev = SMSLogInsertCompletedEventHandler;
+                    comparand = current;
                     // Duplicates are allowed, so one completion may call the same handler more
                     // than once.
-                    System.EventHandler<SMSLogInsertCompletedEventArgs> next = ((System.EventHandler<SMSLogInsertCompletedEventArgs>)(System.Delegate.Combine(prev, value)));
+                    System.EventHandler<SMSLogInsertCompletedEventArgs> updated = ((System.EventHandler<SMSLogInsertCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
                     #pragma warning disable 420
                     // Atomic swap. A mismatch triggers another pass with the current list.
-                    SMSLogInsertCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.SMSLogInsertCompletedField, next, prev);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SMSLogInsertCompletedField, updated, comparand);
                     #pragma warning restore 420
                 }
-                    while (((object)SMSLogInsertCompletedEventHandler != (object)prev));
+                    while (((object)current != (object)comparand));
             }
             remove {
-                System.EventHandler<SMSLogInsertCompletedEventArgs> SMSLogInsertCompletedEventHandler = this.SMSLogInsertCompletedField;
-                System.EventHandler<SMSLogInsertCompletedEventArgs> prev;
+                System.EventHandler<SMSLogInsertCompletedEventArgs> current = this.SMSLogInsertCompletedField;
+                System.EventHandler<SMSLogInsertCompletedEventArgs> comparand;
                 do {
-                    prev = SMSLogInsertCompletedEventHandler;
+                    comparand = current;
                     // Leaves the list unchanged if value was never added.
-                    System.EventHandler<SMSLogInsertCompletedEventArgs> next = ((System.EventHandler<SMSLogInsertCompletedEventArgs>)(System.Delegate.Remove(prev, value)));
+                    System.EventHandler<SMSLogInsertCompletedEventArgs> updated = ((System.EventHandler<SMSLogInsertCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
                     #pragma warning disable 420
                     // Retries on contention.
-                    SMSLogInsertCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.SMSLogInsertCompletedField, next, prev);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SMSLogInsertCompletedField, updated, comparand);
                     #pragma warning restore 420
                 }
-                    while (((object)SMSLogInsertCompletedEventHandler != (object)prev));
+                    while (((object)current != (object)comparand));
             }
         }
         
@@ -698,32 +698,32 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<SMSGetByBPIdSMSNoCompletedEventArgs> SMSGetByBPIdSMSNoCompleted {
             add {
-                System.EventHandler<SMSGetByBPIdSMSNoCompletedEventArgs> SMSGetByBPIdSMSNoCompletedEventHandler = this.SMSGetByBPIdSMSNoCompletedField;
-                System.EventHandler<SMSGetByBPIdSMSNoCompletedEventArgs> prev;
+                System.EventHandler<SMSGetByBPIdSMSNoCompletedEventArgs> current = this.SMSGetByBPIdSMSNoCompletedField;
+                System.EventHandler<SMSGetByBPIdSMSNoCompletedEventArgs> comparand;
                 do {
-                    prev = SMSGetByBPIdSMSNoCompletedEventHandler;
+                    comparand = current;
                     // Builds the appended list from the snapshot.
-                    System.EventHandler<SMSGetByBPIdSMSNoCompletedEventArgs> next = ((System.EventHandler<SMSGetByBPIdSMSNoCompletedEventArgs>)(System.Delegate.Combine(prev, value)));
+                    System.EventHandler<SMSGetByBPIdSMSNoCompletedEventArgs> updated = ((System.EventHandler<SMSGetByBPIdSMSNoCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
                     #pragma warning disable 420
-                    // Succeeds only when the field still references prev.
-                    SMSGetByBPIdSMSNoCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.SMSGetByBPIdSMSNoCompletedField, next, prev);
+                    // Succeeds only when the field still references comparand.
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SMSGetByBPIdSMSNoCompletedField, updated, comparand);
                     #pragma warning restore 420
                 }
-                    while (((object)SMSGetByBPIdSMSNoCompletedEventHandler != (object)prev));
+                    while (((object)current != (object)comparand));
             }
             remove {
-                System.EventHandler<SMSGetByBPIdSMSNoCompletedEventArgs> SMSGetByBPIdSMSNoCompletedEventHandler = this.SMSGetByBPIdSMSNoCompletedField;
-                System.EventHandler<SMSGetByBPIdSMSNoCompletedEventArgs> prev;
+                System.EventHandler<SMSGetByBPIdSMSNoCompletedEventArgs> current = this.SMSGetByBPIdSMSNoCompletedField;
+                System.EventHandler<SMSGetByBPIdSMSNoCompletedEventArgs> comparand;
                 do {
-                    prev = SMSGetByBPIdSMSNoCompletedEventHandler;
+                    comparand = current;
                     // The result is null once the last handler is removed.
-                    System.EventHandler<SMSGetByBPIdSMSNoCompletedEventArgs> next = ((System.EventHandler<SMSGetByBPIdSMSNoCompletedEventArgs>)(System.Delegate.Remove(prev, value)));
+                    System.EventHandler<SMSGetByBPIdSMSNoCompletedEventArgs> updated = ((System.EventHandler<SMSGetByBPIdSMSNoCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
                     #pragma warning disable 420
                     // Same retry check as the add path.
-                    SMSGetByBPIdSMSNoCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.SMSGetByBPIdSMSNoCompletedField, next, prev);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SMSGetByBPIdSMSNoCompletedField, updated, comparand);
                     #pragma warning restore 420
                 }
-                    while (((object)SMSGetByBPIdSMSNoCompletedEventHandler != (object)prev));
+                    while (((object)current != (object)comparand));
             }
         }
         
@@ -732,32 +732,32 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<SMSLogGetByBPIdDocIdSMSNoCompletedEventArgs> SMSLogGetByBPIdDocIdSMSNoCompleted {
             add {
-                System.EventHandler<SMSLogGetByBPIdDocIdSMSNoCompletedEventArgs> SMSLogGetByBPIdDocIdSMSNoCompletedEventHandler = this.SMSLogGetByBPIdDocIdSMSNoCompletedField;
-                System.EventHandler<SMSLogGetByBPIdDocIdSMSNoCompletedEventArgs> prev;
+                System.EventHandler<SMSLogGetByBPIdDocIdSMSNoCompletedEventArgs> current = this.SMSLogGetByBPIdDocIdSMSNoCompletedField;
+                System.EventHandler<SMSLogGetByBPIdDocIdSMSNoCompletedEventArgs> comparand;
                 do {
-                    prev = SMSLogGetByBPIdDocIdSMSNoCompletedEventHandler;
+                    comparand = current;
                     // Recomputed each pass so that a retry includes any concurrent subscriptions.
-                    System.EventHandler<SMSLogGetByBPIdDocIdSMSNoCompletedEventArgs> next = ((System.EventHandler<SMSLogGetByBPIdDocIdSMSNoCompletedEventArgs>)(System.Delegate.Combine(prev, value)));
+                    System.EventHandler<SMSLogGetByBPIdDocIdSMSNoCompletedEventArgs> updated = ((System.EventHandler<SMSLogGetByBPIdDocIdSMSNoCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
                     #pragma warning disable 420
-                    // Publishes atomically. The returned value is compared with prev below.
-                    SMSLogGetByBPIdDocIdSMSNoCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.SMSLogGetByBPIdDocIdSMSNoCompletedField, next, prev);
+                    // Publishes atomically. The returned value is compared with comparand below.
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SMSLogGetByBPIdDocIdSMSNoCompletedField, updated, comparand);
                     #pragma warning restore 420
                 }
-                    while (((object)SMSLogGetByBPIdDocIdSMSNoCompletedEventHandler != (object)prev));
+                    while (((object)current != (object)comparand));
             }
             remove {
-                System.EventHandler<SMSLogGetByBPIdDocIdSMSNoCompletedEventArgs> SMSLogGetByBPIdDocIdSMSNoCompletedEventHandler = this.SMSLogGetByBPIdDocIdSMSNoCompletedField;
-                System.EventHandler<SMSLogGetByBPIdDocIdSMSNoCompletedEventArgs> prev;
+                System.EventHandler<SMSLogGetByBPIdDocIdSMSNoCompletedEventArgs> current = this.SMSLogGetByBPIdDocIdSMSNoCompletedField;
+                System.EventHandler<SMSLogGetByBPIdDocIdSMSNoCompletedEventArgs> comparand;
                 do {
-                    prev = SMSLogGetByBPIdDocIdSMSNoCompletedEventHandler;
+                    comparand = current;
                     // Removes the last matching handler and leaves the snapshot itself untouched.
-                    System.EventHandler<SMSLogGetByBPIdDocIdSMSNoCompletedEventArgs> next = ((System.EventHandler<SMSLogGetByBPIdDocIdSMSNoCompletedEventArgs>)(System.Delegate.Remove(prev, value)));
+                    System.EventHandler<SMSLogGetByBPIdDocIdSMSNoCompletedEventArgs> updated = ((System.EventHandler<SMSLogGetByBPIdDocIdSMSNoCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
                     #pragma warning disable 420
                     // Retries until the removal lands on the current list.
-                    SMSLogGetByBPIdDocIdSMSNoCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.SMSLogGetByBPIdDocIdSMSNoCompletedField, next, prev);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SMSLogGetByBPIdDocIdSMSNoCompletedField, updated, comparand);
                     #pragma warning restore 420
                 }
-                    while (((object)SMSLogGetByBPIdDocIdSMSNoCompletedEventHandler != (object)prev));
+                    while (((object)current != (object)comparand));
             }
         }
     }

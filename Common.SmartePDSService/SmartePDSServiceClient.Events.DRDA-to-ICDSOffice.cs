@@ -57,41 +57,41 @@ namespace Common.SmartePDSService {
                 // The field is read once before the loop. Later reads come from CompareExchange's
                 // return value, so every retry starts from the freshest list without another plain
                 // read.
-                System.EventHandler<DRDAInsertCompletedEventArgs> handler = this.DRDAInsertCompletedField;
-                System.EventHandler<DRDAInsertCompletedEventArgs> handler2;
+                System.EventHandler<DRDAInsertCompletedEventArgs> current = this.DRDAInsertCompletedField;
+                System.EventHandler<DRDAInsertCompletedEventArgs> comparand;
                 do {
                     // The loop exits only when the value CompareExchange saw equals this snapshot,
                     // meaning our computed list was the one stored.
-                    handler2 = handler;
+                    comparand = current;
                     // Delegates are immutable, so Combine builds a new invocation list and leaves
                     // the snapshot untouched. If the snapshot is null, Combine returns value
                     // itself; if value is null, it returns the snapshot, and the loop then stores
                     // the same object back.
-                    System.EventHandler<DRDAInsertCompletedEventArgs> handler3 = ((System.EventHandler<DRDAInsertCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
+                    System.EventHandler<DRDAInsertCompletedEventArgs> updated = ((System.EventHandler<DRDAInsertCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
                     // CompareExchange writes the new list only if the field still holds the
-                    // snapshot in handler2. It always returns what the field held just before, so
+                    // snapshot in comparand. It always returns what the field held just before, so
                     // a concurrent subscriber's write is never overwritten; this thread simply
                     // retries on the newer list.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.DRDAInsertCompletedField, handler3, handler2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.DRDAInsertCompletedField, updated, comparand);
                 }
-                while (((object)handler != (object)handler2));
+                while (((object)current != (object)comparand));
             }
             remove {
-                System.EventHandler<DRDAInsertCompletedEventArgs> handler = this.DRDAInsertCompletedField;
-                System.EventHandler<DRDAInsertCompletedEventArgs> handler2;
+                System.EventHandler<DRDAInsertCompletedEventArgs> current = this.DRDAInsertCompletedField;
+                System.EventHandler<DRDAInsertCompletedEventArgs> comparand;
                 do {
-                    handler2 = handler;
+                    comparand = current;
                     // Remove takes out the last occurrence of value's invocation list. Removing
                     // the only subscriber yields null, which puts the field back in its empty
                     // state. Removing a handler that was never added returns the snapshot
                     // unchanged, and the swap then succeeds with no change.
-                    System.EventHandler<DRDAInsertCompletedEventArgs> handler3 = ((System.EventHandler<DRDAInsertCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
+                    System.EventHandler<DRDAInsertCompletedEventArgs> updated = ((System.EventHandler<DRDAInsertCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
                     // The swap uses the same rule as in add: the shorter list is stored only if
                     // nobody changed the field since the snapshot. Otherwise the loop recomputes
                     // Remove against the list that won, so a handler added meanwhile is kept.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.DRDAInsertCompletedField, handler3, handler2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.DRDAInsertCompletedField, updated, comparand);
                 }
-                while (((object)handler != (object)handler2));
+                while (((object)current != (object)comparand));
             }
         }
         /// <summary>
@@ -101,29 +101,29 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<OfficeGetAllCompletedEventArgs> OfficeGetAllCompleted {
             add {
-                System.EventHandler<OfficeGetAllCompletedEventArgs> handler = this.OfficeGetAllCompletedField;
-                System.EventHandler<OfficeGetAllCompletedEventArgs> handler2;
+                System.EventHandler<OfficeGetAllCompletedEventArgs> current = this.OfficeGetAllCompletedField;
+                System.EventHandler<OfficeGetAllCompletedEventArgs> comparand;
                 do {
-                    handler2 = handler;
+                    comparand = current;
                     // A null value leaves the list as it was. Example: with subscribers A and B,
                     // adding C yields the three-entry list A, B, C, and the old A, B list stays
                     // valid for anyone still holding it.
-                    System.EventHandler<OfficeGetAllCompletedEventArgs> handler3 = ((System.EventHandler<OfficeGetAllCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.OfficeGetAllCompletedField, handler3, handler2);
+                    System.EventHandler<OfficeGetAllCompletedEventArgs> updated = ((System.EventHandler<OfficeGetAllCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.OfficeGetAllCompletedField, updated, comparand);
                 }
-                while (((object)handler != (object)handler2));
+                while (((object)current != (object)comparand));
             }
             remove {
-                System.EventHandler<OfficeGetAllCompletedEventArgs> handler = this.OfficeGetAllCompletedField;
-                System.EventHandler<OfficeGetAllCompletedEventArgs> handler2;
+                System.EventHandler<OfficeGetAllCompletedEventArgs> current = this.OfficeGetAllCompletedField;
+                System.EventHandler<OfficeGetAllCompletedEventArgs> comparand;
                 do {
-                    handler2 = handler;
+                    comparand = current;
                     // Example: with the list A, B, A, removing A yields A, B, because only the
                     // trailing match is dropped.
-                    System.EventHandler<OfficeGetAllCompletedEventArgs> handler3 = ((System.EventHandler<OfficeGetAllCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.OfficeGetAllCompletedField, handler3, handler2);
+                    System.EventHandler<OfficeGetAllCompletedEventArgs> updated = ((System.EventHandler<OfficeGetAllCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.OfficeGetAllCompletedField, updated, comparand);
                 }
-                while (((object)handler != (object)handler2));
+                while (((object)current != (object)comparand));
             }
         }
         /// <summary>
@@ -132,26 +132,26 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<ActiveCSCOfficeViewGetAllCompletedEventArgs> ActiveCSCOfficeViewGetAllCompleted {
             add {
-                System.EventHandler<ActiveCSCOfficeViewGetAllCompletedEventArgs> handler = this.ActiveCSCOfficeViewGetAllCompletedField;
-                System.EventHandler<ActiveCSCOfficeViewGetAllCompletedEventArgs> handler2;
+                System.EventHandler<ActiveCSCOfficeViewGetAllCompletedEventArgs> current = this.ActiveCSCOfficeViewGetAllCompletedField;
+                System.EventHandler<ActiveCSCOfficeViewGetAllCompletedEventArgs> comparand;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<ActiveCSCOfficeViewGetAllCompletedEventArgs> handler3 = ((System.EventHandler<ActiveCSCOfficeViewGetAllCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    // If this swap loses a race, handler now holds the winner's list, and the next
+                    comparand = current;
+                    System.EventHandler<ActiveCSCOfficeViewGetAllCompletedEventArgs> updated = ((System.EventHandler<ActiveCSCOfficeViewGetAllCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    // If this swap loses a race, current now holds the winner's list, and the next
                     // pass combines value into that list instead of the stale one.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ActiveCSCOfficeViewGetAllCompletedField, handler3, handler2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.ActiveCSCOfficeViewGetAllCompletedField, updated, comparand);
                 }
-                while (((object)handler != (object)handler2));
+                while (((object)current != (object)comparand));
             }
             remove {
-                System.EventHandler<ActiveCSCOfficeViewGetAllCompletedEventArgs> handler = this.ActiveCSCOfficeViewGetAllCompletedField;
-                System.EventHandler<ActiveCSCOfficeViewGetAllCompletedEventArgs> handler2;
+                System.EventHandler<ActiveCSCOfficeViewGetAllCompletedEventArgs> current = this.ActiveCSCOfficeViewGetAllCompletedField;
+                System.EventHandler<ActiveCSCOfficeViewGetAllCompletedEventArgs> comparand;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<ActiveCSCOfficeViewGetAllCompletedEventArgs> handler3 = ((System.EventHandler<ActiveCSCOfficeViewGetAllCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ActiveCSCOfficeViewGetAllCompletedField, handler3, handler2);
+                    comparand = current;
+                    System.EventHandler<ActiveCSCOfficeViewGetAllCompletedEventArgs> updated = ((System.EventHandler<ActiveCSCOfficeViewGetAllCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.ActiveCSCOfficeViewGetAllCompletedField, updated, comparand);
                 }
-                while (((object)handler != (object)handler2));
+                while (((object)current != (object)comparand));
             }
         }
         /// <summary>
@@ -160,27 +160,27 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<OfficeGetByOfficeIdCompletedEventArgs> OfficeGetByOfficeIdCompleted {
             add {
-                System.EventHandler<OfficeGetByOfficeIdCompletedEventArgs> handler = this.OfficeGetByOfficeIdCompletedField;
-                System.EventHandler<OfficeGetByOfficeIdCompletedEventArgs> handler2;
+                System.EventHandler<OfficeGetByOfficeIdCompletedEventArgs> current = this.OfficeGetByOfficeIdCompletedField;
+                System.EventHandler<OfficeGetByOfficeIdCompletedEventArgs> comparand;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<OfficeGetByOfficeIdCompletedEventArgs> handler3 = ((System.EventHandler<OfficeGetByOfficeIdCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
+                    comparand = current;
+                    System.EventHandler<OfficeGetByOfficeIdCompletedEventArgs> updated = ((System.EventHandler<OfficeGetByOfficeIdCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
                     // The ref argument names this event's own field. The snapshot, the combined
                     // list and the swap must all refer to that one field for the comparison to be
                     // meaningful.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.OfficeGetByOfficeIdCompletedField, handler3, handler2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.OfficeGetByOfficeIdCompletedField, updated, comparand);
                 }
-                while (((object)handler != (object)handler2));
+                while (((object)current != (object)comparand));
             }
             remove {
-                System.EventHandler<OfficeGetByOfficeIdCompletedEventArgs> handler = this.OfficeGetByOfficeIdCompletedField;
-                System.EventHandler<OfficeGetByOfficeIdCompletedEventArgs> handler2;
+                System.EventHandler<OfficeGetByOfficeIdCompletedEventArgs> current = this.OfficeGetByOfficeIdCompletedField;
+                System.EventHandler<OfficeGetByOfficeIdCompletedEventArgs> comparand;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<OfficeGetByOfficeIdCompletedEventArgs> handler3 = ((System.EventHandler<OfficeGetByOfficeIdCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.OfficeGetByOfficeIdCompletedField, handler3, handler2);
+                    comparand = current;
+                    System.EventHandler<OfficeGetByOfficeIdCompletedEventArgs> updated = ((System.EventHandler<OfficeGetByOfficeIdCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.OfficeGetByOfficeIdCompletedField, updated, comparand);
                 }
-                while (((object)handler != (object)handler2));
+                while (((object)current != (object)comparand));
             }
         }
         /// <summary>
@@ -189,26 +189,26 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<OfficeGetByDistrictIdCompletedEventArgs> OfficeGetByDistrictIdCompleted {
             add {
-                System.EventHandler<OfficeGetByDistrictIdCompletedEventArgs> handler = this.OfficeGetByDistrictIdCompletedField;
-                System.EventHandler<OfficeGetByDistrictIdCompletedEventArgs> handler2;
+                System.EventHandler<OfficeGetByDistrictIdCompletedEventArgs> current = this.OfficeGetByDistrictIdCompletedField;
+                System.EventHandler<OfficeGetByDistrictIdCompletedEventArgs> comparand;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<OfficeGetByDistrictIdCompletedEventArgs> handler3 = ((System.EventHandler<OfficeGetByDistrictIdCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.OfficeGetByDistrictIdCompletedField, handler3, handler2);
+                    comparand = current;
+                    System.EventHandler<OfficeGetByDistrictIdCompletedEventArgs> updated = ((System.EventHandler<OfficeGetByDistrictIdCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.OfficeGetByDistrictIdCompletedField, updated, comparand);
                 }
-                while (((object)handler != (object)handler2));
+                while (((object)current != (object)comparand));
             }
             // Unsubscribing a delegate that is not present is harmless. The loop stores the
             // identical list and exits on the first pass.
             remove {
-                System.EventHandler<OfficeGetByDistrictIdCompletedEventArgs> handler = this.OfficeGetByDistrictIdCompletedField;
-                System.EventHandler<OfficeGetByDistrictIdCompletedEventArgs> handler2;
+                System.EventHandler<OfficeGetByDistrictIdCompletedEventArgs> current = this.OfficeGetByDistrictIdCompletedField;
+                System.EventHandler<OfficeGetByDistrictIdCompletedEventArgs> comparand;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<OfficeGetByDistrictIdCompletedEventArgs> handler3 = ((System.EventHandler<OfficeGetByDistrictIdCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.OfficeGetByDistrictIdCompletedField, handler3, handler2);
+                    comparand = current;
+                    System.EventHandler<OfficeGetByDistrictIdCompletedEventArgs> updated = ((System.EventHandler<OfficeGetByDistrictIdCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.OfficeGetByDistrictIdCompletedField, updated, comparand);
                 }
-                while (((object)handler != (object)handler2));
+                while (((object)current != (object)comparand));
             }
         }
         /// <summary>
@@ -218,26 +218,26 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<OfficeGetByTehsilIdCompletedEventArgs> OfficeGetByTehsilIdCompleted {
             add {
-                System.EventHandler<OfficeGetByTehsilIdCompletedEventArgs> handler = this.OfficeGetByTehsilIdCompletedField;
-                System.EventHandler<OfficeGetByTehsilIdCompletedEventArgs> handler2;
+                System.EventHandler<OfficeGetByTehsilIdCompletedEventArgs> current = this.OfficeGetByTehsilIdCompletedField;
+                System.EventHandler<OfficeGetByTehsilIdCompletedEventArgs> comparand;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<OfficeGetByTehsilIdCompletedEventArgs> handler3 = ((System.EventHandler<OfficeGetByTehsilIdCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.OfficeGetByTehsilIdCompletedField, handler3, handler2);
+                    comparand = current;
+                    System.EventHandler<OfficeGetByTehsilIdCompletedEventArgs> updated = ((System.EventHandler<OfficeGetByTehsilIdCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.OfficeGetByTehsilIdCompletedField, updated, comparand);
                 }
-                while (((object)handler != (object)handler2));
+                while (((object)current != (object)comparand));
             }
             // A remove racing with an add on this field is also resolved by retry. Whichever swap
             // fails recomputes its change on top of the other's list.
             remove {
-                System.EventHandler<OfficeGetByTehsilIdCompletedEventArgs> handler = this.OfficeGetByTehsilIdCompletedField;
-                System.EventHandler<OfficeGetByTehsilIdCompletedEventArgs> handler2;
+                System.EventHandler<OfficeGetByTehsilIdCompletedEventArgs> current = this.OfficeGetByTehsilIdCompletedField;
+                System.EventHandler<OfficeGetByTehsilIdCompletedEventArgs> comparand;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<OfficeGetByTehsilIdCompletedEventArgs> handler3 = ((System.EventHandler<OfficeGetByTehsilIdCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.OfficeGetByTehsilIdCompletedField, handler3, handler2);
+                    comparand = current;
+                    System.EventHandler<OfficeGetByTehsilIdCompletedEventArgs> updated = ((System.EventHandler<OfficeGetByTehsilIdCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.OfficeGetByTehsilIdCompletedField, updated, comparand);
                 }
-                while (((object)handler != (object)handler2));
+                while (((object)current != (object)comparand));
             }
         }
         /// <summary>
@@ -246,26 +246,26 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<OfficeDeleteCompletedEventArgs> OfficeDeleteCompleted {
             add {
-                System.EventHandler<OfficeDeleteCompletedEventArgs> handler = this.OfficeDeleteCompletedField;
-                System.EventHandler<OfficeDeleteCompletedEventArgs> handler2;
+                System.EventHandler<OfficeDeleteCompletedEventArgs> current = this.OfficeDeleteCompletedField;
+                System.EventHandler<OfficeDeleteCompletedEventArgs> comparand;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<OfficeDeleteCompletedEventArgs> handler3 = ((System.EventHandler<OfficeDeleteCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.OfficeDeleteCompletedField, handler3, handler2);
+                    comparand = current;
+                    System.EventHandler<OfficeDeleteCompletedEventArgs> updated = ((System.EventHandler<OfficeDeleteCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.OfficeDeleteCompletedField, updated, comparand);
                 }
-                while (((object)handler != (object)handler2));
+                while (((object)current != (object)comparand));
             }
             // Removal order matters when one handler was added more than once. Each remove drops
             // only the most recently added copy.
             remove {
-                System.EventHandler<OfficeDeleteCompletedEventArgs> handler = this.OfficeDeleteCompletedField;
-                System.EventHandler<OfficeDeleteCompletedEventArgs> handler2;
+                System.EventHandler<OfficeDeleteCompletedEventArgs> current = this.OfficeDeleteCompletedField;
+                System.EventHandler<OfficeDeleteCompletedEventArgs> comparand;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<OfficeDeleteCompletedEventArgs> handler3 = ((System.EventHandler<OfficeDeleteCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.OfficeDeleteCompletedField, handler3, handler2);
+                    comparand = current;
+                    System.EventHandler<OfficeDeleteCompletedEventArgs> updated = ((System.EventHandler<OfficeDeleteCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.OfficeDeleteCompletedField, updated, comparand);
                 }
-                while (((object)handler != (object)handler2));
+                while (((object)current != (object)comparand));
             }
         }
         /// <summary>
@@ -273,26 +273,26 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<OfficeEditCompletedEventArgs> OfficeEditCompleted {
             add {
-                System.EventHandler<OfficeEditCompletedEventArgs> handler = this.OfficeEditCompletedField;
-                System.EventHandler<OfficeEditCompletedEventArgs> handler2;
+                System.EventHandler<OfficeEditCompletedEventArgs> current = this.OfficeEditCompletedField;
+                System.EventHandler<OfficeEditCompletedEventArgs> comparand;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<OfficeEditCompletedEventArgs> handler3 = ((System.EventHandler<OfficeEditCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.OfficeEditCompletedField, handler3, handler2);
+                    comparand = current;
+                    System.EventHandler<OfficeEditCompletedEventArgs> updated = ((System.EventHandler<OfficeEditCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.OfficeEditCompletedField, updated, comparand);
                 }
-                while (((object)handler != (object)handler2));
+                while (((object)current != (object)comparand));
             }
             // Passing null as value makes Remove return the snapshot, so unsubscribing null
             // changes nothing.
             remove {
-                System.EventHandler<OfficeEditCompletedEventArgs> handler = this.OfficeEditCompletedField;
-                System.EventHandler<OfficeEditCompletedEventArgs> handler2;
+                System.EventHandler<OfficeEditCompletedEventArgs> current = this.OfficeEditCompletedField;
+                System.EventHandler<OfficeEditCompletedEventArgs> comparand;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<OfficeEditCompletedEventArgs> handler3 = ((System.EventHandler<OfficeEditCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.OfficeEditCompletedField, handler3, handler2);
+                    comparand = current;
+                    System.EventHandler<OfficeEditCompletedEventArgs> updated = ((System.EventHandler<OfficeEditCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.OfficeEditCompletedField, updated, comparand);
                 }
-                while (((object)handler != (object)handler2));
+                while (((object)current != (object)comparand));
             }
         }
         /// <summary>
@@ -301,26 +301,26 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<OfficeInsertCompletedEventArgs> OfficeInsertCompleted {
             add {
-                System.EventHandler<OfficeInsertCompletedEventArgs> handler = this.OfficeInsertCompletedField;
-                System.EventHandler<OfficeInsertCompletedEventArgs> handler2;
+                System.EventHandler<OfficeInsertCompletedEventArgs> current = this.OfficeInsertCompletedField;
+                System.EventHandler<OfficeInsertCompletedEventArgs> comparand;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<OfficeInsertCompletedEventArgs> handler3 = ((System.EventHandler<OfficeInsertCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.OfficeInsertCompletedField, handler3, handler2);
+                    comparand = current;
+                    System.EventHandler<OfficeInsertCompletedEventArgs> updated = ((System.EventHandler<OfficeInsertCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.OfficeInsertCompletedField, updated, comparand);
                 }
-                while (((object)handler != (object)handler2));
+                while (((object)current != (object)comparand));
             }
             // As with the other removes, a lost race just means another pass against the current
             // list.
             remove {
-                System.EventHandler<OfficeInsertCompletedEventArgs> handler = this.OfficeInsertCompletedField;
-                System.EventHandler<OfficeInsertCompletedEventArgs> handler2;
+                System.EventHandler<OfficeInsertCompletedEventArgs> current = this.OfficeInsertCompletedField;
+                System.EventHandler<OfficeInsertCompletedEventArgs> comparand;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<OfficeInsertCompletedEventArgs> handler3 = ((System.EventHandler<OfficeInsertCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.OfficeInsertCompletedField, handler3, handler2);
+                    comparand = current;
+                    System.EventHandler<OfficeInsertCompletedEventArgs> updated = ((System.EventHandler<OfficeInsertCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.OfficeInsertCompletedField, updated, comparand);
                 }
-                while (((object)handler != (object)handler2));
+                while (((object)current != (object)comparand));
             }
         }
         /// <summary>
@@ -328,24 +328,24 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<OfficeGetByUserIdCompletedEventArgs> OfficeGetByUserIdCompleted {
             add {
-                System.EventHandler<OfficeGetByUserIdCompletedEventArgs> handler = this.OfficeGetByUserIdCompletedField;
-                System.EventHandler<OfficeGetByUserIdCompletedEventArgs> handler2;
+                System.EventHandler<OfficeGetByUserIdCompletedEventArgs> current = this.OfficeGetByUserIdCompletedField;
+                System.EventHandler<OfficeGetByUserIdCompletedEventArgs> comparand;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<OfficeGetByUserIdCompletedEventArgs> handler3 = ((System.EventHandler<OfficeGetByUserIdCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.OfficeGetByUserIdCompletedField, handler3, handler2);
+                    comparand = current;
+                    System.EventHandler<OfficeGetByUserIdCompletedEventArgs> updated = ((System.EventHandler<OfficeGetByUserIdCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.OfficeGetByUserIdCompletedField, updated, comparand);
                 }
-                while (((object)handler != (object)handler2));
+                while (((object)current != (object)comparand));
             }
             remove {
-                System.EventHandler<OfficeGetByUserIdCompletedEventArgs> handler = this.OfficeGetByUserIdCompletedField;
-                System.EventHandler<OfficeGetByUserIdCompletedEventArgs> handler2;
+                System.EventHandler<OfficeGetByUserIdCompletedEventArgs> current = this.OfficeGetByUserIdCompletedField;
+                System.EventHandler<OfficeGetByUserIdCompletedEventArgs> comparand;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<OfficeGetByUserIdCompletedEventArgs> handler3 = ((System.EventHandler<OfficeGetByUserIdCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.OfficeGetByUserIdCompletedField, handler3, handler2);
+                    comparand = current;
+                    System.EventHandler<OfficeGetByUserIdCompletedEventArgs> updated = ((System.EventHandler<OfficeGetByUserIdCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.OfficeGetByUserIdCompletedField, updated, comparand);
                 }
-                while (((object)handler != (object)handler2));
+                while (((object)current != (object)comparand));
             }
         }
         /// <summary>
@@ -354,24 +354,24 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<OfficeGetByUserGroupIdCompletedEventArgs> OfficeGetByUserGroupIdCompleted {
             add {
-                System.EventHandler<OfficeGetByUserGroupIdCompletedEventArgs> handler = this.OfficeGetByUserGroupIdCompletedField;
-                System.EventHandler<OfficeGetByUserGroupIdCompletedEventArgs> handler2;
+                System.EventHandler<OfficeGetByUserGroupIdCompletedEventArgs> current = this.OfficeGetByUserGroupIdCompletedField;
+                System.EventHandler<OfficeGetByUserGroupIdCompletedEventArgs> comparand;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<OfficeGetByUserGroupIdCompletedEventArgs> handler3 = ((System.EventHandler<OfficeGetByUserGroupIdCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.OfficeGetByUserGroupIdCompletedField, handler3, handler2);
+                    comparand = current;
+                    System.EventHandler<OfficeGetByUserGroupIdCompletedEventArgs> updated = ((System.EventHandler<OfficeGetByUserGroupIdCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.OfficeGetByUserGroupIdCompletedField, updated, comparand);
                 }
-                while (((object)handler != (object)handler2));
+                while (((object)current != (object)comparand));
             }
             remove {
-                System.EventHandler<OfficeGetByUserGroupIdCompletedEventArgs> handler = this.OfficeGetByUserGroupIdCompletedField;
-                System.EventHandler<OfficeGetByUserGroupIdCompletedEventArgs> handler2;
+                System.EventHandler<OfficeGetByUserGroupIdCompletedEventArgs> current = this.OfficeGetByUserGroupIdCompletedField;
+                System.EventHandler<OfficeGetByUserGroupIdCompletedEventArgs> comparand;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<OfficeGetByUserGroupIdCompletedEventArgs> handler3 = ((System.EventHandler<OfficeGetByUserGroupIdCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.OfficeGetByUserGroupIdCompletedField, handler3, handler2);
+                    comparand = current;
+                    System.EventHandler<OfficeGetByUserGroupIdCompletedEventArgs> updated = ((System.EventHandler<OfficeGetByUserGroupIdCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.OfficeGetByUserGroupIdCompletedField, updated, comparand);
                 }
-                while (((object)handler != (object)handler2));
+                while (((object)current != (object)comparand));
             }
         }
         /// <summary>
@@ -379,24 +379,24 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<ModificationTypeGetAllCompletedEventArgs> ModificationTypeGetAllCompleted {
             add {
-                System.EventHandler<ModificationTypeGetAllCompletedEventArgs> handler = this.ModificationTypeGetAllCompletedField;
-                System.EventHandler<ModificationTypeGetAllCompletedEventArgs> handler2;
+                System.EventHandler<ModificationTypeGetAllCompletedEventArgs> current = this.ModificationTypeGetAllCompletedField;
+                System.EventHandler<ModificationTypeGetAllCompletedEventArgs> comparand;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<ModificationTypeGetAllCompletedEventArgs> handler3 = ((System.EventHandler<ModificationTypeGetAllCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ModificationTypeGetAllCompletedField, handler3, handler2);
+                    comparand = current;
+                    System.EventHandler<ModificationTypeGetAllCompletedEventArgs> updated = ((System.EventHandler<ModificationTypeGetAllCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.ModificationTypeGetAllCompletedField, updated, comparand);
                 }
-                while (((object)handler != (object)handler2));
+                while (((object)current != (object)comparand));
             }
             remove {
-                System.EventHandler<ModificationTypeGetAllCompletedEventArgs> handler = this.ModificationTypeGetAllCompletedField;
-                System.EventHandler<ModificationTypeGetAllCompletedEventArgs> handler2;
+                System.EventHandler<ModificationTypeGetAllCompletedEventArgs> current = this.ModificationTypeGetAllCompletedField;
+                System.EventHandler<ModificationTypeGetAllCompletedEventArgs> comparand;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<ModificationTypeGetAllCompletedEventArgs> handler3 = ((System.EventHandler<ModificationTypeGetAllCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ModificationTypeGetAllCompletedField, handler3, handler2);
+                    comparand = current;
+                    System.EventHandler<ModificationTypeGetAllCompletedEventArgs> updated = ((System.EventHandler<ModificationTypeGetAllCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.ModificationTypeGetAllCompletedField, updated, comparand);
                 }
-                while (((object)handler != (object)handler2));
+                while (((object)current != (object)comparand));
             }
         }
         /// <summary>
@@ -404,24 +404,24 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<ModificationTypeGetByModificationTypeIdCompletedEventArgs> ModificationTypeGetByModificationTypeIdCompleted {
             add {
-                System.EventHandler<ModificationTypeGetByModificationTypeIdCompletedEventArgs> handler = this.ModificationTypeGetByModificationTypeIdCompletedField;
-                System.EventHandler<ModificationTypeGetByModificationTypeIdCompletedEventArgs> handler2;
+                System.EventHandler<ModificationTypeGetByModificationTypeIdCompletedEventArgs> current = this.ModificationTypeGetByModificationTypeIdCompletedField;
+                System.EventHandler<ModificationTypeGetByModificationTypeIdCompletedEventArgs> comparand;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<ModificationTypeGetByModificationTypeIdCompletedEventArgs> handler3 = ((System.EventHandler<ModificationTypeGetByModificationTypeIdCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ModificationTypeGetByModificationTypeIdCompletedField, handler3, handler2);
+                    comparand = current;
+                    System.EventHandler<ModificationTypeGetByModificationTypeIdCompletedEventArgs> updated = ((System.EventHandler<ModificationTypeGetByModificationTypeIdCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.ModificationTypeGetByModificationTypeIdCompletedField, updated, comparand);
                 }
-                while (((object)handler != (object)handler2));
+                while (((object)current != (object)comparand));
             }
             remove {
-                System.EventHandler<ModificationTypeGetByModificationTypeIdCompletedEventArgs> handler = this.ModificationTypeGetByModificationTypeIdCompletedField;
-                System.EventHandler<ModificationTypeGetByModificationTypeIdCompletedEventArgs> handler2;
+                System.EventHandler<ModificationTypeGetByModificationTypeIdCompletedEventArgs> current = this.ModificationTypeGetByModificationTypeIdCompletedField;
+                System.EventHandler<ModificationTypeGetByModificationTypeIdCompletedEventArgs> comparand;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<ModificationTypeGetByModificationTypeIdCompletedEventArgs> handler3 = ((System.EventHandler<ModificationTypeGetByModificationTypeIdCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ModificationTypeGetByModificationTypeIdCompletedField, handler3, handler2);
+                    comparand = current;
+                    System.EventHandler<ModificationTypeGetByModificationTypeIdCompletedEventArgs> updated = ((System.EventHandler<ModificationTypeGetByModificationTypeIdCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.ModificationTypeGetByModificationTypeIdCompletedField, updated, comparand);
                 }
-                while (((object)handler != (object)handler2));
+                while (((object)current != (object)comparand));
             }
         }
         /// <summary>
@@ -430,24 +430,24 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<ModificationTypeDeleteCompletedEventArgs> ModificationTypeDeleteCompleted {
             add {
-                System.EventHandler<ModificationTypeDeleteCompletedEventArgs> handler = this.ModificationTypeDeleteCompletedField;
-                System.EventHandler<ModificationTypeDeleteCompletedEventArgs> handler2;
+                System.EventHandler<ModificationTypeDeleteCompletedEventArgs> current = this.ModificationTypeDeleteCompletedField;
+                System.EventHandler<ModificationTypeDeleteCompletedEventArgs> comparand;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<ModificationTypeDeleteCompletedEventArgs> handler3 = ((System.EventHandler<ModificationTypeDeleteCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ModificationTypeDeleteCompletedField, handler3, handler2);
+                    comparand = current;
+                    System.EventHandler<ModificationTypeDeleteCompletedEventArgs> updated = ((System.EventHandler<ModificationTypeDeleteCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.ModificationTypeDeleteCompletedField, updated, comparand);
                 }
-                while (((object)handler != (object)handler2));
+                while (((object)current != (object)comparand));
             }
             remove {
-                System.EventHandler<ModificationTypeDeleteCompletedEventArgs> handler = this.ModificationTypeDeleteCompletedField;
-                System.EventHandler<ModificationTypeDeleteCompletedEventArgs> handler2;
+                System.EventHandler<ModificationTypeDeleteCompletedEventArgs> current = this.ModificationTypeDeleteCompletedField;
+                System.EventHandler<ModificationTypeDeleteCompletedEventArgs> comparand;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<ModificationTypeDeleteCompletedEventArgs> handler3 = ((System.EventHandler<ModificationTypeDeleteCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ModificationTypeDeleteCompletedField, handler3, handler2);
+                    comparand = current;
+                    System.EventHandler<ModificationTypeDeleteCompletedEventArgs> updated = ((System.EventHandler<ModificationTypeDeleteCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.ModificationTypeDeleteCompletedField, updated, comparand);
                 }
-                while (((object)handler != (object)handler2));
+                while (((object)current != (object)comparand));
             }
         }
         /// <summary>
@@ -455,24 +455,24 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<ModificationTypeEditCompletedEventArgs> ModificationTypeEditCompleted {
             add {
-                System.EventHandler<ModificationTypeEditCompletedEventArgs> handler = this.ModificationTypeEditCompletedField;
-                System.EventHandler<ModificationTypeEditCompletedEventArgs> handler2;
+                System.EventHandler<ModificationTypeEditCompletedEventArgs> current = this.ModificationTypeEditCompletedField;
+                System.EventHandler<ModificationTypeEditCompletedEventArgs> comparand;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<ModificationTypeEditCompletedEventArgs> handler3 = ((System.EventHandler<ModificationTypeEditCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ModificationTypeEditCompletedField, handler3, handler2);
+                    comparand = current;
+                    System.EventHandler<ModificationTypeEditCompletedEventArgs> updated = ((System.EventHandler<ModificationTypeEditCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.ModificationTypeEditCompletedField, updated, comparand);
                 }
-                while (((object)handler != (object)handler2));
+                while (((object)current != (object)comparand));
             }
             remove {
-                System.EventHandler<ModificationTypeEditCompletedEventArgs> handler = this.ModificationTypeEditCompletedField;
-                System.EventHandler<ModificationTypeEditCompletedEventArgs> handler2;
+                System.EventHandler<ModificationTypeEditCompletedEventArgs> current = this.ModificationTypeEditCompletedField;
+                System.EventHandler<ModificationTypeEditCompletedEventArgs> comparand;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<ModificationTypeEditCompletedEventArgs> handler3 = ((System.EventHandler<ModificationTypeEditCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ModificationTypeEditCompletedField, handler3, handler2);
+                    comparand = current;
+                    System.EventHandler<ModificationTypeEditCompletedEventArgs> updated = ((System.EventHandler<ModificationTypeEditCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.ModificationTypeEditCompletedField, updated, comparand);
                 }
-                while (((object)handler != (object)handler2));
+                while (((object)current != (object)comparand));
             }
         }
         /// <summary>
@@ -480,24 +480,24 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<ModificationTypeInsertCompletedEventArgs> ModificationTypeInsertCompleted {
             add {
-                System.EventHandler<ModificationTypeInsertCompletedEventArgs> handler = this.ModificationTypeInsertCompletedField;
-                System.EventHandler<ModificationTypeInsertCompletedEventArgs> handler2;
+                System.EventHandler<ModificationTypeInsertCompletedEventArgs> current = this.ModificationTypeInsertCompletedField;
+                System.EventHandler<ModificationTypeInsertCompletedEventArgs> comparand;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<ModificationTypeInsertCompletedEventArgs> handler3 = ((System.EventHandler<ModificationTypeInsertCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ModificationTypeInsertCompletedField, handler3, handler2);
+                    comparand = current;
+                    System.EventHandler<ModificationTypeInsertCompletedEventArgs> updated = ((System.EventHandler<ModificationTypeInsertCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.ModificationTypeInsertCompletedField, updated, comparand);
                 }
-                while (((object)handler != (object)handler2));
+                while (((object)current != (object)comparand));
             }
             remove {
-                System.EventHandler<ModificationTypeInsertCompletedEventArgs> handler = this.ModificationTypeInsertCompletedField;
-                System.EventHandler<ModificationTypeInsertCompletedEventArgs> handler2;
+                System.EventHandler<ModificationTypeInsertCompletedEventArgs> current = this.ModificationTypeInsertCompletedField;
+                System.EventHandler<ModificationTypeInsertCompletedEventArgs> comparand;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<ModificationTypeInsertCompletedEventArgs> handler3 = ((System.EventHandler<ModificationTypeInsertCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ModificationTypeInsertCompletedField, handler3, handler2);
+                    comparand = current;
+                    System.EventHandler<ModificationTypeInsertCompletedEventArgs> updated = ((System.EventHandler<ModificationTypeInsertCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.ModificationTypeInsertCompletedField, updated, comparand);
                 }
-                while (((object)handler != (object)handler2));
+                while (((object)current != (object)comparand));
             }
         }
         /// <summary>
@@ -506,24 +506,24 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<ICDSOfficeInsertCompletedEventArgs> ICDSOfficeInsertCompleted {
             add {
-                System.EventHandler<ICDSOfficeInsertCompletedEventArgs> handler = this.ICDSOfficeInsertCompletedField;
-                System.EventHandler<ICDSOfficeInsertCompletedEventArgs> handler2;
+                System.EventHandler<ICDSOfficeInsertCompletedEventArgs> current = this.ICDSOfficeInsertCompletedField;
+                System.EventHandler<ICDSOfficeInsertCompletedEventArgs> comparand;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<ICDSOfficeInsertCompletedEventArgs> handler3 = ((System.EventHandler<ICDSOfficeInsertCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ICDSOfficeInsertCompletedField, handler3, handler2);
+                    comparand = current;
+                    System.EventHandler<ICDSOfficeInsertCompletedEventArgs> updated = ((System.EventHandler<ICDSOfficeInsertCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.ICDSOfficeInsertCompletedField, updated, comparand);
                 }
-                while (((object)handler != (object)handler2));
+                while (((object)current != (object)comparand));
             }
             remove {
-                System.EventHandler<ICDSOfficeInsertCompletedEventArgs> handler = this.ICDSOfficeInsertCompletedField;
-                System.EventHandler<ICDSOfficeInsertCompletedEventArgs> handler2;
+                System.EventHandler<ICDSOfficeInsertCompletedEventArgs> current = this.ICDSOfficeInsertCompletedField;
+                System.EventHandler<ICDSOfficeInsertCompletedEventArgs> comparand;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<ICDSOfficeInsertCompletedEventArgs> handler3 = ((System.EventHandler<ICDSOfficeInsertCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ICDSOfficeInsertCompletedField, handler3, handler2);
+                    comparand = current;
+                    System.EventHandler<ICDSOfficeInsertCompletedEventArgs> updated = ((System.EventHandler<ICDSOfficeInsertCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.ICDSOfficeInsertCompletedField, updated, comparand);
                 }
-                while (((object)handler != (object)handler2));
+                while (((object)current != (object)comparand));
             }
         }
         /// <summary>
@@ -532,24 +532,24 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<ICDSOfficeEditCompletedEventArgs> ICDSOfficeEditCompleted {
             add {
-                System.EventHandler<ICDSOfficeEditCompletedEventArgs> handler = this.ICDSOfficeEditCompletedField;
-                System.EventHandler<ICDSOfficeEditCompletedEventArgs> handler2;
+                System.EventHandler<ICDSOfficeEditCompletedEventArgs> current = this.ICDSOfficeEditCompletedField;
+                System.EventHandler<ICDSOfficeEditCompletedEventArgs> comparand;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<ICDSOfficeEditCompletedEventArgs> handler3 = ((System.EventHandler<ICDSOfficeEditCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ICDSOfficeEditCompletedField, handler3, handler2);
+                    comparand = current;
+                    System.EventHandler<ICDSOfficeEditCompletedEventArgs> updated = ((System.EventHandler<ICDSOfficeEditCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.ICDSOfficeEditCompletedField, updated, comparand);
                 }
-                while (((object)handler != (object)handler2));
+                while (((object)current != (object)comparand));
             }
             remove {
-                System.EventHandler<ICDSOfficeEditCompletedEventArgs> handler = this.ICDSOfficeEditCompletedField;
-                System.EventHandler<ICDSOfficeEditCompletedEventArgs> handler2;
+                System.EventHandler<ICDSOfficeEditCompletedEventArgs> current = this.ICDSOfficeEditCompletedField;
+                System.EventHandler<ICDSOfficeEditCompletedEventArgs> comparand;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<ICDSOfficeEditCompletedEventArgs> handler3 = ((System.EventHandler<ICDSOfficeEditCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ICDSOfficeEditCompletedField, handler3, handler2);
+                    comparand = current;
+                    System.EventHandler<ICDSOfficeEditCompletedEventArgs> updated = ((System.EventHandler<ICDSOfficeEditCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.ICDSOfficeEditCompletedField, updated, comparand);
                 }
-                while (((object)handler != (object)handler2));
+                while (((object)current != (object)comparand));
             }
         }
         /// <summary>
@@ -557,24 +557,24 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<ICDSOfficeDeleteCompletedEventArgs> ICDSOfficeDeleteCompleted {
             add {
-                System.EventHandler<ICDSOfficeDeleteCompletedEventArgs> handler = this.ICDSOfficeDeleteCompletedField;
-                System.EventHandler<ICDSOfficeDeleteCompletedEventArgs> handler2;
+                System.EventHandler<ICDSOfficeDeleteCompletedEventArgs> current = this.ICDSOfficeDeleteCompletedField;
+                System.EventHandler<ICDSOfficeDeleteCompletedEventArgs> comparand;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<ICDSOfficeDeleteCompletedEventArgs> handler3 = ((System.EventHandler<ICDSOfficeDeleteCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ICDSOfficeDeleteCompletedField, handler3, handler2);
+                    comparand = current;
+                    System.EventHandler<ICDSOfficeDeleteCompletedEventArgs> updated = ((System.EventHandler<ICDSOfficeDeleteCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.ICDSOfficeDeleteCompletedField, updated, comparand);
                 }
-                while (((object)handler != (object)handler2));
+                while (((object)current != (object)comparand));
             }
             remove {
-                System.EventHandler<ICDSOfficeDeleteCompletedEventArgs> handler = this.ICDSOfficeDeleteCompletedField;
-                System.EventHandler<ICDSOfficeDeleteCompletedEventArgs> handler2;
+                System.EventHandler<ICDSOfficeDeleteCompletedEventArgs> current = this.ICDSOfficeDeleteCompletedField;
+                System.EventHandler<ICDSOfficeDeleteCompletedEventArgs> comparand;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<ICDSOfficeDeleteCompletedEventArgs> handler3 = ((System.EventHandler<ICDSOfficeDeleteCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ICDSOfficeDeleteCompletedField, handler3, handler2);
+                    comparand = current;
+                    System.EventHandler<ICDSOfficeDeleteCompletedEventArgs> updated = ((System.EventHandler<ICDSOfficeDeleteCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.ICDSOfficeDeleteCompletedField, updated, comparand);
                 }
-                while (((object)handler != (object)handler2));
+                while (((object)current != (object)comparand));
             }
         }
         /// <summary>
@@ -582,24 +582,24 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<ICDSOfficeGetByICDSOfficeIdCompletedEventArgs> ICDSOfficeGetByICDSOfficeIdCompleted {
             add {
-                System.EventHandler<ICDSOfficeGetByICDSOfficeIdCompletedEventArgs> handler = this.ICDSOfficeGetByICDSOfficeIdCompletedField;
-                System.EventHandler<ICDSOfficeGetByICDSOfficeIdCompletedEventArgs> handler2;
+                System.EventHandler<ICDSOfficeGetByICDSOfficeIdCompletedEventArgs> current = this.ICDSOfficeGetByICDSOfficeIdCompletedField;
+                System.EventHandler<ICDSOfficeGetByICDSOfficeIdCompletedEventArgs> comparand;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<ICDSOfficeGetByICDSOfficeIdCompletedEventArgs> handler3 = ((System.EventHandler<ICDSOfficeGetByICDSOfficeIdCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ICDSOfficeGetByICDSOfficeIdCompletedField, handler3, handler2);
+                    comparand = current;
+                    System.EventHandler<ICDSOfficeGetByICDSOfficeIdCompletedEventArgs> updated = ((System.EventHandler<ICDSOfficeGetByICDSOfficeIdCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.ICDSOfficeGetByICDSOfficeIdCompletedField, updated, comparand);
                 }
-                while (((object)handler != (object)handler2));
+                while (((object)current != (object)comparand));
             }
             remove {
-                System.EventHandler<ICDSOfficeGetByICDSOfficeIdCompletedEventArgs> handler = this.ICDSOfficeGetByICDSOfficeIdCompletedField;
-                System.EventHandler<ICDSOfficeGetByICDSOfficeIdCompletedEventArgs> handler2;
+                System.EventHandler<ICDSOfficeGetByICDSOfficeIdCompletedEventArgs> current = this.ICDSOfficeGetByICDSOfficeIdCompletedField;
+                System.EventHandler<ICDSOfficeGetByICDSOfficeIdCompletedEventArgs> comparand;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<ICDSOfficeGetByICDSOfficeIdCompletedEventArgs> handler3 = ((System.EventHandler<ICDSOfficeGetByICDSOfficeIdCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ICDSOfficeGetByICDSOfficeIdCompletedField, handler3, handler2);
+                    comparand = current;
+                    System.EventHandler<ICDSOfficeGetByICDSOfficeIdCompletedEventArgs> updated = ((System.EventHandler<ICDSOfficeGetByICDSOfficeIdCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.ICDSOfficeGetByICDSOfficeIdCompletedField, updated, comparand);
                 }
-                while (((object)handler != (object)handler2));
+                while (((object)current != (object)comparand));
             }
         }
         /// <summary>
@@ -608,24 +608,24 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<ICDSOfficeGetAllCompletedEventArgs> ICDSOfficeGetAllCompleted {
             add {
-                System.EventHandler<ICDSOfficeGetAllCompletedEventArgs> handler = this.ICDSOfficeGetAllCompletedField;
-                System.EventHandler<ICDSOfficeGetAllCompletedEventArgs> handler2;
+                System.EventHandler<ICDSOfficeGetAllCompletedEventArgs> current = this.ICDSOfficeGetAllCompletedField;
+                System.EventHandler<ICDSOfficeGetAllCompletedEventArgs> comparand;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<ICDSOfficeGetAllCompletedEventArgs> handler3 = ((System.EventHandler<ICDSOfficeGetAllCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ICDSOfficeGetAllCompletedField, handler3, handler2);
+                    comparand = current;
+                    System.EventHandler<ICDSOfficeGetAllCompletedEventArgs> updated = ((System.EventHandler<ICDSOfficeGetAllCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.ICDSOfficeGetAllCompletedField, updated, comparand);
                 }
-                while (((object)handler != (object)handler2));
+                while (((object)current != (object)comparand));
             }
             remove {
-                System.EventHandler<ICDSOfficeGetAllCompletedEventArgs> handler = this.ICDSOfficeGetAllCompletedField;
-                System.EventHandler<ICDSOfficeGetAllCompletedEventArgs> handler2;
+                System.EventHandler<ICDSOfficeGetAllCompletedEventArgs> current = this.ICDSOfficeGetAllCompletedField;
+                System.EventHandler<ICDSOfficeGetAllCompletedEventArgs> comparand;
                 do {
-                    handler2 = handler;
-                    System.EventHandler<ICDSOfficeGetAllCompletedEventArgs> handler3 = ((System.EventHandler<ICDSOfficeGetAllCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ICDSOfficeGetAllCompletedField, handler3, handler2);
+                    comparand = current;
+                    System.EventHandler<ICDSOfficeGetAllCompletedEventArgs> updated = ((System.EventHandler<ICDSOfficeGetAllCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.ICDSOfficeGetAllCompletedField, updated, comparand);
                 }
-                while (((object)handler != (object)handler2));
+                while (((object)current != (object)comparand));
             }
         }
     }

@@ -52,45 +52,45 @@ namespace Common.SmartePDSService {
                 // The field is read once before the loop. Every later read comes from
                 // CompareExchange's return value, which keeps each attempt working on one
                 // consistent snapshot.
-                System.EventHandler<EmployeeUserNotCreateCompletedEventArgs> handler = this.EmployeeUserNotCreateCompletedField;
-                System.EventHandler<EmployeeUserNotCreateCompletedEventArgs> resumedHandler;
+                System.EventHandler<EmployeeUserNotCreateCompletedEventArgs> current = this.EmployeeUserNotCreateCompletedField;
+                System.EventHandler<EmployeeUserNotCreateCompletedEventArgs> comparand;
                 do {
                     // The snapshot is taken inside the loop because, after a failed exchange,
-                    // handler already holds the field's current value. Reading the field again
+                    // current already holds the field's current value. Reading the field again
                     // here is not needed.
-                    resumedHandler = handler;
+                    comparand = current;
                     // Delegates are immutable, so Combine always builds a new invocation list and
-                    // leaves resumedHandler untouched. That is why a failed exchange can simply
+                    // leaves comparand untouched. That is why a failed exchange can simply
                     // retry. If the field is null, Combine returns value itself. If value is null,
-                    // Combine returns resumedHandler and the exchange changes nothing.
-                    System.EventHandler<EmployeeUserNotCreateCompletedEventArgs> newHandler = ((System.EventHandler<EmployeeUserNotCreateCompletedEventArgs>)(global::System.Delegate.Combine(resumedHandler, value)));
-                    // CompareExchange stores newHandler only if the field still holds
-                    // resumedHandler, and it returns whatever the field held at that moment. If
+                    // Combine returns comparand and the exchange changes nothing.
+                    System.EventHandler<EmployeeUserNotCreateCompletedEventArgs> updated = ((System.EventHandler<EmployeeUserNotCreateCompletedEventArgs>)(global::System.Delegate.Combine(comparand, value)));
+                    // CompareExchange stores updated only if the field still holds
+                    // comparand, and it returns whatever the field held at that moment. If
                     // another thread subscribed or unsubscribed between the read and this call,
-                    // the returned value differs from resumedHandler. The loop then retries
+                    // the returned value differs from comparand. The loop then retries
                     // against that fresher value, so no concurrent subscription is lost.
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.EmployeeUserNotCreateCompletedField, newHandler, resumedHandler);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.EmployeeUserNotCreateCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(handler, resumedHandler) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
             remove {
                 // The remove accessor mirrors the add accessor, with Delegate.Remove in place of
                 // Delegate.Combine.
-                System.EventHandler<EmployeeUserNotCreateCompletedEventArgs> handler = this.EmployeeUserNotCreateCompletedField;
-                System.EventHandler<EmployeeUserNotCreateCompletedEventArgs> resumedHandler;
+                System.EventHandler<EmployeeUserNotCreateCompletedEventArgs> current = this.EmployeeUserNotCreateCompletedField;
+                System.EventHandler<EmployeeUserNotCreateCompletedEventArgs> comparand;
                 do {
-                    resumedHandler = handler;
+                    comparand = current;
                     // Remove takes out the last occurrence of value's invocation list. A handler
                     // added twice therefore needs two removals. Removing a handler that was never
                     // added returns the list unchanged. Removing the only handler returns null, so
                     // the field goes back to having no subscribers.
-                    System.EventHandler<EmployeeUserNotCreateCompletedEventArgs> newHandler = ((System.EventHandler<EmployeeUserNotCreateCompletedEventArgs>)(global::System.Delegate.Remove(resumedHandler, value)));
+                    System.EventHandler<EmployeeUserNotCreateCompletedEventArgs> updated = ((System.EventHandler<EmployeeUserNotCreateCompletedEventArgs>)(global::System.Delegate.Remove(comparand, value)));
                     // This uses the same compare-and-retry rule as the add accessor. A removal
                     // that races with an add on another thread is applied to the list that
                     // contains that add, not to a stale copy.
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.EmployeeUserNotCreateCompletedField, newHandler, resumedHandler);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.EmployeeUserNotCreateCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(handler, resumedHandler) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
         }
 
@@ -100,27 +100,27 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<DistributionMatrixGetAllCompletedEventArgs> DistributionMatrixGetAllCompleted {
             add {
-                System.EventHandler<DistributionMatrixGetAllCompletedEventArgs> handler = this.DistributionMatrixGetAllCompletedField;
-                System.EventHandler<DistributionMatrixGetAllCompletedEventArgs> resumedHandler;
+                System.EventHandler<DistributionMatrixGetAllCompletedEventArgs> current = this.DistributionMatrixGetAllCompletedField;
+                System.EventHandler<DistributionMatrixGetAllCompletedEventArgs> comparand;
                 do {
-                    resumedHandler = handler;
-                    System.EventHandler<DistributionMatrixGetAllCompletedEventArgs> newHandler = ((System.EventHandler<DistributionMatrixGetAllCompletedEventArgs>)(global::System.Delegate.Combine(resumedHandler, value)));
+                    comparand = current;
+                    System.EventHandler<DistributionMatrixGetAllCompletedEventArgs> updated = ((System.EventHandler<DistributionMatrixGetAllCompletedEventArgs>)(global::System.Delegate.Combine(comparand, value)));
                     // This retries until no other thread has changed the distribution-matrix list
                     // of handlers between the read and the write.
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.DistributionMatrixGetAllCompletedField, newHandler, resumedHandler);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.DistributionMatrixGetAllCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(handler, resumedHandler) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
             remove {
-                System.EventHandler<DistributionMatrixGetAllCompletedEventArgs> handler = this.DistributionMatrixGetAllCompletedField;
-                System.EventHandler<DistributionMatrixGetAllCompletedEventArgs> resumedHandler;
+                System.EventHandler<DistributionMatrixGetAllCompletedEventArgs> current = this.DistributionMatrixGetAllCompletedField;
+                System.EventHandler<DistributionMatrixGetAllCompletedEventArgs> comparand;
                 do {
-                    resumedHandler = handler;
-                    System.EventHandler<DistributionMatrixGetAllCompletedEventArgs> newHandler = ((System.EventHandler<DistributionMatrixGetAllCompletedEventArgs>)(global::System.Delegate.Remove(resumedHandler, value)));
+                    comparand = current;
+                    System.EventHandler<DistributionMatrixGetAllCompletedEventArgs> updated = ((System.EventHandler<DistributionMatrixGetAllCompletedEventArgs>)(global::System.Delegate.Remove(comparand, value)));
                     // If this handler was not subscribed, the stored list stays as it was.
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.DistributionMatrixGetAllCompletedField, newHandler, resumedHandler);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.DistributionMatrixGetAllCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(handler, resumedHandler) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
         }
 
@@ -129,26 +129,26 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<DistributionMatrixGetByDistributionMatrixIdCompletedEventArgs> DistributionMatrixGetByDistributionMatrixIdCompleted {
             add {
-                System.EventHandler<DistributionMatrixGetByDistributionMatrixIdCompletedEventArgs> handler = this.DistributionMatrixGetByDistributionMatrixIdCompletedField;
-                System.EventHandler<DistributionMatrixGetByDistributionMatrixIdCompletedEventArgs> resumedHandler;
+                System.EventHandler<DistributionMatrixGetByDistributionMatrixIdCompletedEventArgs> current = this.DistributionMatrixGetByDistributionMatrixIdCompletedField;
+                System.EventHandler<DistributionMatrixGetByDistributionMatrixIdCompletedEventArgs> comparand;
                 do {
-                    resumedHandler = handler;
-                    System.EventHandler<DistributionMatrixGetByDistributionMatrixIdCompletedEventArgs> newHandler = ((System.EventHandler<DistributionMatrixGetByDistributionMatrixIdCompletedEventArgs>)(global::System.Delegate.Combine(resumedHandler, value)));
+                    comparand = current;
+                    System.EventHandler<DistributionMatrixGetByDistributionMatrixIdCompletedEventArgs> updated = ((System.EventHandler<DistributionMatrixGetByDistributionMatrixIdCompletedEventArgs>)(global::System.Delegate.Combine(comparand, value)));
                     // This uses the same compare-and-retry step as above. It only succeeds when
                     // the field still matches the snapshot.
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.DistributionMatrixGetByDistributionMatrixIdCompletedField, newHandler, resumedHandler);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.DistributionMatrixGetByDistributionMatrixIdCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(handler, resumedHandler) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
             remove {
-                System.EventHandler<DistributionMatrixGetByDistributionMatrixIdCompletedEventArgs> handler = this.DistributionMatrixGetByDistributionMatrixIdCompletedField;
-                System.EventHandler<DistributionMatrixGetByDistributionMatrixIdCompletedEventArgs> resumedHandler;
+                System.EventHandler<DistributionMatrixGetByDistributionMatrixIdCompletedEventArgs> current = this.DistributionMatrixGetByDistributionMatrixIdCompletedField;
+                System.EventHandler<DistributionMatrixGetByDistributionMatrixIdCompletedEventArgs> comparand;
                 do {
-                    resumedHandler = handler;
-                    System.EventHandler<DistributionMatrixGetByDistributionMatrixIdCompletedEventArgs> newHandler = ((System.EventHandler<DistributionMatrixGetByDistributionMatrixIdCompletedEventArgs>)(global::System.Delegate.Remove(resumedHandler, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.DistributionMatrixGetByDistributionMatrixIdCompletedField, newHandler, resumedHandler);
+                    comparand = current;
+                    System.EventHandler<DistributionMatrixGetByDistributionMatrixIdCompletedEventArgs> updated = ((System.EventHandler<DistributionMatrixGetByDistributionMatrixIdCompletedEventArgs>)(global::System.Delegate.Remove(comparand, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.DistributionMatrixGetByDistributionMatrixIdCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(handler, resumedHandler) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
         }
 
@@ -157,25 +157,25 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<DistributionMatrixDeleteCompletedEventArgs> DistributionMatrixDeleteCompleted {
             add {
-                System.EventHandler<DistributionMatrixDeleteCompletedEventArgs> handler = this.DistributionMatrixDeleteCompletedField;
-                System.EventHandler<DistributionMatrixDeleteCompletedEventArgs> resumedHandler;
+                System.EventHandler<DistributionMatrixDeleteCompletedEventArgs> current = this.DistributionMatrixDeleteCompletedField;
+                System.EventHandler<DistributionMatrixDeleteCompletedEventArgs> comparand;
                 do {
-                    resumedHandler = handler;
-                    System.EventHandler<DistributionMatrixDeleteCompletedEventArgs> newHandler = ((System.EventHandler<DistributionMatrixDeleteCompletedEventArgs>)(global::System.Delegate.Combine(resumedHandler, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.DistributionMatrixDeleteCompletedField, newHandler, resumedHandler);
+                    comparand = current;
+                    System.EventHandler<DistributionMatrixDeleteCompletedEventArgs> updated = ((System.EventHandler<DistributionMatrixDeleteCompletedEventArgs>)(global::System.Delegate.Combine(comparand, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.DistributionMatrixDeleteCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(handler, resumedHandler) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
             remove {
-                System.EventHandler<DistributionMatrixDeleteCompletedEventArgs> handler = this.DistributionMatrixDeleteCompletedField;
-                System.EventHandler<DistributionMatrixDeleteCompletedEventArgs> resumedHandler;
+                System.EventHandler<DistributionMatrixDeleteCompletedEventArgs> current = this.DistributionMatrixDeleteCompletedField;
+                System.EventHandler<DistributionMatrixDeleteCompletedEventArgs> comparand;
                 do {
-                    resumedHandler = handler;
+                    comparand = current;
                     // Removing the last subscriber leaves this field null.
-                    System.EventHandler<DistributionMatrixDeleteCompletedEventArgs> newHandler = ((System.EventHandler<DistributionMatrixDeleteCompletedEventArgs>)(global::System.Delegate.Remove(resumedHandler, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.DistributionMatrixDeleteCompletedField, newHandler, resumedHandler);
+                    System.EventHandler<DistributionMatrixDeleteCompletedEventArgs> updated = ((System.EventHandler<DistributionMatrixDeleteCompletedEventArgs>)(global::System.Delegate.Remove(comparand, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.DistributionMatrixDeleteCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(handler, resumedHandler) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
         }
 
@@ -184,26 +184,26 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<DistributionMatrixEditCompletedEventArgs> DistributionMatrixEditCompleted {
             add {
-                System.EventHandler<DistributionMatrixEditCompletedEventArgs> handler = this.DistributionMatrixEditCompletedField;
-                System.EventHandler<DistributionMatrixEditCompletedEventArgs> resumedHandler;
+                System.EventHandler<DistributionMatrixEditCompletedEventArgs> current = this.DistributionMatrixEditCompletedField;
+                System.EventHandler<DistributionMatrixEditCompletedEventArgs> comparand;
                 do {
-                    resumedHandler = handler;
-                    System.EventHandler<DistributionMatrixEditCompletedEventArgs> newHandler = ((System.EventHandler<DistributionMatrixEditCompletedEventArgs>)(global::System.Delegate.Combine(resumedHandler, value)));
+                    comparand = current;
+                    System.EventHandler<DistributionMatrixEditCompletedEventArgs> updated = ((System.EventHandler<DistributionMatrixEditCompletedEventArgs>)(global::System.Delegate.Combine(comparand, value)));
                     // The exchange is retried if another thread changed the edit-completed
                     // handlers in the meantime.
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.DistributionMatrixEditCompletedField, newHandler, resumedHandler);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.DistributionMatrixEditCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(handler, resumedHandler) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
             remove {
-                System.EventHandler<DistributionMatrixEditCompletedEventArgs> handler = this.DistributionMatrixEditCompletedField;
-                System.EventHandler<DistributionMatrixEditCompletedEventArgs> resumedHandler;
+                System.EventHandler<DistributionMatrixEditCompletedEventArgs> current = this.DistributionMatrixEditCompletedField;
+                System.EventHandler<DistributionMatrixEditCompletedEventArgs> comparand;
                 do {
-                    resumedHandler = handler;
-                    System.EventHandler<DistributionMatrixEditCompletedEventArgs> newHandler = ((System.EventHandler<DistributionMatrixEditCompletedEventArgs>)(global::System.Delegate.Remove(resumedHandler, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.DistributionMatrixEditCompletedField, newHandler, resumedHandler);
+                    comparand = current;
+                    System.EventHandler<DistributionMatrixEditCompletedEventArgs> updated = ((System.EventHandler<DistributionMatrixEditCompletedEventArgs>)(global::System.Delegate.Remove(comparand, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.DistributionMatrixEditCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(handler, resumedHandler) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
         }
 
@@ -212,25 +212,25 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<DistributionMatrixInsertCompletedEventArgs> DistributionMatrixInsertCompleted {
             add {
-                System.EventHandler<DistributionMatrixInsertCompletedEventArgs> handler = this.DistributionMatrixInsertCompletedField;
-                System.EventHandler<DistributionMatrixInsertCompletedEventArgs> resumedHandler;
+                System.EventHandler<DistributionMatrixInsertCompletedEventArgs> current = this.DistributionMatrixInsertCompletedField;
+                System.EventHandler<DistributionMatrixInsertCompletedEventArgs> comparand;
                 do {
-                    resumedHandler = handler;
-                    System.EventHandler<DistributionMatrixInsertCompletedEventArgs> newHandler = ((System.EventHandler<DistributionMatrixInsertCompletedEventArgs>)(global::System.Delegate.Combine(resumedHandler, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.DistributionMatrixInsertCompletedField, newHandler, resumedHandler);
+                    comparand = current;
+                    System.EventHandler<DistributionMatrixInsertCompletedEventArgs> updated = ((System.EventHandler<DistributionMatrixInsertCompletedEventArgs>)(global::System.Delegate.Combine(comparand, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.DistributionMatrixInsertCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(handler, resumedHandler) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
             remove {
-                System.EventHandler<DistributionMatrixInsertCompletedEventArgs> handler = this.DistributionMatrixInsertCompletedField;
-                System.EventHandler<DistributionMatrixInsertCompletedEventArgs> resumedHandler;
+                System.EventHandler<DistributionMatrixInsertCompletedEventArgs> current = this.DistributionMatrixInsertCompletedField;
+                System.EventHandler<DistributionMatrixInsertCompletedEventArgs> comparand;
                 do {
-                    resumedHandler = handler;
+                    comparand = current;
                     // A handler added more than once loses only one occurrence per removal.
-                    System.EventHandler<DistributionMatrixInsertCompletedEventArgs> newHandler = ((System.EventHandler<DistributionMatrixInsertCompletedEventArgs>)(global::System.Delegate.Remove(resumedHandler, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.DistributionMatrixInsertCompletedField, newHandler, resumedHandler);
+                    System.EventHandler<DistributionMatrixInsertCompletedEventArgs> updated = ((System.EventHandler<DistributionMatrixInsertCompletedEventArgs>)(global::System.Delegate.Remove(comparand, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.DistributionMatrixInsertCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(handler, resumedHandler) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
         }
 
@@ -239,26 +239,26 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<RequirementCalculationGetAllCompletedEventArgs> RequirementCalculationGetAllCompleted {
             add {
-                System.EventHandler<RequirementCalculationGetAllCompletedEventArgs> handler = this.RequirementCalculationGetAllCompletedField;
-                System.EventHandler<RequirementCalculationGetAllCompletedEventArgs> resumedHandler;
+                System.EventHandler<RequirementCalculationGetAllCompletedEventArgs> current = this.RequirementCalculationGetAllCompletedField;
+                System.EventHandler<RequirementCalculationGetAllCompletedEventArgs> comparand;
                 do {
-                    resumedHandler = handler;
-                    System.EventHandler<RequirementCalculationGetAllCompletedEventArgs> newHandler = ((System.EventHandler<RequirementCalculationGetAllCompletedEventArgs>)(global::System.Delegate.Combine(resumedHandler, value)));
+                    comparand = current;
+                    System.EventHandler<RequirementCalculationGetAllCompletedEventArgs> updated = ((System.EventHandler<RequirementCalculationGetAllCompletedEventArgs>)(global::System.Delegate.Combine(comparand, value)));
                     // This uses the same atomic exchange. The loop exits only when the field held
                     // exactly the snapshot that was combined.
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.RequirementCalculationGetAllCompletedField, newHandler, resumedHandler);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.RequirementCalculationGetAllCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(handler, resumedHandler) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
             remove {
-                System.EventHandler<RequirementCalculationGetAllCompletedEventArgs> handler = this.RequirementCalculationGetAllCompletedField;
-                System.EventHandler<RequirementCalculationGetAllCompletedEventArgs> resumedHandler;
+                System.EventHandler<RequirementCalculationGetAllCompletedEventArgs> current = this.RequirementCalculationGetAllCompletedField;
+                System.EventHandler<RequirementCalculationGetAllCompletedEventArgs> comparand;
                 do {
-                    resumedHandler = handler;
-                    System.EventHandler<RequirementCalculationGetAllCompletedEventArgs> newHandler = ((System.EventHandler<RequirementCalculationGetAllCompletedEventArgs>)(global::System.Delegate.Remove(resumedHandler, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.RequirementCalculationGetAllCompletedField, newHandler, resumedHandler);
+                    comparand = current;
+                    System.EventHandler<RequirementCalculationGetAllCompletedEventArgs> updated = ((System.EventHandler<RequirementCalculationGetAllCompletedEventArgs>)(global::System.Delegate.Remove(comparand, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.RequirementCalculationGetAllCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(handler, resumedHandler) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
         }
 
@@ -267,25 +267,25 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<RequirementCalculationGetByCalculationDateCompletedEventArgs> RequirementCalculationGetByCalculationDateCompleted {
             add {
-                System.EventHandler<RequirementCalculationGetByCalculationDateCompletedEventArgs> handler = this.RequirementCalculationGetByCalculationDateCompletedField;
-                System.EventHandler<RequirementCalculationGetByCalculationDateCompletedEventArgs> resumedHandler;
+                System.EventHandler<RequirementCalculationGetByCalculationDateCompletedEventArgs> current = this.RequirementCalculationGetByCalculationDateCompletedField;
+                System.EventHandler<RequirementCalculationGetByCalculationDateCompletedEventArgs> comparand;
                 do {
-                    resumedHandler = handler;
-                    System.EventHandler<RequirementCalculationGetByCalculationDateCompletedEventArgs> newHandler = ((System.EventHandler<RequirementCalculationGetByCalculationDateCompletedEventArgs>)(global::System.Delegate.Combine(resumedHandler, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.RequirementCalculationGetByCalculationDateCompletedField, newHandler, resumedHandler);
+                    comparand = current;
+                    System.EventHandler<RequirementCalculationGetByCalculationDateCompletedEventArgs> updated = ((System.EventHandler<RequirementCalculationGetByCalculationDateCompletedEventArgs>)(global::System.Delegate.Combine(comparand, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.RequirementCalculationGetByCalculationDateCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(handler, resumedHandler) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
             remove {
-                System.EventHandler<RequirementCalculationGetByCalculationDateCompletedEventArgs> handler = this.RequirementCalculationGetByCalculationDateCompletedField;
-                System.EventHandler<RequirementCalculationGetByCalculationDateCompletedEventArgs> resumedHandler;
+                System.EventHandler<RequirementCalculationGetByCalculationDateCompletedEventArgs> current = this.RequirementCalculationGetByCalculationDateCompletedField;
+                System.EventHandler<RequirementCalculationGetByCalculationDateCompletedEventArgs> comparand;
                 do {
-                    resumedHandler = handler;
+                    comparand = current;
                     // Remove returns null when this was the only handler.
-                    System.EventHandler<RequirementCalculationGetByCalculationDateCompletedEventArgs> newHandler = ((System.EventHandler<RequirementCalculationGetByCalculationDateCompletedEventArgs>)(global::System.Delegate.Remove(resumedHandler, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.RequirementCalculationGetByCalculationDateCompletedField, newHandler, resumedHandler);
+                    System.EventHandler<RequirementCalculationGetByCalculationDateCompletedEventArgs> updated = ((System.EventHandler<RequirementCalculationGetByCalculationDateCompletedEventArgs>)(global::System.Delegate.Remove(comparand, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.RequirementCalculationGetByCalculationDateCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(handler, resumedHandler) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
         }
 
@@ -294,26 +294,26 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<CalculateRequirementCompletedEventArgs> CalculateRequirementCompleted {
             add {
-                System.EventHandler<CalculateRequirementCompletedEventArgs> handler = this.CalculateRequirementCompletedField;
-                System.EventHandler<CalculateRequirementCompletedEventArgs> resumedHandler;
+                System.EventHandler<CalculateRequirementCompletedEventArgs> current = this.CalculateRequirementCompletedField;
+                System.EventHandler<CalculateRequirementCompletedEventArgs> comparand;
                 do {
-                    resumedHandler = handler;
-                    System.EventHandler<CalculateRequirementCompletedEventArgs> newHandler = ((System.EventHandler<CalculateRequirementCompletedEventArgs>)(global::System.Delegate.Combine(resumedHandler, value)));
+                    comparand = current;
+                    System.EventHandler<CalculateRequirementCompletedEventArgs> updated = ((System.EventHandler<CalculateRequirementCompletedEventArgs>)(global::System.Delegate.Combine(comparand, value)));
                     // The exchange is retried after any concurrent change, so two handlers
                     // subscribed at once both end up in the list.
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.CalculateRequirementCompletedField, newHandler, resumedHandler);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.CalculateRequirementCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(handler, resumedHandler) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
             remove {
-                System.EventHandler<CalculateRequirementCompletedEventArgs> handler = this.CalculateRequirementCompletedField;
-                System.EventHandler<CalculateRequirementCompletedEventArgs> resumedHandler;
+                System.EventHandler<CalculateRequirementCompletedEventArgs> current = this.CalculateRequirementCompletedField;
+                System.EventHandler<CalculateRequirementCompletedEventArgs> comparand;
                 do {
-                    resumedHandler = handler;
-                    System.EventHandler<CalculateRequirementCompletedEventArgs> newHandler = ((System.EventHandler<CalculateRequirementCompletedEventArgs>)(global::System.Delegate.Remove(resumedHandler, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.CalculateRequirementCompletedField, newHandler, resumedHandler);
+                    comparand = current;
+                    System.EventHandler<CalculateRequirementCompletedEventArgs> updated = ((System.EventHandler<CalculateRequirementCompletedEventArgs>)(global::System.Delegate.Remove(comparand, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.CalculateRequirementCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(handler, resumedHandler) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
         }
 
@@ -323,25 +323,25 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<RequirementCalculationViewGetBySchemeIdFPSIdCompletedEventArgs> RequirementCalculationViewGetBySchemeIdFPSIdCompleted {
             add {
-                System.EventHandler<RequirementCalculationViewGetBySchemeIdFPSIdCompletedEventArgs> handler = this.RequirementCalculationViewGetBySchemeIdFPSIdCompletedField;
-                System.EventHandler<RequirementCalculationViewGetBySchemeIdFPSIdCompletedEventArgs> resumedHandler;
+                System.EventHandler<RequirementCalculationViewGetBySchemeIdFPSIdCompletedEventArgs> current = this.RequirementCalculationViewGetBySchemeIdFPSIdCompletedField;
+                System.EventHandler<RequirementCalculationViewGetBySchemeIdFPSIdCompletedEventArgs> comparand;
                 do {
-                    resumedHandler = handler;
-                    System.EventHandler<RequirementCalculationViewGetBySchemeIdFPSIdCompletedEventArgs> newHandler = ((System.EventHandler<RequirementCalculationViewGetBySchemeIdFPSIdCompletedEventArgs>)(global::System.Delegate.Combine(resumedHandler, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.RequirementCalculationViewGetBySchemeIdFPSIdCompletedField, newHandler, resumedHandler);
+                    comparand = current;
+                    System.EventHandler<RequirementCalculationViewGetBySchemeIdFPSIdCompletedEventArgs> updated = ((System.EventHandler<RequirementCalculationViewGetBySchemeIdFPSIdCompletedEventArgs>)(global::System.Delegate.Combine(comparand, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.RequirementCalculationViewGetBySchemeIdFPSIdCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(handler, resumedHandler) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
             remove {
-                System.EventHandler<RequirementCalculationViewGetBySchemeIdFPSIdCompletedEventArgs> handler = this.RequirementCalculationViewGetBySchemeIdFPSIdCompletedField;
-                System.EventHandler<RequirementCalculationViewGetBySchemeIdFPSIdCompletedEventArgs> resumedHandler;
+                System.EventHandler<RequirementCalculationViewGetBySchemeIdFPSIdCompletedEventArgs> current = this.RequirementCalculationViewGetBySchemeIdFPSIdCompletedField;
+                System.EventHandler<RequirementCalculationViewGetBySchemeIdFPSIdCompletedEventArgs> comparand;
                 do {
-                    resumedHandler = handler;
-                    System.EventHandler<RequirementCalculationViewGetBySchemeIdFPSIdCompletedEventArgs> newHandler = ((System.EventHandler<RequirementCalculationViewGetBySchemeIdFPSIdCompletedEventArgs>)(global::System.Delegate.Remove(resumedHandler, value)));
+                    comparand = current;
+                    System.EventHandler<RequirementCalculationViewGetBySchemeIdFPSIdCompletedEventArgs> updated = ((System.EventHandler<RequirementCalculationViewGetBySchemeIdFPSIdCompletedEventArgs>)(global::System.Delegate.Remove(comparand, value)));
                     // This is a lock-free removal. A concurrent add on another thread is kept.
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.RequirementCalculationViewGetBySchemeIdFPSIdCompletedField, newHandler, resumedHandler);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.RequirementCalculationViewGetBySchemeIdFPSIdCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(handler, resumedHandler) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
         }
 
@@ -350,26 +350,26 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<DistrictGetAllCompletedEventArgs> DistrictGetAllCompleted {
             add {
-                System.EventHandler<DistrictGetAllCompletedEventArgs> handler = this.DistrictGetAllCompletedField;
-                System.EventHandler<DistrictGetAllCompletedEventArgs> resumedHandler;
+                System.EventHandler<DistrictGetAllCompletedEventArgs> current = this.DistrictGetAllCompletedField;
+                System.EventHandler<DistrictGetAllCompletedEventArgs> comparand;
                 do {
-                    resumedHandler = handler;
-                    System.EventHandler<DistrictGetAllCompletedEventArgs> newHandler = ((System.EventHandler<DistrictGetAllCompletedEventArgs>)(global::System.Delegate.Combine(resumedHandler, value)));
+                    comparand = current;
+                    System.EventHandler<DistrictGetAllCompletedEventArgs> updated = ((System.EventHandler<DistrictGetAllCompletedEventArgs>)(global::System.Delegate.Combine(comparand, value)));
                     // A null value leaves the list unchanged, and the exchange then succeeds on
                     // the first pass.
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.DistrictGetAllCompletedField, newHandler, resumedHandler);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.DistrictGetAllCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(handler, resumedHandler) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
             remove {
-                System.EventHandler<DistrictGetAllCompletedEventArgs> handler = this.DistrictGetAllCompletedField;
-                System.EventHandler<DistrictGetAllCompletedEventArgs> resumedHandler;
+                System.EventHandler<DistrictGetAllCompletedEventArgs> current = this.DistrictGetAllCompletedField;
+                System.EventHandler<DistrictGetAllCompletedEventArgs> comparand;
                 do {
-                    resumedHandler = handler;
-                    System.EventHandler<DistrictGetAllCompletedEventArgs> newHandler = ((System.EventHandler<DistrictGetAllCompletedEventArgs>)(global::System.Delegate.Remove(resumedHandler, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.DistrictGetAllCompletedField, newHandler, resumedHandler);
+                    comparand = current;
+                    System.EventHandler<DistrictGetAllCompletedEventArgs> updated = ((System.EventHandler<DistrictGetAllCompletedEventArgs>)(global::System.Delegate.Remove(comparand, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.DistrictGetAllCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(handler, resumedHandler) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
         }
 
@@ -378,25 +378,25 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<DistrictGetByDistrictIdCompletedEventArgs> DistrictGetByDistrictIdCompleted {
             add {
-                System.EventHandler<DistrictGetByDistrictIdCompletedEventArgs> handler = this.DistrictGetByDistrictIdCompletedField;
-                System.EventHandler<DistrictGetByDistrictIdCompletedEventArgs> resumedHandler;
+                System.EventHandler<DistrictGetByDistrictIdCompletedEventArgs> current = this.DistrictGetByDistrictIdCompletedField;
+                System.EventHandler<DistrictGetByDistrictIdCompletedEventArgs> comparand;
                 do {
-                    resumedHandler = handler;
-                    System.EventHandler<DistrictGetByDistrictIdCompletedEventArgs> newHandler = ((System.EventHandler<DistrictGetByDistrictIdCompletedEventArgs>)(global::System.Delegate.Combine(resumedHandler, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.DistrictGetByDistrictIdCompletedField, newHandler, resumedHandler);
+                    comparand = current;
+                    System.EventHandler<DistrictGetByDistrictIdCompletedEventArgs> updated = ((System.EventHandler<DistrictGetByDistrictIdCompletedEventArgs>)(global::System.Delegate.Combine(comparand, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.DistrictGetByDistrictIdCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(handler, resumedHandler) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
             remove {
-                System.EventHandler<DistrictGetByDistrictIdCompletedEventArgs> handler = this.DistrictGetByDistrictIdCompletedField;
-                System.EventHandler<DistrictGetByDistrictIdCompletedEventArgs> resumedHandler;
+                System.EventHandler<DistrictGetByDistrictIdCompletedEventArgs> current = this.DistrictGetByDistrictIdCompletedField;
+                System.EventHandler<DistrictGetByDistrictIdCompletedEventArgs> comparand;
                 do {
-                    resumedHandler = handler;
-                    System.EventHandler<DistrictGetByDistrictIdCompletedEventArgs> newHandler = ((System.EventHandler<DistrictGetByDistrictIdCompletedEventArgs>)(global::System.Delegate.Remove(resumedHandler, value)));
+                    comparand = current;
+                    System.EventHandler<DistrictGetByDistrictIdCompletedEventArgs> updated = ((System.EventHandler<DistrictGetByDistrictIdCompletedEventArgs>)(global::System.Delegate.Remove(comparand, value)));
                     // This retries until the removal is applied to the current list.
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.DistrictGetByDistrictIdCompletedField, newHandler, resumedHandler);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.DistrictGetByDistrictIdCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(handler, resumedHandler) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
         }
 
@@ -405,26 +405,26 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<DistrictDeleteCompletedEventArgs> DistrictDeleteCompleted {
             add {
-                System.EventHandler<DistrictDeleteCompletedEventArgs> handler = this.DistrictDeleteCompletedField;
-                System.EventHandler<DistrictDeleteCompletedEventArgs> resumedHandler;
+                System.EventHandler<DistrictDeleteCompletedEventArgs> current = this.DistrictDeleteCompletedField;
+                System.EventHandler<DistrictDeleteCompletedEventArgs> comparand;
                 do {
-                    resumedHandler = handler;
-                    System.EventHandler<DistrictDeleteCompletedEventArgs> newHandler = ((System.EventHandler<DistrictDeleteCompletedEventArgs>)(global::System.Delegate.Combine(resumedHandler, value)));
+                    comparand = current;
+                    System.EventHandler<DistrictDeleteCompletedEventArgs> updated = ((System.EventHandler<DistrictDeleteCompletedEventArgs>)(global::System.Delegate.Combine(comparand, value)));
                     // This is the same compare-and-retry step used by every accessor in this
                     // class.
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.DistrictDeleteCompletedField, newHandler, resumedHandler);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.DistrictDeleteCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(handler, resumedHandler) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
             remove {
-                System.EventHandler<DistrictDeleteCompletedEventArgs> handler = this.DistrictDeleteCompletedField;
-                System.EventHandler<DistrictDeleteCompletedEventArgs> resumedHandler;
+                System.EventHandler<DistrictDeleteCompletedEventArgs> current = this.DistrictDeleteCompletedField;
+                System.EventHandler<DistrictDeleteCompletedEventArgs> comparand;
                 do {
-                    resumedHandler = handler;
-                    System.EventHandler<DistrictDeleteCompletedEventArgs> newHandler = ((System.EventHandler<DistrictDeleteCompletedEventArgs>)(global::System.Delegate.Remove(resumedHandler, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.DistrictDeleteCompletedField, newHandler, resumedHandler);
+                    comparand = current;
+                    System.EventHandler<DistrictDeleteCompletedEventArgs> updated = ((System.EventHandler<DistrictDeleteCompletedEventArgs>)(global::System.Delegate.Remove(comparand, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.DistrictDeleteCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(handler, resumedHandler) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
         }
 
@@ -433,25 +433,25 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<DistrictEditCompletedEventArgs> DistrictEditCompleted {
             add {
-                System.EventHandler<DistrictEditCompletedEventArgs> handler = this.DistrictEditCompletedField;
-                System.EventHandler<DistrictEditCompletedEventArgs> resumedHandler;
+                System.EventHandler<DistrictEditCompletedEventArgs> current = this.DistrictEditCompletedField;
+                System.EventHandler<DistrictEditCompletedEventArgs> comparand;
                 do {
-                    resumedHandler = handler;
-                    System.EventHandler<DistrictEditCompletedEventArgs> newHandler = ((System.EventHandler<DistrictEditCompletedEventArgs>)(global::System.Delegate.Combine(resumedHandler, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.DistrictEditCompletedField, newHandler, resumedHandler);
+                    comparand = current;
+                    System.EventHandler<DistrictEditCompletedEventArgs> updated = ((System.EventHandler<DistrictEditCompletedEventArgs>)(global::System.Delegate.Combine(comparand, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.DistrictEditCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(handler, resumedHandler) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
             remove {
-                System.EventHandler<DistrictEditCompletedEventArgs> handler = this.DistrictEditCompletedField;
-                System.EventHandler<DistrictEditCompletedEventArgs> resumedHandler;
+                System.EventHandler<DistrictEditCompletedEventArgs> current = this.DistrictEditCompletedField;
+                System.EventHandler<DistrictEditCompletedEventArgs> comparand;
                 do {
-                    resumedHandler = handler;
+                    comparand = current;
                     // Removing a handler that is not subscribed returns the list unchanged.
-                    System.EventHandler<DistrictEditCompletedEventArgs> newHandler = ((System.EventHandler<DistrictEditCompletedEventArgs>)(global::System.Delegate.Remove(resumedHandler, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.DistrictEditCompletedField, newHandler, resumedHandler);
+                    System.EventHandler<DistrictEditCompletedEventArgs> updated = ((System.EventHandler<DistrictEditCompletedEventArgs>)(global::System.Delegate.Remove(comparand, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.DistrictEditCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(handler, resumedHandler) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
         }
 
@@ -460,26 +460,26 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<DistrictInsertCompletedEventArgs> DistrictInsertCompleted {
             add {
-                System.EventHandler<DistrictInsertCompletedEventArgs> handler = this.DistrictInsertCompletedField;
-                System.EventHandler<DistrictInsertCompletedEventArgs> resumedHandler;
+                System.EventHandler<DistrictInsertCompletedEventArgs> current = this.DistrictInsertCompletedField;
+                System.EventHandler<DistrictInsertCompletedEventArgs> comparand;
                 do {
-                    resumedHandler = handler;
-                    System.EventHandler<DistrictInsertCompletedEventArgs> newHandler = ((System.EventHandler<DistrictInsertCompletedEventArgs>)(global::System.Delegate.Combine(resumedHandler, value)));
+                    comparand = current;
+                    System.EventHandler<DistrictInsertCompletedEventArgs> updated = ((System.EventHandler<DistrictInsertCompletedEventArgs>)(global::System.Delegate.Combine(comparand, value)));
                     // The loop exits only when CompareExchange reports that the field still held
-                    // resumedHandler.
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.DistrictInsertCompletedField, newHandler, resumedHandler);
+                    // comparand.
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.DistrictInsertCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(handler, resumedHandler) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
             remove {
-                System.EventHandler<DistrictInsertCompletedEventArgs> handler = this.DistrictInsertCompletedField;
-                System.EventHandler<DistrictInsertCompletedEventArgs> resumedHandler;
+                System.EventHandler<DistrictInsertCompletedEventArgs> current = this.DistrictInsertCompletedField;
+                System.EventHandler<DistrictInsertCompletedEventArgs> comparand;
                 do {
-                    resumedHandler = handler;
-                    System.EventHandler<DistrictInsertCompletedEventArgs> newHandler = ((System.EventHandler<DistrictInsertCompletedEventArgs>)(global::System.Delegate.Remove(resumedHandler, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.DistrictInsertCompletedField, newHandler, resumedHandler);
+                    comparand = current;
+                    System.EventHandler<DistrictInsertCompletedEventArgs> updated = ((System.EventHandler<DistrictInsertCompletedEventArgs>)(global::System.Delegate.Remove(comparand, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.DistrictInsertCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(handler, resumedHandler) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
         }
 
@@ -488,25 +488,25 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<StateGetAllCompletedEventArgs> StateGetAllCompleted {
             add {
-                System.EventHandler<StateGetAllCompletedEventArgs> handler = this.StateGetAllCompletedField;
-                System.EventHandler<StateGetAllCompletedEventArgs> resumedHandler;
+                System.EventHandler<StateGetAllCompletedEventArgs> current = this.StateGetAllCompletedField;
+                System.EventHandler<StateGetAllCompletedEventArgs> comparand;
                 do {
-                    resumedHandler = handler;
-                    System.EventHandler<StateGetAllCompletedEventArgs> newHandler = ((System.EventHandler<StateGetAllCompletedEventArgs>)(global::System.Delegate.Combine(resumedHandler, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.StateGetAllCompletedField, newHandler, resumedHandler);
+                    comparand = current;
+                    System.EventHandler<StateGetAllCompletedEventArgs> updated = ((System.EventHandler<StateGetAllCompletedEventArgs>)(global::System.Delegate.Combine(comparand, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.StateGetAllCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(handler, resumedHandler) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
             remove {
-                System.EventHandler<StateGetAllCompletedEventArgs> handler = this.StateGetAllCompletedField;
-                System.EventHandler<StateGetAllCompletedEventArgs> resumedHandler;
+                System.EventHandler<StateGetAllCompletedEventArgs> current = this.StateGetAllCompletedField;
+                System.EventHandler<StateGetAllCompletedEventArgs> comparand;
                 do {
-                    resumedHandler = handler;
+                    comparand = current;
                     // Removing the only handler sets the field back to null.
-                    System.EventHandler<StateGetAllCompletedEventArgs> newHandler = ((System.EventHandler<StateGetAllCompletedEventArgs>)(global::System.Delegate.Remove(resumedHandler, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.StateGetAllCompletedField, newHandler, resumedHandler);
+                    System.EventHandler<StateGetAllCompletedEventArgs> updated = ((System.EventHandler<StateGetAllCompletedEventArgs>)(global::System.Delegate.Remove(comparand, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.StateGetAllCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(handler, resumedHandler) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
         }
 
@@ -515,26 +515,26 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<StateGetByStateIdCompletedEventArgs> StateGetByStateIdCompleted {
             add {
-                System.EventHandler<StateGetByStateIdCompletedEventArgs> handler = this.StateGetByStateIdCompletedField;
-                System.EventHandler<StateGetByStateIdCompletedEventArgs> resumedHandler;
+                System.EventHandler<StateGetByStateIdCompletedEventArgs> current = this.StateGetByStateIdCompletedField;
+                System.EventHandler<StateGetByStateIdCompletedEventArgs> comparand;
                 do {
-                    resumedHandler = handler;
-                    System.EventHandler<StateGetByStateIdCompletedEventArgs> newHandler = ((System.EventHandler<StateGetByStateIdCompletedEventArgs>)(global::System.Delegate.Combine(resumedHandler, value)));
+                    comparand = current;
+                    System.EventHandler<StateGetByStateIdCompletedEventArgs> updated = ((System.EventHandler<StateGetByStateIdCompletedEventArgs>)(global::System.Delegate.Combine(comparand, value)));
                     // This retries if another thread changed the state-by-id handlers between the
                     // read and the exchange.
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.StateGetByStateIdCompletedField, newHandler, resumedHandler);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.StateGetByStateIdCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(handler, resumedHandler) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
             remove {
-                System.EventHandler<StateGetByStateIdCompletedEventArgs> handler = this.StateGetByStateIdCompletedField;
-                System.EventHandler<StateGetByStateIdCompletedEventArgs> resumedHandler;
+                System.EventHandler<StateGetByStateIdCompletedEventArgs> current = this.StateGetByStateIdCompletedField;
+                System.EventHandler<StateGetByStateIdCompletedEventArgs> comparand;
                 do {
-                    resumedHandler = handler;
-                    System.EventHandler<StateGetByStateIdCompletedEventArgs> newHandler = ((System.EventHandler<StateGetByStateIdCompletedEventArgs>)(global::System.Delegate.Remove(resumedHandler, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.StateGetByStateIdCompletedField, newHandler, resumedHandler);
+                    comparand = current;
+                    System.EventHandler<StateGetByStateIdCompletedEventArgs> updated = ((System.EventHandler<StateGetByStateIdCompletedEventArgs>)(global::System.Delegate.Remove(comparand, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.StateGetByStateIdCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(handler, resumedHandler) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
         }
 
@@ -543,25 +543,25 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<StateDeleteCompletedEventArgs> StateDeleteCompleted {
             add {
-                System.EventHandler<StateDeleteCompletedEventArgs> handler = this.StateDeleteCompletedField;
-                System.EventHandler<StateDeleteCompletedEventArgs> resumedHandler;
+                System.EventHandler<StateDeleteCompletedEventArgs> current = this.StateDeleteCompletedField;
+                System.EventHandler<StateDeleteCompletedEventArgs> comparand;
                 do {
-                    resumedHandler = handler;
-                    System.EventHandler<StateDeleteCompletedEventArgs> newHandler = ((System.EventHandler<StateDeleteCompletedEventArgs>)(global::System.Delegate.Combine(resumedHandler, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.StateDeleteCompletedField, newHandler, resumedHandler);
+                    comparand = current;
+                    System.EventHandler<StateDeleteCompletedEventArgs> updated = ((System.EventHandler<StateDeleteCompletedEventArgs>)(global::System.Delegate.Combine(comparand, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.StateDeleteCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(handler, resumedHandler) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
             remove {
-                System.EventHandler<StateDeleteCompletedEventArgs> handler = this.StateDeleteCompletedField;
-                System.EventHandler<StateDeleteCompletedEventArgs> resumedHandler;
+                System.EventHandler<StateDeleteCompletedEventArgs> current = this.StateDeleteCompletedField;
+                System.EventHandler<StateDeleteCompletedEventArgs> comparand;
                 do {
-                    resumedHandler = handler;
-                    System.EventHandler<StateDeleteCompletedEventArgs> newHandler = ((System.EventHandler<StateDeleteCompletedEventArgs>)(global::System.Delegate.Remove(resumedHandler, value)));
+                    comparand = current;
+                    System.EventHandler<StateDeleteCompletedEventArgs> updated = ((System.EventHandler<StateDeleteCompletedEventArgs>)(global::System.Delegate.Remove(comparand, value)));
                     // This is a lock-free removal with the same retry rule as the add accessor.
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.StateDeleteCompletedField, newHandler, resumedHandler);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.StateDeleteCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(handler, resumedHandler) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
         }
 
@@ -570,26 +570,26 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<StateEditCompletedEventArgs> StateEditCompleted {
             add {
-                System.EventHandler<StateEditCompletedEventArgs> handler = this.StateEditCompletedField;
-                System.EventHandler<StateEditCompletedEventArgs> resumedHandler;
+                System.EventHandler<StateEditCompletedEventArgs> current = this.StateEditCompletedField;
+                System.EventHandler<StateEditCompletedEventArgs> comparand;
                 do {
-                    resumedHandler = handler;
-                    System.EventHandler<StateEditCompletedEventArgs> newHandler = ((System.EventHandler<StateEditCompletedEventArgs>)(global::System.Delegate.Combine(resumedHandler, value)));
+                    comparand = current;
+                    System.EventHandler<StateEditCompletedEventArgs> updated = ((System.EventHandler<StateEditCompletedEventArgs>)(global::System.Delegate.Combine(comparand, value)));
                     // Each attempt combines with the latest snapshot, never with a stale read of
                     // the field.
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.StateEditCompletedField, newHandler, resumedHandler);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.StateEditCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(handler, resumedHandler) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
             remove {
-                System.EventHandler<StateEditCompletedEventArgs> handler = this.StateEditCompletedField;
-                System.EventHandler<StateEditCompletedEventArgs> resumedHandler;
+                System.EventHandler<StateEditCompletedEventArgs> current = this.StateEditCompletedField;
+                System.EventHandler<StateEditCompletedEventArgs> comparand;
                 do {
-                    resumedHandler = handler;
-                    System.EventHandler<StateEditCompletedEventArgs> newHandler = ((System.EventHandler<StateEditCompletedEventArgs>)(global::System.Delegate.Remove(resumedHandler, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.StateEditCompletedField, newHandler, resumedHandler);
+                    comparand = current;
+                    System.EventHandler<StateEditCompletedEventArgs> updated = ((System.EventHandler<StateEditCompletedEventArgs>)(global::System.Delegate.Remove(comparand, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.StateEditCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(handler, resumedHandler) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
         }
 
@@ -598,26 +598,26 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<StateInsertCompletedEventArgs> StateInsertCompleted {
             add {
-                System.EventHandler<StateInsertCompletedEventArgs> handler = this.StateInsertCompletedField;
-                System.EventHandler<StateInsertCompletedEventArgs> resumedHandler;
+                System.EventHandler<StateInsertCompletedEventArgs> current = this.StateInsertCompletedField;
+                System.EventHandler<StateInsertCompletedEventArgs> comparand;
                 do {
-                    resumedHandler = handler;
-                    System.EventHandler<StateInsertCompletedEventArgs> newHandler = ((System.EventHandler<StateInsertCompletedEventArgs>)(global::System.Delegate.Combine(resumedHandler, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.StateInsertCompletedField, newHandler, resumedHandler);
+                    comparand = current;
+                    System.EventHandler<StateInsertCompletedEventArgs> updated = ((System.EventHandler<StateInsertCompletedEventArgs>)(global::System.Delegate.Combine(comparand, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.StateInsertCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(handler, resumedHandler) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
             remove {
-                System.EventHandler<StateInsertCompletedEventArgs> handler = this.StateInsertCompletedField;
-                System.EventHandler<StateInsertCompletedEventArgs> resumedHandler;
+                System.EventHandler<StateInsertCompletedEventArgs> current = this.StateInsertCompletedField;
+                System.EventHandler<StateInsertCompletedEventArgs> comparand;
                 do {
-                    resumedHandler = handler;
+                    comparand = current;
                     // One occurrence is removed per call, which matters if the handler was added
                     // twice.
-                    System.EventHandler<StateInsertCompletedEventArgs> newHandler = ((System.EventHandler<StateInsertCompletedEventArgs>)(global::System.Delegate.Remove(resumedHandler, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.StateInsertCompletedField, newHandler, resumedHandler);
+                    System.EventHandler<StateInsertCompletedEventArgs> updated = ((System.EventHandler<StateInsertCompletedEventArgs>)(global::System.Delegate.Remove(comparand, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.StateInsertCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(handler, resumedHandler) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
         }
 
@@ -626,26 +626,26 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<MastersCollectionGetAllCompletedEventArgs> MastersCollectionGetAllCompleted {
             add {
-                System.EventHandler<MastersCollectionGetAllCompletedEventArgs> handler = this.MastersCollectionGetAllCompletedField;
-                System.EventHandler<MastersCollectionGetAllCompletedEventArgs> resumedHandler;
+                System.EventHandler<MastersCollectionGetAllCompletedEventArgs> current = this.MastersCollectionGetAllCompletedField;
+                System.EventHandler<MastersCollectionGetAllCompletedEventArgs> comparand;
                 do {
-                    resumedHandler = handler;
-                    System.EventHandler<MastersCollectionGetAllCompletedEventArgs> newHandler = ((System.EventHandler<MastersCollectionGetAllCompletedEventArgs>)(global::System.Delegate.Combine(resumedHandler, value)));
+                    comparand = current;
+                    System.EventHandler<MastersCollectionGetAllCompletedEventArgs> updated = ((System.EventHandler<MastersCollectionGetAllCompletedEventArgs>)(global::System.Delegate.Combine(comparand, value)));
                     // This uses the same atomic exchange. A concurrent subscription forces another
                     // pass through the loop.
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.MastersCollectionGetAllCompletedField, newHandler, resumedHandler);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.MastersCollectionGetAllCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(handler, resumedHandler) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
             remove {
-                System.EventHandler<MastersCollectionGetAllCompletedEventArgs> handler = this.MastersCollectionGetAllCompletedField;
-                System.EventHandler<MastersCollectionGetAllCompletedEventArgs> resumedHandler;
+                System.EventHandler<MastersCollectionGetAllCompletedEventArgs> current = this.MastersCollectionGetAllCompletedField;
+                System.EventHandler<MastersCollectionGetAllCompletedEventArgs> comparand;
                 do {
-                    resumedHandler = handler;
-                    System.EventHandler<MastersCollectionGetAllCompletedEventArgs> newHandler = ((System.EventHandler<MastersCollectionGetAllCompletedEventArgs>)(global::System.Delegate.Remove(resumedHandler, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.MastersCollectionGetAllCompletedField, newHandler, resumedHandler);
+                    comparand = current;
+                    System.EventHandler<MastersCollectionGetAllCompletedEventArgs> updated = ((System.EventHandler<MastersCollectionGetAllCompletedEventArgs>)(global::System.Delegate.Remove(comparand, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.MastersCollectionGetAllCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(handler, resumedHandler) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
         }
 
@@ -654,28 +654,28 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<MastersCollectionGetByMastersCollectionIdCompletedEventArgs> MastersCollectionGetByMastersCollectionIdCompleted {
             add {
-                System.EventHandler<MastersCollectionGetByMastersCollectionIdCompletedEventArgs> handler = this.MastersCollectionGetByMastersCollectionIdCompletedField;
-                System.EventHandler<MastersCollectionGetByMastersCollectionIdCompletedEventArgs> resumedHandler;
+                System.EventHandler<MastersCollectionGetByMastersCollectionIdCompletedEventArgs> current = this.MastersCollectionGetByMastersCollectionIdCompletedField;
+                System.EventHandler<MastersCollectionGetByMastersCollectionIdCompletedEventArgs> comparand;
                 do {
-                    resumedHandler = handler;
-                    System.EventHandler<MastersCollectionGetByMastersCollectionIdCompletedEventArgs> newHandler = ((System.EventHandler<MastersCollectionGetByMastersCollectionIdCompletedEventArgs>)(global::System.Delegate.Combine(resumedHandler, value)));
+                    comparand = current;
+                    System.EventHandler<MastersCollectionGetByMastersCollectionIdCompletedEventArgs> updated = ((System.EventHandler<MastersCollectionGetByMastersCollectionIdCompletedEventArgs>)(global::System.Delegate.Combine(comparand, value)));
                     // The handler list changes only if the field still equals the snapshot taken
                     // at the top of this pass.
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.MastersCollectionGetByMastersCollectionIdCompletedField, newHandler, resumedHandler);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.MastersCollectionGetByMastersCollectionIdCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(handler, resumedHandler) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
             remove {
-                System.EventHandler<MastersCollectionGetByMastersCollectionIdCompletedEventArgs> handler = this.MastersCollectionGetByMastersCollectionIdCompletedField;
-                System.EventHandler<MastersCollectionGetByMastersCollectionIdCompletedEventArgs> resumedHandler;
+                System.EventHandler<MastersCollectionGetByMastersCollectionIdCompletedEventArgs> current = this.MastersCollectionGetByMastersCollectionIdCompletedField;
+                System.EventHandler<MastersCollectionGetByMastersCollectionIdCompletedEventArgs> comparand;
                 do {
-                    resumedHandler = handler;
-                    System.EventHandler<MastersCollectionGetByMastersCollectionIdCompletedEventArgs> newHandler = ((System.EventHandler<MastersCollectionGetByMastersCollectionIdCompletedEventArgs>)(global::System.Delegate.Remove(resumedHandler, value)));
+                    comparand = current;
+                    System.EventHandler<MastersCollectionGetByMastersCollectionIdCompletedEventArgs> updated = ((System.EventHandler<MastersCollectionGetByMastersCollectionIdCompletedEventArgs>)(global::System.Delegate.Remove(comparand, value)));
                     // This retries until no concurrent change intervenes. The field becomes null
                     // once the last handler is removed.
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.MastersCollectionGetByMastersCollectionIdCompletedField, newHandler, resumedHandler);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.MastersCollectionGetByMastersCollectionIdCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(handler, resumedHandler) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
         }
     }

@@ -42,421 +42,421 @@ namespace Common.SmartePDSService {
         
         public event System.EventHandler<GoodsIssueRecordsEditCompletedEventArgs> GoodsIssueRecordsEditCompleted {
             add {
-                System.EventHandler<GoodsIssueRecordsEditCompletedEventArgs> resultValue = this.GoodsIssueRecordsEditCompletedField;
-                System.EventHandler<GoodsIssueRecordsEditCompletedEventArgs> inValue;
+                System.EventHandler<GoodsIssueRecordsEditCompletedEventArgs> current = this.GoodsIssueRecordsEditCompletedField;
+                System.EventHandler<GoodsIssueRecordsEditCompletedEventArgs> comparand;
                 do {
-                    inValue = resultValue;
-                    resultValue = System.Threading.Interlocked.CompareExchange(ref this.GoodsIssueRecordsEditCompletedField, ((System.EventHandler<GoodsIssueRecordsEditCompletedEventArgs>)(System.Delegate.Combine(inValue, value))), inValue);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GoodsIssueRecordsEditCompletedField, ((System.EventHandler<GoodsIssueRecordsEditCompletedEventArgs>)(System.Delegate.Combine(comparand, value))), comparand);
                 } 
-                    while ((object.ReferenceEquals(resultValue, inValue) != true));
+                    while ((object.ReferenceEquals(current, comparand) != true));
             }
             remove {
-                System.EventHandler<GoodsIssueRecordsEditCompletedEventArgs> resultValue = this.GoodsIssueRecordsEditCompletedField;
-                System.EventHandler<GoodsIssueRecordsEditCompletedEventArgs> inValue;
+                System.EventHandler<GoodsIssueRecordsEditCompletedEventArgs> current = this.GoodsIssueRecordsEditCompletedField;
+                System.EventHandler<GoodsIssueRecordsEditCompletedEventArgs> comparand;
                 do {
-                    inValue = resultValue;
-                    resultValue = System.Threading.Interlocked.CompareExchange(ref this.GoodsIssueRecordsEditCompletedField, ((System.EventHandler<GoodsIssueRecordsEditCompletedEventArgs>)(System.Delegate.Remove(inValue, value))), inValue);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GoodsIssueRecordsEditCompletedField, ((System.EventHandler<GoodsIssueRecordsEditCompletedEventArgs>)(System.Delegate.Remove(comparand, value))), comparand);
                 } 
-                    while ((object.ReferenceEquals(resultValue, inValue) != true));
+                    while ((object.ReferenceEquals(current, comparand) != true));
             }
         }
 
         public event System.EventHandler<GoodsReceiptGetByGoodsReceiptIdCompletedEventArgs> GoodsReceiptGetByGoodsReceiptIdCompleted {
             add {
-                System.EventHandler<GoodsReceiptGetByGoodsReceiptIdCompletedEventArgs> resultValue = this.GoodsReceiptGetByGoodsReceiptIdCompletedField;
-                System.EventHandler<GoodsReceiptGetByGoodsReceiptIdCompletedEventArgs> inValue;
+                System.EventHandler<GoodsReceiptGetByGoodsReceiptIdCompletedEventArgs> current = this.GoodsReceiptGetByGoodsReceiptIdCompletedField;
+                System.EventHandler<GoodsReceiptGetByGoodsReceiptIdCompletedEventArgs> comparand;
                 do {
-                    inValue = resultValue;
-                    resultValue = System.Threading.Interlocked.CompareExchange(ref this.GoodsReceiptGetByGoodsReceiptIdCompletedField, ((System.EventHandler<GoodsReceiptGetByGoodsReceiptIdCompletedEventArgs>)(System.Delegate.Combine(inValue, value))), inValue);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GoodsReceiptGetByGoodsReceiptIdCompletedField, ((System.EventHandler<GoodsReceiptGetByGoodsReceiptIdCompletedEventArgs>)(System.Delegate.Combine(comparand, value))), comparand);
                 } 
-                    while ((object.ReferenceEquals(resultValue, inValue) != true));
+                    while ((object.ReferenceEquals(current, comparand) != true));
             }
             remove {
-                System.EventHandler<GoodsReceiptGetByGoodsReceiptIdCompletedEventArgs> resultValue = this.GoodsReceiptGetByGoodsReceiptIdCompletedField;
-                System.EventHandler<GoodsReceiptGetByGoodsReceiptIdCompletedEventArgs> inValue;
+                System.EventHandler<GoodsReceiptGetByGoodsReceiptIdCompletedEventArgs> current = this.GoodsReceiptGetByGoodsReceiptIdCompletedField;
+                System.EventHandler<GoodsReceiptGetByGoodsReceiptIdCompletedEventArgs> comparand;
                 do {
-                    inValue = resultValue;
-                    resultValue = System.Threading.Interlocked.CompareExchange(ref this.GoodsReceiptGetByGoodsReceiptIdCompletedField, ((System.EventHandler<GoodsReceiptGetByGoodsReceiptIdCompletedEventArgs>)(System.Delegate.Remove(inValue, value))), inValue);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GoodsReceiptGetByGoodsReceiptIdCompletedField, ((System.EventHandler<GoodsReceiptGetByGoodsReceiptIdCompletedEventArgs>)(System.Delegate.Remove(comparand, value))), comparand);
                 } 
-                    while ((object.ReferenceEquals(resultValue, inValue) != true));
+                    while ((object.ReferenceEquals(current, comparand) != true));
             }
         }
 
         public event System.EventHandler<GoodsReceiptInsertCompletedEventArgs> GoodsReceiptInsertCompleted {
             add {
-                System.EventHandler<GoodsReceiptInsertCompletedEventArgs> resultValue = this.GoodsReceiptInsertCompletedField;
-                System.EventHandler<GoodsReceiptInsertCompletedEventArgs> inValue;
+                System.EventHandler<GoodsReceiptInsertCompletedEventArgs> current = this.GoodsReceiptInsertCompletedField;
+                System.EventHandler<GoodsReceiptInsertCompletedEventArgs> comparand;
                 do {
-                    inValue = resultValue;
-                    resultValue = System.Threading.Interlocked.CompareExchange(ref this.GoodsReceiptInsertCompletedField, ((System.EventHandler<GoodsReceiptInsertCompletedEventArgs>)(System.Delegate.Combine(inValue, value))), inValue);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GoodsReceiptInsertCompletedField, ((System.EventHandler<GoodsReceiptInsertCompletedEventArgs>)(System.Delegate.Combine(comparand, value))), comparand);
                 } 
-                    while ((object.ReferenceEquals(resultValue, inValue) != true));
+                    while ((object.ReferenceEquals(current, comparand) != true));
             }
             remove {
-                System.EventHandler<GoodsReceiptInsertCompletedEventArgs> resultValue = this.GoodsReceiptInsertCompletedField;
-                System.EventHandler<GoodsReceiptInsertCompletedEventArgs> inValue;
+                System.EventHandler<GoodsReceiptInsertCompletedEventArgs> current = this.GoodsReceiptInsertCompletedField;
+                System.EventHandler<GoodsReceiptInsertCompletedEventArgs> comparand;
                 do {
-                    inValue = resultValue;
-                    resultValue = System.Threading.Interlocked.CompareExchange(ref this.GoodsReceiptInsertCompletedField, ((System.EventHandler<GoodsReceiptInsertCompletedEventArgs>)(System.Delegate.Remove(inValue, value))), inValue);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GoodsReceiptInsertCompletedField, ((System.EventHandler<GoodsReceiptInsertCompletedEventArgs>)(System.Delegate.Remove(comparand, value))), comparand);
                 } 
-                    while ((object.ReferenceEquals(resultValue, inValue) != true));
+                    while ((object.ReferenceEquals(current, comparand) != true));
             }
         }
 
         public event System.EventHandler<GoodsReceiptEditCompletedEventArgs> GoodsReceiptEditCompleted {
             add {
-                System.EventHandler<GoodsReceiptEditCompletedEventArgs> resultValue = this.GoodsReceiptEditCompletedField;
-                System.EventHandler<GoodsReceiptEditCompletedEventArgs> inValue;
+                System.EventHandler<GoodsReceiptEditCompletedEventArgs> current = this.GoodsReceiptEditCompletedField;
+                System.EventHandler<GoodsReceiptEditCompletedEventArgs> comparand;
                 do {
-                    inValue = resultValue;
-                    resultValue = System.Threading.Interlocked.CompareExchange(ref this.GoodsReceiptEditCompletedField, ((System.EventHandler<GoodsReceiptEditCompletedEventArgs>)(System.Delegate.Combine(inValue, value))), inValue);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GoodsReceiptEditCompletedField, ((System.EventHandler<GoodsReceiptEditCompletedEventArgs>)(System.Delegate.Combine(comparand, value))), comparand);
                 } 
-                    while ((object.ReferenceEquals(resultValue, inValue) != true));
+                    while ((object.ReferenceEquals(current, comparand) != true));
             }
             remove {
-                System.EventHandler<GoodsReceiptEditCompletedEventArgs> resultValue = this.GoodsReceiptEditCompletedField;
-                System.EventHandler<GoodsReceiptEditCompletedEventArgs> inValue;
+                System.EventHandler<GoodsReceiptEditCompletedEventArgs> current = this.GoodsReceiptEditCompletedField;
+                System.EventHandler<GoodsReceiptEditCompletedEventArgs> comparand;
                 do {
-                    inValue = resultValue;
-                    resultValue = System.Threading.Interlocked.CompareExchange(ref this.GoodsReceiptEditCompletedField, ((System.EventHandler<GoodsReceiptEditCompletedEventArgs>)(System.Delegate.Remove(inValue, value))), inValue);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GoodsReceiptEditCompletedField, ((System.EventHandler<GoodsReceiptEditCompletedEventArgs>)(System.Delegate.Remove(comparand, value))), comparand);
                 } 
-                    while ((object.ReferenceEquals(resultValue, inValue) != true));
+                    while ((object.ReferenceEquals(current, comparand) != true));
             }
         }
 
         public event System.EventHandler<GoodsReceiptDeleteCompletedEventArgs> GoodsReceiptDeleteCompleted {
             add {
-                System.EventHandler<GoodsReceiptDeleteCompletedEventArgs> resultValue = this.GoodsReceiptDeleteCompletedField;
-                System.EventHandler<GoodsReceiptDeleteCompletedEventArgs> inValue;
+                System.EventHandler<GoodsReceiptDeleteCompletedEventArgs> current = this.GoodsReceiptDeleteCompletedField;
+                System.EventHandler<GoodsReceiptDeleteCompletedEventArgs> comparand;
                 do {
-                    inValue = resultValue;
-                    resultValue = System.Threading.Interlocked.CompareExchange(ref this.GoodsReceiptDeleteCompletedField, ((System.EventHandler<GoodsReceiptDeleteCompletedEventArgs>)(System.Delegate.Combine(inValue, value))), inValue);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GoodsReceiptDeleteCompletedField, ((System.EventHandler<GoodsReceiptDeleteCompletedEventArgs>)(System.Delegate.Combine(comparand, value))), comparand);
                 } 
-                    while ((object.ReferenceEquals(resultValue, inValue) != true));
+                    while ((object.ReferenceEquals(current, comparand) != true));
             }
             remove {
-                System.EventHandler<GoodsReceiptDeleteCompletedEventArgs> resultValue = this.GoodsReceiptDeleteCompletedField;
-                System.EventHandler<GoodsReceiptDeleteCompletedEventArgs> inValue;
+                System.EventHandler<GoodsReceiptDeleteCompletedEventArgs> current = this.GoodsReceiptDeleteCompletedField;
+                System.EventHandler<GoodsReceiptDeleteCompletedEventArgs> comparand;
                 do {
-                    inValue = resultValue;
-                    resultValue = System.Threading.Interlocked.CompareExchange(ref this.GoodsReceiptDeleteCompletedField, ((System.EventHandler<GoodsReceiptDeleteCompletedEventArgs>)(System.Delegate.Remove(inValue, value))), inValue);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GoodsReceiptDeleteCompletedField, ((System.EventHandler<GoodsReceiptDeleteCompletedEventArgs>)(System.Delegate.Remove(comparand, value))), comparand);
                 } 
-                    while ((object.ReferenceEquals(resultValue, inValue) != true));
+                    while ((object.ReferenceEquals(current, comparand) != true));
             }
         }
 
         public event System.EventHandler<GoodsReceiptUnLoadingDeleteCompletedEventArgs> GoodsReceiptUnLoadingDeleteCompleted {
             add {
-                System.EventHandler<GoodsReceiptUnLoadingDeleteCompletedEventArgs> resultValue = this.GoodsReceiptUnLoadingDeleteCompletedField;
-                System.EventHandler<GoodsReceiptUnLoadingDeleteCompletedEventArgs> inValue;
+                System.EventHandler<GoodsReceiptUnLoadingDeleteCompletedEventArgs> current = this.GoodsReceiptUnLoadingDeleteCompletedField;
+                System.EventHandler<GoodsReceiptUnLoadingDeleteCompletedEventArgs> comparand;
                 do {
-                    inValue = resultValue;
-                    resultValue = System.Threading.Interlocked.CompareExchange(ref this.GoodsReceiptUnLoadingDeleteCompletedField, ((System.EventHandler<GoodsReceiptUnLoadingDeleteCompletedEventArgs>)(System.Delegate.Combine(inValue, value))), inValue);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GoodsReceiptUnLoadingDeleteCompletedField, ((System.EventHandler<GoodsReceiptUnLoadingDeleteCompletedEventArgs>)(System.Delegate.Combine(comparand, value))), comparand);
                 } 
-                    while ((object.ReferenceEquals(resultValue, inValue) != true));
+                    while ((object.ReferenceEquals(current, comparand) != true));
             }
             remove {
-                System.EventHandler<GoodsReceiptUnLoadingDeleteCompletedEventArgs> resultValue = this.GoodsReceiptUnLoadingDeleteCompletedField;
-                System.EventHandler<GoodsReceiptUnLoadingDeleteCompletedEventArgs> inValue;
+                System.EventHandler<GoodsReceiptUnLoadingDeleteCompletedEventArgs> current = this.GoodsReceiptUnLoadingDeleteCompletedField;
+                System.EventHandler<GoodsReceiptUnLoadingDeleteCompletedEventArgs> comparand;
                 do {
-                    inValue = resultValue;
-                    resultValue = System.Threading.Interlocked.CompareExchange(ref this.GoodsReceiptUnLoadingDeleteCompletedField, ((System.EventHandler<GoodsReceiptUnLoadingDeleteCompletedEventArgs>)(System.Delegate.Remove(inValue, value))), inValue);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GoodsReceiptUnLoadingDeleteCompletedField, ((System.EventHandler<GoodsReceiptUnLoadingDeleteCompletedEventArgs>)(System.Delegate.Remove(comparand, value))), comparand);
                 } 
-                    while ((object.ReferenceEquals(resultValue, inValue) != true));
+                    while ((object.ReferenceEquals(current, comparand) != true));
             }
         }
 
         public event System.EventHandler<GoodsReceiptUnloadingDelete1CompletedEventArgs> GoodsReceiptUnloadingDelete1Completed {
             add {
-                System.EventHandler<GoodsReceiptUnloadingDelete1CompletedEventArgs> resultValue = this.GoodsReceiptUnloadingDelete1CompletedField;
-                System.EventHandler<GoodsReceiptUnloadingDelete1CompletedEventArgs> inValue;
+                System.EventHandler<GoodsReceiptUnloadingDelete1CompletedEventArgs> current = this.GoodsReceiptUnloadingDelete1CompletedField;
+                System.EventHandler<GoodsReceiptUnloadingDelete1CompletedEventArgs> comparand;
                 do {
-                    inValue = resultValue;
-                    resultValue = System.Threading.Interlocked.CompareExchange(ref this.GoodsReceiptUnloadingDelete1CompletedField, ((System.EventHandler<GoodsReceiptUnloadingDelete1CompletedEventArgs>)(System.Delegate.Combine(inValue, value))), inValue);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GoodsReceiptUnloadingDelete1CompletedField, ((System.EventHandler<GoodsReceiptUnloadingDelete1CompletedEventArgs>)(System.Delegate.Combine(comparand, value))), comparand);
                 } 
-                    while ((object.ReferenceEquals(resultValue, inValue) != true));
+                    while ((object.ReferenceEquals(current, comparand) != true));
             }
             remove {
-                System.EventHandler<GoodsReceiptUnloadingDelete1CompletedEventArgs> resultValue = this.GoodsReceiptUnloadingDelete1CompletedField;
-                System.EventHandler<GoodsReceiptUnloadingDelete1CompletedEventArgs> inValue;
+                System.EventHandler<GoodsReceiptUnloadingDelete1CompletedEventArgs> current = this.GoodsReceiptUnloadingDelete1CompletedField;
+                System.EventHandler<GoodsReceiptUnloadingDelete1CompletedEventArgs> comparand;
                 do {
-                    inValue = resultValue;
-                    resultValue = System.Threading.Interlocked.CompareExchange(ref this.GoodsReceiptUnloadingDelete1CompletedField, ((System.EventHandler<GoodsReceiptUnloadingDelete1CompletedEventArgs>)(System.Delegate.Remove(inValue, value))), inValue);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GoodsReceiptUnloadingDelete1CompletedField, ((System.EventHandler<GoodsReceiptUnloadingDelete1CompletedEventArgs>)(System.Delegate.Remove(comparand, value))), comparand);
                 } 
-                    while ((object.ReferenceEquals(resultValue, inValue) != true));
+                    while ((object.ReferenceEquals(current, comparand) != true));
             }
         }
 
         public event System.EventHandler<GoodsReceiptPendingGetByROIdGodownIdCompletedEventArgs> GoodsReceiptPendingGetByROIdGodownIdCompleted {
             add {
-                System.EventHandler<GoodsReceiptPendingGetByROIdGodownIdCompletedEventArgs> resultValue = this.GoodsReceiptPendingGetByROIdGodownIdCompletedField;
-                System.EventHandler<GoodsReceiptPendingGetByROIdGodownIdCompletedEventArgs> inValue;
+                System.EventHandler<GoodsReceiptPendingGetByROIdGodownIdCompletedEventArgs> current = this.GoodsReceiptPendingGetByROIdGodownIdCompletedField;
+                System.EventHandler<GoodsReceiptPendingGetByROIdGodownIdCompletedEventArgs> comparand;
                 do {
-                    inValue = resultValue;
-                    resultValue = System.Threading.Interlocked.CompareExchange(ref this.GoodsReceiptPendingGetByROIdGodownIdCompletedField, ((System.EventHandler<GoodsReceiptPendingGetByROIdGodownIdCompletedEventArgs>)(System.Delegate.Combine(inValue, value))), inValue);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GoodsReceiptPendingGetByROIdGodownIdCompletedField, ((System.EventHandler<GoodsReceiptPendingGetByROIdGodownIdCompletedEventArgs>)(System.Delegate.Combine(comparand, value))), comparand);
                 } 
-                    while ((object.ReferenceEquals(resultValue, inValue) != true));
+                    while ((object.ReferenceEquals(current, comparand) != true));
             }
             remove {
-                System.EventHandler<GoodsReceiptPendingGetByROIdGodownIdCompletedEventArgs> resultValue = this.GoodsReceiptPendingGetByROIdGodownIdCompletedField;
-                System.EventHandler<GoodsReceiptPendingGetByROIdGodownIdCompletedEventArgs> inValue;
+                System.EventHandler<GoodsReceiptPendingGetByROIdGodownIdCompletedEventArgs> current = this.GoodsReceiptPendingGetByROIdGodownIdCompletedField;
+                System.EventHandler<GoodsReceiptPendingGetByROIdGodownIdCompletedEventArgs> comparand;
                 do {
-                    inValue = resultValue;
-                    resultValue = System.Threading.Interlocked.CompareExchange(ref this.GoodsReceiptPendingGetByROIdGodownIdCompletedField, ((System.EventHandler<GoodsReceiptPendingGetByROIdGodownIdCompletedEventArgs>)(System.Delegate.Remove(inValue, value))), inValue);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GoodsReceiptPendingGetByROIdGodownIdCompletedField, ((System.EventHandler<GoodsReceiptPendingGetByROIdGodownIdCompletedEventArgs>)(System.Delegate.Remove(comparand, value))), comparand);
                 } 
-                    while ((object.ReferenceEquals(resultValue, inValue) != true));
+                    while ((object.ReferenceEquals(current, comparand) != true));
             }
         }
 
         public event System.EventHandler<PendingReleaseOrderViewGetByVendorIdGodownIdCompletedEventArgs> PendingReleaseOrderViewGetByVendorIdGodownIdCompleted {
             add {
-                System.EventHandler<PendingReleaseOrderViewGetByVendorIdGodownIdCompletedEventArgs> resultValue = this.PendingReleaseOrderViewGetByVendorIdGodownIdCompletedField;
-                System.EventHandler<PendingReleaseOrderViewGetByVendorIdGodownIdCompletedEventArgs> inValue;
+                System.EventHandler<PendingReleaseOrderViewGetByVendorIdGodownIdCompletedEventArgs> current = this.PendingReleaseOrderViewGetByVendorIdGodownIdCompletedField;
+                System.EventHandler<PendingReleaseOrderViewGetByVendorIdGodownIdCompletedEventArgs> comparand;
                 do {
-                    inValue = resultValue;
-                    resultValue = System.Threading.Interlocked.CompareExchange(ref this.PendingReleaseOrderViewGetByVendorIdGodownIdCompletedField, ((System.EventHandler<PendingReleaseOrderViewGetByVendorIdGodownIdCompletedEventArgs>)(System.Delegate.Combine(inValue, value))), inValue);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref this.PendingReleaseOrderViewGetByVendorIdGodownIdCompletedField, ((System.EventHandler<PendingReleaseOrderViewGetByVendorIdGodownIdCompletedEventArgs>)(System.Delegate.Combine(comparand, value))), comparand);
                 } 
-                    while ((object.ReferenceEquals(resultValue, inValue) != true));
+                    while ((object.ReferenceEquals(current, comparand) != true));
             }
             remove {
-                System.EventHandler<PendingReleaseOrderViewGetByVendorIdGodownIdCompletedEventArgs> resultValue = this.PendingReleaseOrderViewGetByVendorIdGodownIdCompletedField;
-                System.EventHandler<PendingReleaseOrderViewGetByVendorIdGodownIdCompletedEventArgs> inValue;
+                System.EventHandler<PendingReleaseOrderViewGetByVendorIdGodownIdCompletedEventArgs> current = this.PendingReleaseOrderViewGetByVendorIdGodownIdCompletedField;
+                System.EventHandler<PendingReleaseOrderViewGetByVendorIdGodownIdCompletedEventArgs> comparand;
                 do {
-                    inValue = resultValue;
-                    resultValue = System.Threading.Interlocked.CompareExchange(ref this.PendingReleaseOrderViewGetByVendorIdGodownIdCompletedField, ((System.EventHandler<PendingReleaseOrderViewGetByVendorIdGodownIdCompletedEventArgs>)(System.Delegate.Remove(inValue, value))), inValue);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref this.PendingReleaseOrderViewGetByVendorIdGodownIdCompletedField, ((System.EventHandler<PendingReleaseOrderViewGetByVendorIdGodownIdCompletedEventArgs>)(System.Delegate.Remove(comparand, value))), comparand);
                 } 
-                    while ((object.ReferenceEquals(resultValue, inValue) != true));
+                    while ((object.ReferenceEquals(current, comparand) != true));
             }
         }
 
         public event System.EventHandler<GetPendingVendorsForGoodsReceiptCompletedEventArgs> GetPendingVendorsForGoodsReceiptCompleted {
             add {
-                System.EventHandler<GetPendingVendorsForGoodsReceiptCompletedEventArgs> resultValue = this.GetPendingVendorsForGoodsReceiptCompletedField;
-                System.EventHandler<GetPendingVendorsForGoodsReceiptCompletedEventArgs> inValue;
+                System.EventHandler<GetPendingVendorsForGoodsReceiptCompletedEventArgs> current = this.GetPendingVendorsForGoodsReceiptCompletedField;
+                System.EventHandler<GetPendingVendorsForGoodsReceiptCompletedEventArgs> comparand;
                 do {
-                    inValue = resultValue;
-                    resultValue = System.Threading.Interlocked.CompareExchange(ref this.GetPendingVendorsForGoodsReceiptCompletedField, ((System.EventHandler<GetPendingVendorsForGoodsReceiptCompletedEventArgs>)(System.Delegate.Combine(inValue, value))), inValue);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetPendingVendorsForGoodsReceiptCompletedField, ((System.EventHandler<GetPendingVendorsForGoodsReceiptCompletedEventArgs>)(System.Delegate.Combine(comparand, value))), comparand);
                 } 
-                    while ((object.ReferenceEquals(resultValue, inValue) != true));
+                    while ((object.ReferenceEquals(current, comparand) != true));
             }
             remove {
-                System.EventHandler<GetPendingVendorsForGoodsReceiptCompletedEventArgs> resultValue = this.GetPendingVendorsForGoodsReceiptCompletedField;
-                System.EventHandler<GetPendingVendorsForGoodsReceiptCompletedEventArgs> inValue;
+                System.EventHandler<GetPendingVendorsForGoodsReceiptCompletedEventArgs> current = this.GetPendingVendorsForGoodsReceiptCompletedField;
+                System.EventHandler<GetPendingVendorsForGoodsReceiptCompletedEventArgs> comparand;
                 do {
-                    inValue = resultValue;
-                    resultValue = System.Threading.Interlocked.CompareExchange(ref this.GetPendingVendorsForGoodsReceiptCompletedField, ((System.EventHandler<GetPendingVendorsForGoodsReceiptCompletedEventArgs>)(System.Delegate.Remove(inValue, value))), inValue);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetPendingVendorsForGoodsReceiptCompletedField, ((System.EventHandler<GetPendingVendorsForGoodsReceiptCompletedEventArgs>)(System.Delegate.Remove(comparand, value))), comparand);
                 } 
-                    while ((object.ReferenceEquals(resultValue, inValue) != true));
+                    while ((object.ReferenceEquals(current, comparand) != true));
             }
         }
 
         public event System.EventHandler<FPSHeaderGetByShopNoCompletedEventArgs> FPSHeaderGetByShopNoCompleted {
             add {
-                System.EventHandler<FPSHeaderGetByShopNoCompletedEventArgs> resultValue = this.FPSHeaderGetByShopNoCompletedField;
-                System.EventHandler<FPSHeaderGetByShopNoCompletedEventArgs> inValue;
+                System.EventHandler<FPSHeaderGetByShopNoCompletedEventArgs> current = this.FPSHeaderGetByShopNoCompletedField;
+                System.EventHandler<FPSHeaderGetByShopNoCompletedEventArgs> comparand;
                 do {
-                    inValue = resultValue;
-                    resultValue = System.Threading.Interlocked.CompareExchange(ref this.FPSHeaderGetByShopNoCompletedField, ((System.EventHandler<FPSHeaderGetByShopNoCompletedEventArgs>)(System.Delegate.Combine(inValue, value))), inValue);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref this.FPSHeaderGetByShopNoCompletedField, ((System.EventHandler<FPSHeaderGetByShopNoCompletedEventArgs>)(System.Delegate.Combine(comparand, value))), comparand);
                 } 
-                    while ((object.ReferenceEquals(resultValue, inValue) != true));
+                    while ((object.ReferenceEquals(current, comparand) != true));
             }
             remove {
-                System.EventHandler<FPSHeaderGetByShopNoCompletedEventArgs> resultValue = this.FPSHeaderGetByShopNoCompletedField;
-                System.EventHandler<FPSHeaderGetByShopNoCompletedEventArgs> inValue;
+                System.EventHandler<FPSHeaderGetByShopNoCompletedEventArgs> current = this.FPSHeaderGetByShopNoCompletedField;
+                System.EventHandler<FPSHeaderGetByShopNoCompletedEventArgs> comparand;
                 do {
-                    inValue = resultValue;
-                    resultValue = System.Threading.Interlocked.CompareExchange(ref this.FPSHeaderGetByShopNoCompletedField, ((System.EventHandler<FPSHeaderGetByShopNoCompletedEventArgs>)(System.Delegate.Remove(inValue, value))), inValue);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref this.FPSHeaderGetByShopNoCompletedField, ((System.EventHandler<FPSHeaderGetByShopNoCompletedEventArgs>)(System.Delegate.Remove(comparand, value))), comparand);
                 } 
-                    while ((object.ReferenceEquals(resultValue, inValue) != true));
+                    while ((object.ReferenceEquals(current, comparand) != true));
             }
         }
 
         public event System.EventHandler<FPSHeaderGetByShopNoOfficeIdCompletedEventArgs> FPSHeaderGetByShopNoOfficeIdCompleted {
             add {
-                System.EventHandler<FPSHeaderGetByShopNoOfficeIdCompletedEventArgs> resultValue = this.FPSHeaderGetByShopNoOfficeIdCompletedField;
-                System.EventHandler<FPSHeaderGetByShopNoOfficeIdCompletedEventArgs> inValue;
+                System.EventHandler<FPSHeaderGetByShopNoOfficeIdCompletedEventArgs> current = this.FPSHeaderGetByShopNoOfficeIdCompletedField;
+                System.EventHandler<FPSHeaderGetByShopNoOfficeIdCompletedEventArgs> comparand;
                 do {
-                    inValue = resultValue;
-                    resultValue = System.Threading.Interlocked.CompareExchange(ref this.FPSHeaderGetByShopNoOfficeIdCompletedField, ((System.EventHandler<FPSHeaderGetByShopNoOfficeIdCompletedEventArgs>)(System.Delegate.Combine(inValue, value))), inValue);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref this.FPSHeaderGetByShopNoOfficeIdCompletedField, ((System.EventHandler<FPSHeaderGetByShopNoOfficeIdCompletedEventArgs>)(System.Delegate.Combine(comparand, value))), comparand);
                 } 
-                    while ((object.ReferenceEquals(resultValue, inValue) != true));
+                    while ((object.ReferenceEquals(current, comparand) != true));
             }
             remove {
-                System.EventHandler<FPSHeaderGetByShopNoOfficeIdCompletedEventArgs> resultValue = this.FPSHeaderGetByShopNoOfficeIdCompletedField;
-                System.EventHandler<FPSHeaderGetByShopNoOfficeIdCompletedEventArgs> inValue;
+                System.EventHandler<FPSHeaderGetByShopNoOfficeIdCompletedEventArgs> current = this.FPSHeaderGetByShopNoOfficeIdCompletedField;
+                System.EventHandler<FPSHeaderGetByShopNoOfficeIdCompletedEventArgs> comparand;
                 do {
-                    inValue = resultValue;
-                    resultValue = System.Threading.Interlocked.CompareExchange(ref this.FPSHeaderGetByShopNoOfficeIdCompletedField, ((System.EventHandler<FPSHeaderGetByShopNoOfficeIdCompletedEventArgs>)(System.Delegate.Remove(inValue, value))), inValue);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref this.FPSHeaderGetByShopNoOfficeIdCompletedField, ((System.EventHandler<FPSHeaderGetByShopNoOfficeIdCompletedEventArgs>)(System.Delegate.Remove(comparand, value))), comparand);
                 } 
-                    while ((object.ReferenceEquals(resultValue, inValue) != true));
+                    while ((object.ReferenceEquals(current, comparand) != true));
             }
         }
 
         public event System.EventHandler<FPSHeaderInsertCompletedEventArgs> FPSHeaderInsertCompleted {
             add {
-                System.EventHandler<FPSHeaderInsertCompletedEventArgs> resultValue = this.FPSHeaderInsertCompletedField;
-                System.EventHandler<FPSHeaderInsertCompletedEventArgs> inValue;
+                System.EventHandler<FPSHeaderInsertCompletedEventArgs> current = this.FPSHeaderInsertCompletedField;
+                System.EventHandler<FPSHeaderInsertCompletedEventArgs> comparand;
                 do {
-                    inValue = resultValue;
-                    resultValue = System.Threading.Interlocked.CompareExchange(ref this.FPSHeaderInsertCompletedField, ((System.EventHandler<FPSHeaderInsertCompletedEventArgs>)(System.Delegate.Combine(inValue, value))), inValue);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref this.FPSHeaderInsertCompletedField, ((System.EventHandler<FPSHeaderInsertCompletedEventArgs>)(System.Delegate.Combine(comparand, value))), comparand);
                 } 
-                    while ((object.ReferenceEquals(resultValue, inValue) != true));
+                    while ((object.ReferenceEquals(current, comparand) != true));
             }
             remove {
-                System.EventHandler<FPSHeaderInsertCompletedEventArgs> resultValue = this.FPSHeaderInsertCompletedField;
-                System.EventHandler<FPSHeaderInsertCompletedEventArgs> inValue;
+                System.EventHandler<FPSHeaderInsertCompletedEventArgs> current = this.FPSHeaderInsertCompletedField;
+                System.EventHandler<FPSHeaderInsertCompletedEventArgs> comparand;
                 do {
-                    inValue = resultValue;
-                    resultValue = System.Threading.Interlocked.CompareExchange(ref this.FPSHeaderInsertCompletedField, ((System.EventHandler<FPSHeaderInsertCompletedEventArgs>)(System.Delegate.Remove(inValue, value))), inValue);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref this.FPSHeaderInsertCompletedField, ((System.EventHandler<FPSHeaderInsertCompletedEventArgs>)(System.Delegate.Remove(comparand, value))), comparand);
                 } 
-                    while ((object.ReferenceEquals(resultValue, inValue) != true));
+                    while ((object.ReferenceEquals(current, comparand) != true));
             }
         }
 
         public event System.EventHandler<FPSHeaderDeleteCompletedEventArgs> FPSHeaderDeleteCompleted {
             add {
-                System.EventHandler<FPSHeaderDeleteCompletedEventArgs> resultValue = this.FPSHeaderDeleteCompletedField;
-                System.EventHandler<FPSHeaderDeleteCompletedEventArgs> inValue;
+                System.EventHandler<FPSHeaderDeleteCompletedEventArgs> current = this.FPSHeaderDeleteCompletedField;
+                System.EventHandler<FPSHeaderDeleteCompletedEventArgs> comparand;
                 do {
-                    inValue = resultValue;
-                    resultValue = System.Threading.Interlocked.CompareExchange(ref this.FPSHeaderDeleteCompletedField, ((System.EventHandler<FPSHeaderDeleteCompletedEventArgs>)(System.Delegate.Combine(inValue, value))), inValue);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref this.FPSHeaderDeleteCompletedField, ((System.EventHandler<FPSHeaderDeleteCompletedEventArgs>)(System.Delegate.Combine(comparand, value))), comparand);
                 } 
-                    while ((object.ReferenceEquals(resultValue, inValue) != true));
+                    while ((object.ReferenceEquals(current, comparand) != true));
             }
             remove {
-                System.EventHandler<FPSHeaderDeleteCompletedEventArgs> resultValue = this.FPSHeaderDeleteCompletedField;
-                System.EventHandler<FPSHeaderDeleteCompletedEventArgs> inValue;
+                System.EventHandler<FPSHeaderDeleteCompletedEventArgs> current = this.FPSHeaderDeleteCompletedField;
+                System.EventHandler<FPSHeaderDeleteCompletedEventArgs> comparand;
                 do {
-                    inValue = resultValue;
-                    resultValue = System.Threading.Interlocked.CompareExchange(ref this.FPSHeaderDeleteCompletedField, ((System.EventHandler<FPSHeaderDeleteCompletedEventArgs>)(System.Delegate.Remove(inValue, value))), inValue);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref this.FPSHeaderDeleteCompletedField, ((System.EventHandler<FPSHeaderDeleteCompletedEventArgs>)(System.Delegate.Remove(comparand, value))), comparand);
                 } 
-                    while ((object.ReferenceEquals(resultValue, inValue) != true));
+                    while ((object.ReferenceEquals(current, comparand) != true));
             }
         }
 
         public event System.EventHandler<FPSHeaderGetByHeaderIdCompletedEventArgs> FPSHeaderGetByHeaderIdCompleted {
             add {
-                System.EventHandler<FPSHeaderGetByHeaderIdCompletedEventArgs> resultValue = this.FPSHeaderGetByHeaderIdCompletedField;
-                System.EventHandler<FPSHeaderGetByHeaderIdCompletedEventArgs> inValue;
+                System.EventHandler<FPSHeaderGetByHeaderIdCompletedEventArgs> current = this.FPSHeaderGetByHeaderIdCompletedField;
+                System.EventHandler<FPSHeaderGetByHeaderIdCompletedEventArgs> comparand;
                 do {
-                    inValue = resultValue;
-                    resultValue = System.Threading.Interlocked.CompareExchange(ref this.FPSHeaderGetByHeaderIdCompletedField, ((System.EventHandler<FPSHeaderGetByHeaderIdCompletedEventArgs>)(System.Delegate.Combine(inValue, value))), inValue);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref this.FPSHeaderGetByHeaderIdCompletedField, ((System.EventHandler<FPSHeaderGetByHeaderIdCompletedEventArgs>)(System.Delegate.Combine(comparand, value))), comparand);
                 } 
-                    while ((object.ReferenceEquals(resultValue, inValue) != true));
+                    while ((object.ReferenceEquals(current, comparand) != true));
             }
             remove {
-                System.EventHandler<FPSHeaderGetByHeaderIdCompletedEventArgs> resultValue = this.FPSHeaderGetByHeaderIdCompletedField;
-                System.EventHandler<FPSHeaderGetByHeaderIdCompletedEventArgs> inValue;
+                System.EventHandler<FPSHeaderGetByHeaderIdCompletedEventArgs> current = this.FPSHeaderGetByHeaderIdCompletedField;
+                System.EventHandler<FPSHeaderGetByHeaderIdCompletedEventArgs> comparand;
                 do {
-                    inValue = resultValue;
-                    resultValue = System.Threading.Interlocked.CompareExchange(ref this.FPSHeaderGetByHeaderIdCompletedField, ((System.EventHandler<FPSHeaderGetByHeaderIdCompletedEventArgs>)(System.Delegate.Remove(inValue, value))), inValue);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref this.FPSHeaderGetByHeaderIdCompletedField, ((System.EventHandler<FPSHeaderGetByHeaderIdCompletedEventArgs>)(System.Delegate.Remove(comparand, value))), comparand);
                 } 
-                    while ((object.ReferenceEquals(resultValue, inValue) != true));
+                    while ((object.ReferenceEquals(current, comparand) != true));
             }
         }
 
         public event System.EventHandler<FPSHeaderEditCompletedEventArgs> FPSHeaderEditCompleted {
             add {
-                System.EventHandler<FPSHeaderEditCompletedEventArgs> resultValue = this.FPSHeaderEditCompletedField;
-                System.EventHandler<FPSHeaderEditCompletedEventArgs> inValue;
+                System.EventHandler<FPSHeaderEditCompletedEventArgs> current = this.FPSHeaderEditCompletedField;
+                System.EventHandler<FPSHeaderEditCompletedEventArgs> comparand;
                 do {
-                    inValue = resultValue;
-                    resultValue = System.Threading.Interlocked.CompareExchange(ref this.FPSHeaderEditCompletedField, ((System.EventHandler<FPSHeaderEditCompletedEventArgs>)(System.Delegate.Combine(inValue, value))), inValue);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref this.FPSHeaderEditCompletedField, ((System.EventHandler<FPSHeaderEditCompletedEventArgs>)(System.Delegate.Combine(comparand, value))), comparand);
                 } 
-                    while ((object.ReferenceEquals(resultValue, inValue) != true));
+                    while ((object.ReferenceEquals(current, comparand) != true));
             }
             remove {
-                System.EventHandler<FPSHeaderEditCompletedEventArgs> resultValue = this.FPSHeaderEditCompletedField;
-                System.EventHandler<FPSHeaderEditCompletedEventArgs> inValue;
+                System.EventHandler<FPSHeaderEditCompletedEventArgs> current = this.FPSHeaderEditCompletedField;
+                System.EventHandler<FPSHeaderEditCompletedEventArgs> comparand;
                 do {
-                    inValue = resultValue;
-                    resultValue = System.Threading.Interlocked.CompareExchange(ref this.FPSHeaderEditCompletedField, ((System.EventHandler<FPSHeaderEditCompletedEventArgs>)(System.Delegate.Remove(inValue, value))), inValue);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref this.FPSHeaderEditCompletedField, ((System.EventHandler<FPSHeaderEditCompletedEventArgs>)(System.Delegate.Remove(comparand, value))), comparand);
                 } 
-                    while ((object.ReferenceEquals(resultValue, inValue) != true));
+                    while ((object.ReferenceEquals(current, comparand) != true));
             }
         }
 
         public event System.EventHandler<FPSGetByHeaderIdCompletedEventArgs> FPSGetByHeaderIdCompleted {
             add {
-                System.EventHandler<FPSGetByHeaderIdCompletedEventArgs> resultValue = this.FPSGetByHeaderIdCompletedField;
-                System.EventHandler<FPSGetByHeaderIdCompletedEventArgs> inValue;
+                System.EventHandler<FPSGetByHeaderIdCompletedEventArgs> current = this.FPSGetByHeaderIdCompletedField;
+                System.EventHandler<FPSGetByHeaderIdCompletedEventArgs> comparand;
                 do {
-                    inValue = resultValue;
-                    resultValue = System.Threading.Interlocked.CompareExchange(ref this.FPSGetByHeaderIdCompletedField, ((System.EventHandler<FPSGetByHeaderIdCompletedEventArgs>)(System.Delegate.Combine(inValue, value))), inValue);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref this.FPSGetByHeaderIdCompletedField, ((System.EventHandler<FPSGetByHeaderIdCompletedEventArgs>)(System.Delegate.Combine(comparand, value))), comparand);
                 } 
-                    while ((object.ReferenceEquals(resultValue, inValue) != true));
+                    while ((object.ReferenceEquals(current, comparand) != true));
             }
             remove {
-                System.EventHandler<FPSGetByHeaderIdCompletedEventArgs> resultValue = this.FPSGetByHeaderIdCompletedField;
-                System.EventHandler<FPSGetByHeaderIdCompletedEventArgs> inValue;
+                System.EventHandler<FPSGetByHeaderIdCompletedEventArgs> current = this.FPSGetByHeaderIdCompletedField;
+                System.EventHandler<FPSGetByHeaderIdCompletedEventArgs> comparand;
                 do {
-                    inValue = resultValue;
-                    resultValue = System.Threading.Interlocked.CompareExchange(ref this.FPSGetByHeaderIdCompletedField, ((System.EventHandler<FPSGetByHeaderIdCompletedEventArgs>)(System.Delegate.Remove(inValue, value))), inValue);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref this.FPSGetByHeaderIdCompletedField, ((System.EventHandler<FPSGetByHeaderIdCompletedEventArgs>)(System.Delegate.Remove(comparand, value))), comparand);
                 } 
-                    while ((object.ReferenceEquals(resultValue, inValue) != true));
+                    while ((object.ReferenceEquals(current, comparand) != true));
             }
         }
 
         public event System.EventHandler<ActiveFPSGetAllCompletedEventArgs> ActiveFPSGetAllCompleted {
             add {
-                System.EventHandler<ActiveFPSGetAllCompletedEventArgs> resultValue = this.ActiveFPSGetAllCompletedField;
-                System.EventHandler<ActiveFPSGetAllCompletedEventArgs> inValue;
+                System.EventHandler<ActiveFPSGetAllCompletedEventArgs> current = this.ActiveFPSGetAllCompletedField;
+                System.EventHandler<ActiveFPSGetAllCompletedEventArgs> comparand;
                 do {
-                    inValue = resultValue;
-                    resultValue = System.Threading.Interlocked.CompareExchange(ref this.ActiveFPSGetAllCompletedField, ((System.EventHandler<ActiveFPSGetAllCompletedEventArgs>)(System.Delegate.Combine(inValue, value))), inValue);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref this.ActiveFPSGetAllCompletedField, ((System.EventHandler<ActiveFPSGetAllCompletedEventArgs>)(System.Delegate.Combine(comparand, value))), comparand);
                 } 
-                    while ((object.ReferenceEquals(resultValue, inValue) != true));
+                    while ((object.ReferenceEquals(current, comparand) != true));
             }
             remove {
-                System.EventHandler<ActiveFPSGetAllCompletedEventArgs> resultValue = this.ActiveFPSGetAllCompletedField;
-                System.EventHandler<ActiveFPSGetAllCompletedEventArgs> inValue;
+                System.EventHandler<ActiveFPSGetAllCompletedEventArgs> current = this.ActiveFPSGetAllCompletedField;
+                System.EventHandler<ActiveFPSGetAllCompletedEventArgs> comparand;
                 do {
-                    inValue = resultValue;
-                    resultValue = System.Threading.Interlocked.CompareExchange(ref this.ActiveFPSGetAllCompletedField, ((System.EventHandler<ActiveFPSGetAllCompletedEventArgs>)(System.Delegate.Remove(inValue, value))), inValue);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref this.ActiveFPSGetAllCompletedField, ((System.EventHandler<ActiveFPSGetAllCompletedEventArgs>)(System.Delegate.Remove(comparand, value))), comparand);
                 } 
-                    while ((object.ReferenceEquals(resultValue, inValue) != true));
+                    while ((object.ReferenceEquals(current, comparand) != true));
             }
         }
 
         public event System.EventHandler<ActiveFPSHeaderGetByTehsilIdCompletedEventArgs> ActiveFPSHeaderGetByTehsilIdCompleted {
             add {
-                System.EventHandler<ActiveFPSHeaderGetByTehsilIdCompletedEventArgs> resultValue = this.ActiveFPSHeaderGetByTehsilIdCompletedField;
-                System.EventHandler<ActiveFPSHeaderGetByTehsilIdCompletedEventArgs> inValue;
+                System.EventHandler<ActiveFPSHeaderGetByTehsilIdCompletedEventArgs> current = this.ActiveFPSHeaderGetByTehsilIdCompletedField;
+                System.EventHandler<ActiveFPSHeaderGetByTehsilIdCompletedEventArgs> comparand;
                 do {
-                    inValue = resultValue;
-                    resultValue = System.Threading.Interlocked.CompareExchange(ref this.ActiveFPSHeaderGetByTehsilIdCompletedField, ((System.EventHandler<ActiveFPSHeaderGetByTehsilIdCompletedEventArgs>)(System.Delegate.Combine(inValue, value))), inValue);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref this.ActiveFPSHeaderGetByTehsilIdCompletedField, ((System.EventHandler<ActiveFPSHeaderGetByTehsilIdCompletedEventArgs>)(System.Delegate.Combine(comparand, value))), comparand);
                 } 
-                    while ((object.ReferenceEquals(resultValue, inValue) != true));
+                    while ((object.ReferenceEquals(current, comparand) != true));
             }
             remove {
-                System.EventHandler<ActiveFPSHeaderGetByTehsilIdCompletedEventArgs> resultValue = this.ActiveFPSHeaderGetByTehsilIdCompletedField;
-                System.EventHandler<ActiveFPSHeaderGetByTehsilIdCompletedEventArgs> inValue;
+                System.EventHandler<ActiveFPSHeaderGetByTehsilIdCompletedEventArgs> current = this.ActiveFPSHeaderGetByTehsilIdCompletedField;
+                System.EventHandler<ActiveFPSHeaderGetByTehsilIdCompletedEventArgs> comparand;
                 do {
-                    inValue = resultValue;
-                    resultValue = System.Threading.Interlocked.CompareExchange(ref this.ActiveFPSHeaderGetByTehsilIdCompletedField, ((System.EventHandler<ActiveFPSHeaderGetByTehsilIdCompletedEventArgs>)(System.Delegate.Remove(inValue, value))), inValue);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref this.ActiveFPSHeaderGetByTehsilIdCompletedField, ((System.EventHandler<ActiveFPSHeaderGetByTehsilIdCompletedEventArgs>)(System.Delegate.Remove(comparand, value))), comparand);
                 } 
-                    while ((object.ReferenceEquals(resultValue, inValue) != true));
+                    while ((object.ReferenceEquals(current, comparand) != true));
             }
         }
 
         public event System.EventHandler<ActiveFPSGetBySmartCardNoCompletedEventArgs> ActiveFPSGetBySmartCardNoCompleted {
             add {
-                System.EventHandler<ActiveFPSGetBySmartCardNoCompletedEventArgs> resultValue = this.ActiveFPSGetBySmartCardNoCompletedField;
-                System.EventHandler<ActiveFPSGetBySmartCardNoCompletedEventArgs> inValue;
+                System.EventHandler<ActiveFPSGetBySmartCardNoCompletedEventArgs> current = this.ActiveFPSGetBySmartCardNoCompletedField;
+                System.EventHandler<ActiveFPSGetBySmartCardNoCompletedEventArgs> comparand;
                 do {
-                    inValue = resultValue;
-                    resultValue = System.Threading.Interlocked.CompareExchange(ref this.ActiveFPSGetBySmartCardNoCompletedField, ((System.EventHandler<ActiveFPSGetBySmartCardNoCompletedEventArgs>)(System.Delegate.Combine(inValue, value))), inValue);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref this.ActiveFPSGetBySmartCardNoCompletedField, ((System.EventHandler<ActiveFPSGetBySmartCardNoCompletedEventArgs>)(System.Delegate.Combine(comparand, value))), comparand);
                 } 
-                    while ((object.ReferenceEquals(resultValue, inValue) != true));
+                    while ((object.ReferenceEquals(current, comparand) != true));
             }
             remove {
-                System.EventHandler<ActiveFPSGetBySmartCardNoCompletedEventArgs> resultValue = this.ActiveFPSGetBySmartCardNoCompletedField;
-                System.EventHandler<ActiveFPSGetBySmartCardNoCompletedEventArgs> inValue;
+                System.EventHandler<ActiveFPSGetBySmartCardNoCompletedEventArgs> current = this.ActiveFPSGetBySmartCardNoCompletedField;
+                System.EventHandler<ActiveFPSGetBySmartCardNoCompletedEventArgs> comparand;
                 do {
-                    inValue = resultValue;
-                    resultValue = System.Threading.Interlocked.CompareExchange(ref this.ActiveFPSGetBySmartCardNoCompletedField, ((System.EventHandler<ActiveFPSGetBySmartCardNoCompletedEventArgs>)(System.Delegate.Remove(inValue, value))), inValue);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref this.ActiveFPSGetBySmartCardNoCompletedField, ((System.EventHandler<ActiveFPSGetBySmartCardNoCompletedEventArgs>)(System.Delegate.Remove(comparand, value))), comparand);
                 } 
-                    while ((object.ReferenceEquals(resultValue, inValue) != true));
+                    while ((object.ReferenceEquals(current, comparand) != true));
             }
         }
     }

@@ -70,44 +70,44 @@ namespace Common.SmartePDSService {
                 // corrects that, since CompareExchange fails on any reference other than the one
                 // now stored and hands back the current one.
                 System.EventHandler<GrievanceDeleteCompletedEventArgs> current = this.GrievanceDeleteCompletedField;
-                System.EventHandler<GrievanceDeleteCompletedEventArgs> original;
+                System.EventHandler<GrievanceDeleteCompletedEventArgs> comparand;
                 do {
                     // Each pass rebuilds updated from the latest known list. A list computed from
                     // an older snapshot is never stored.
-                    original = current;
+                    comparand = current;
                     // Delegates are immutable, so Combine builds a new invocation list and leaves
-                    // original untouched. That is what lets the swap below be retried without
-                    // undoing anything. Combine with a null original returns value alone, so the
-                    // first subscriber needs no special case. A null value returns original
+                    // comparand untouched. That is what lets the swap below be retried without
+                    // undoing anything. Combine with a null comparand returns value alone, so the
+                    // first subscriber needs no special case. A null value returns comparand
                     // unchanged, so subscribing null changes nothing.
-                    System.EventHandler<GrievanceDeleteCompletedEventArgs> updated = ((System.EventHandler<GrievanceDeleteCompletedEventArgs>)(System.Delegate.Combine(original, value)));
-                    // CompareExchange writes updated only if the field still holds original, and
+                    System.EventHandler<GrievanceDeleteCompletedEventArgs> updated = ((System.EventHandler<GrievanceDeleteCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    // CompareExchange writes updated only if the field still holds comparand, and
                     // always returns what the field held just before the call. If another thread
-                    // subscribed or unsubscribed after original was read, the returned value
-                    // differs from original, nothing is written, and the loop runs again on that
+                    // subscribed or unsubscribed after comparand was read, the returned value
+                    // differs from comparand, nothing is written, and the loop runs again on that
                     // newer list. This way no concurrent change is lost, and no lock is taken.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.GrievanceDeleteCompletedField, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GrievanceDeleteCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(current, original) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
             remove {
                 // Unsubscribing follows the same retry pattern as subscribing, so add and remove
                 // may race freely on this event.
                 System.EventHandler<GrievanceDeleteCompletedEventArgs> current = this.GrievanceDeleteCompletedField;
-                System.EventHandler<GrievanceDeleteCompletedEventArgs> original;
+                System.EventHandler<GrievanceDeleteCompletedEventArgs> comparand;
                 do {
-                    original = current;
+                    comparand = current;
                     // Remove builds a new list without one occurrence of value, the last one if it
-                    // was added more than once. If value is not in the list, or is null, original
+                    // was added more than once. If value is not in the list, or is null, comparand
                     // comes back as it is and the swap below stores the same reference. When the
                     // last handler goes, the result is null, which the add path accepts again.
-                    System.EventHandler<GrievanceDeleteCompletedEventArgs> updated = ((System.EventHandler<GrievanceDeleteCompletedEventArgs>)(System.Delegate.Remove(original, value)));
+                    System.EventHandler<GrievanceDeleteCompletedEventArgs> updated = ((System.EventHandler<GrievanceDeleteCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
                     // Same compare-and-swap as in add: a lost race leaves the field untouched and
                     // the loop repeats with the list another thread just stored, so a removal
                     // never undoes a concurrent add.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.GrievanceDeleteCompletedField, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GrievanceDeleteCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(current, original) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
         }
         
@@ -119,27 +119,27 @@ namespace Common.SmartePDSService {
         public event System.EventHandler<GrievanceEditCompletedEventArgs> GrievanceEditCompleted {
             add {
                 System.EventHandler<GrievanceEditCompletedEventArgs> current = this.GrievanceEditCompletedField;
-                System.EventHandler<GrievanceEditCompletedEventArgs> original;
+                System.EventHandler<GrievanceEditCompletedEventArgs> comparand;
                 do {
-                    original = current;
-                    // Combine with a null original yields value, so the first subscriber goes
+                    comparand = current;
+                    // Combine with a null comparand yields value, so the first subscriber goes
                     // through the same path as later ones.
-                    System.EventHandler<GrievanceEditCompletedEventArgs> updated = ((System.EventHandler<GrievanceEditCompletedEventArgs>)(System.Delegate.Combine(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.GrievanceEditCompletedField, updated, original);
+                    System.EventHandler<GrievanceEditCompletedEventArgs> updated = ((System.EventHandler<GrievanceEditCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GrievanceEditCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(current, original) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
             remove {
                 System.EventHandler<GrievanceEditCompletedEventArgs> current = this.GrievanceEditCompletedField;
-                System.EventHandler<GrievanceEditCompletedEventArgs> original;
+                System.EventHandler<GrievanceEditCompletedEventArgs> comparand;
                 do {
-                    original = current;
+                    comparand = current;
                     // A handler that was never added leaves the list unchanged, and the swap still
                     // succeeds.
-                    System.EventHandler<GrievanceEditCompletedEventArgs> updated = ((System.EventHandler<GrievanceEditCompletedEventArgs>)(System.Delegate.Remove(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.GrievanceEditCompletedField, updated, original);
+                    System.EventHandler<GrievanceEditCompletedEventArgs> updated = ((System.EventHandler<GrievanceEditCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GrievanceEditCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(current, original) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
         }
         
@@ -150,25 +150,25 @@ namespace Common.SmartePDSService {
         public event System.EventHandler<GrievanceInsertCompletedEventArgs> GrievanceInsertCompleted {
             add {
                 System.EventHandler<GrievanceInsertCompletedEventArgs> current = this.GrievanceInsertCompletedField;
-                System.EventHandler<GrievanceInsertCompletedEventArgs> original;
+                System.EventHandler<GrievanceInsertCompletedEventArgs> comparand;
                 do {
-                    original = current;
-                    System.EventHandler<GrievanceInsertCompletedEventArgs> updated = ((System.EventHandler<GrievanceInsertCompletedEventArgs>)(System.Delegate.Combine(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.GrievanceInsertCompletedField, updated, original);
+                    comparand = current;
+                    System.EventHandler<GrievanceInsertCompletedEventArgs> updated = ((System.EventHandler<GrievanceInsertCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GrievanceInsertCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(current, original) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
             remove {
                 System.EventHandler<GrievanceInsertCompletedEventArgs> current = this.GrievanceInsertCompletedField;
-                System.EventHandler<GrievanceInsertCompletedEventArgs> original;
+                System.EventHandler<GrievanceInsertCompletedEventArgs> comparand;
                 do {
-                    original = current;
-                    System.EventHandler<GrievanceInsertCompletedEventArgs> updated = ((System.EventHandler<GrievanceInsertCompletedEventArgs>)(System.Delegate.Remove(original, value)));
+                    comparand = current;
+                    System.EventHandler<GrievanceInsertCompletedEventArgs> updated = ((System.EventHandler<GrievanceInsertCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
                     // A failed swap means another thread replaced the list, so the removal is
                     // recomputed on the returned value.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.GrievanceInsertCompletedField, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GrievanceInsertCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(current, original) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
         }
         
@@ -179,23 +179,23 @@ namespace Common.SmartePDSService {
         public event System.EventHandler<FAQInsertCompletedEventArgs> FAQInsertCompleted {
             add {
                 System.EventHandler<FAQInsertCompletedEventArgs> current = this.FAQInsertCompletedField;
-                System.EventHandler<FAQInsertCompletedEventArgs> original;
+                System.EventHandler<FAQInsertCompletedEventArgs> comparand;
                 do {
-                    original = current;
-                    System.EventHandler<FAQInsertCompletedEventArgs> updated = ((System.EventHandler<FAQInsertCompletedEventArgs>)(System.Delegate.Combine(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.FAQInsertCompletedField, updated, original);
+                    comparand = current;
+                    System.EventHandler<FAQInsertCompletedEventArgs> updated = ((System.EventHandler<FAQInsertCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.FAQInsertCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(current, original) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
             remove {
                 System.EventHandler<FAQInsertCompletedEventArgs> current = this.FAQInsertCompletedField;
-                System.EventHandler<FAQInsertCompletedEventArgs> original;
+                System.EventHandler<FAQInsertCompletedEventArgs> comparand;
                 do {
-                    original = current;
-                    System.EventHandler<FAQInsertCompletedEventArgs> updated = ((System.EventHandler<FAQInsertCompletedEventArgs>)(System.Delegate.Remove(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.FAQInsertCompletedField, updated, original);
+                    comparand = current;
+                    System.EventHandler<FAQInsertCompletedEventArgs> updated = ((System.EventHandler<FAQInsertCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.FAQInsertCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(current, original) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
         }
         
@@ -206,23 +206,23 @@ namespace Common.SmartePDSService {
         public event System.EventHandler<FAQEditCompletedEventArgs> FAQEditCompleted {
             add {
                 System.EventHandler<FAQEditCompletedEventArgs> current = this.FAQEditCompletedField;
-                System.EventHandler<FAQEditCompletedEventArgs> original;
+                System.EventHandler<FAQEditCompletedEventArgs> comparand;
                 do {
-                    original = current;
-                    System.EventHandler<FAQEditCompletedEventArgs> updated = ((System.EventHandler<FAQEditCompletedEventArgs>)(System.Delegate.Combine(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.FAQEditCompletedField, updated, original);
+                    comparand = current;
+                    System.EventHandler<FAQEditCompletedEventArgs> updated = ((System.EventHandler<FAQEditCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.FAQEditCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(current, original) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
             remove {
                 System.EventHandler<FAQEditCompletedEventArgs> current = this.FAQEditCompletedField;
-                System.EventHandler<FAQEditCompletedEventArgs> original;
+                System.EventHandler<FAQEditCompletedEventArgs> comparand;
                 do {
-                    original = current;
-                    System.EventHandler<FAQEditCompletedEventArgs> updated = ((System.EventHandler<FAQEditCompletedEventArgs>)(System.Delegate.Remove(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.FAQEditCompletedField, updated, original);
+                    comparand = current;
+                    System.EventHandler<FAQEditCompletedEventArgs> updated = ((System.EventHandler<FAQEditCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.FAQEditCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(current, original) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
         }
         
@@ -233,23 +233,23 @@ namespace Common.SmartePDSService {
         public event System.EventHandler<FAQDeleteCompletedEventArgs> FAQDeleteCompleted {
             add {
                 System.EventHandler<FAQDeleteCompletedEventArgs> current = this.FAQDeleteCompletedField;
-                System.EventHandler<FAQDeleteCompletedEventArgs> original;
+                System.EventHandler<FAQDeleteCompletedEventArgs> comparand;
                 do {
-                    original = current;
-                    System.EventHandler<FAQDeleteCompletedEventArgs> updated = ((System.EventHandler<FAQDeleteCompletedEventArgs>)(System.Delegate.Combine(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.FAQDeleteCompletedField, updated, original);
+                    comparand = current;
+                    System.EventHandler<FAQDeleteCompletedEventArgs> updated = ((System.EventHandler<FAQDeleteCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.FAQDeleteCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(current, original) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
             remove {
                 System.EventHandler<FAQDeleteCompletedEventArgs> current = this.FAQDeleteCompletedField;
-                System.EventHandler<FAQDeleteCompletedEventArgs> original;
+                System.EventHandler<FAQDeleteCompletedEventArgs> comparand;
                 do {
-                    original = current;
-                    System.EventHandler<FAQDeleteCompletedEventArgs> updated = ((System.EventHandler<FAQDeleteCompletedEventArgs>)(System.Delegate.Remove(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.FAQDeleteCompletedField, updated, original);
+                    comparand = current;
+                    System.EventHandler<FAQDeleteCompletedEventArgs> updated = ((System.EventHandler<FAQDeleteCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.FAQDeleteCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(current, original) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
         }
         
@@ -259,23 +259,23 @@ namespace Common.SmartePDSService {
         public event System.EventHandler<FAQGetAllCompletedEventArgs> FAQGetAllCompleted {
             add {
                 System.EventHandler<FAQGetAllCompletedEventArgs> current = this.FAQGetAllCompletedField;
-                System.EventHandler<FAQGetAllCompletedEventArgs> original;
+                System.EventHandler<FAQGetAllCompletedEventArgs> comparand;
                 do {
-                    original = current;
-                    System.EventHandler<FAQGetAllCompletedEventArgs> updated = ((System.EventHandler<FAQGetAllCompletedEventArgs>)(System.Delegate.Combine(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.FAQGetAllCompletedField, updated, original);
+                    comparand = current;
+                    System.EventHandler<FAQGetAllCompletedEventArgs> updated = ((System.EventHandler<FAQGetAllCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.FAQGetAllCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(current, original) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
             remove {
                 System.EventHandler<FAQGetAllCompletedEventArgs> current = this.FAQGetAllCompletedField;
-                System.EventHandler<FAQGetAllCompletedEventArgs> original;
+                System.EventHandler<FAQGetAllCompletedEventArgs> comparand;
                 do {
-                    original = current;
-                    System.EventHandler<FAQGetAllCompletedEventArgs> updated = ((System.EventHandler<FAQGetAllCompletedEventArgs>)(System.Delegate.Remove(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.FAQGetAllCompletedField, updated, original);
+                    comparand = current;
+                    System.EventHandler<FAQGetAllCompletedEventArgs> updated = ((System.EventHandler<FAQGetAllCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.FAQGetAllCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(current, original) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
         }
         
@@ -286,23 +286,23 @@ namespace Common.SmartePDSService {
         public event System.EventHandler<FAQGetByFAQIdCompletedEventArgs> FAQGetByFAQIdCompleted {
             add {
                 System.EventHandler<FAQGetByFAQIdCompletedEventArgs> current = this.FAQGetByFAQIdCompletedField;
-                System.EventHandler<FAQGetByFAQIdCompletedEventArgs> original;
+                System.EventHandler<FAQGetByFAQIdCompletedEventArgs> comparand;
                 do {
-                    original = current;
-                    System.EventHandler<FAQGetByFAQIdCompletedEventArgs> updated = ((System.EventHandler<FAQGetByFAQIdCompletedEventArgs>)(System.Delegate.Combine(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.FAQGetByFAQIdCompletedField, updated, original);
+                    comparand = current;
+                    System.EventHandler<FAQGetByFAQIdCompletedEventArgs> updated = ((System.EventHandler<FAQGetByFAQIdCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.FAQGetByFAQIdCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(current, original) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
             remove {
                 System.EventHandler<FAQGetByFAQIdCompletedEventArgs> current = this.FAQGetByFAQIdCompletedField;
-                System.EventHandler<FAQGetByFAQIdCompletedEventArgs> original;
+                System.EventHandler<FAQGetByFAQIdCompletedEventArgs> comparand;
                 do {
-                    original = current;
-                    System.EventHandler<FAQGetByFAQIdCompletedEventArgs> updated = ((System.EventHandler<FAQGetByFAQIdCompletedEventArgs>)(System.Delegate.Remove(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.FAQGetByFAQIdCompletedField, updated, original);
+                    comparand = current;
+                    System.EventHandler<FAQGetByFAQIdCompletedEventArgs> updated = ((System.EventHandler<FAQGetByFAQIdCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.FAQGetByFAQIdCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(current, original) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
         }
         
@@ -313,23 +313,23 @@ namespace Common.SmartePDSService {
         public event System.EventHandler<FAQGetByGrivancePropIdCompletedEventArgs> FAQGetByGrivancePropIdCompleted {
             add {
                 System.EventHandler<FAQGetByGrivancePropIdCompletedEventArgs> current = this.FAQGetByGrivancePropIdCompletedField;
-                System.EventHandler<FAQGetByGrivancePropIdCompletedEventArgs> original;
+                System.EventHandler<FAQGetByGrivancePropIdCompletedEventArgs> comparand;
                 do {
-                    original = current;
-                    System.EventHandler<FAQGetByGrivancePropIdCompletedEventArgs> updated = ((System.EventHandler<FAQGetByGrivancePropIdCompletedEventArgs>)(System.Delegate.Combine(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.FAQGetByGrivancePropIdCompletedField, updated, original);
+                    comparand = current;
+                    System.EventHandler<FAQGetByGrivancePropIdCompletedEventArgs> updated = ((System.EventHandler<FAQGetByGrivancePropIdCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.FAQGetByGrivancePropIdCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(current, original) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
             remove {
                 System.EventHandler<FAQGetByGrivancePropIdCompletedEventArgs> current = this.FAQGetByGrivancePropIdCompletedField;
-                System.EventHandler<FAQGetByGrivancePropIdCompletedEventArgs> original;
+                System.EventHandler<FAQGetByGrivancePropIdCompletedEventArgs> comparand;
                 do {
-                    original = current;
-                    System.EventHandler<FAQGetByGrivancePropIdCompletedEventArgs> updated = ((System.EventHandler<FAQGetByGrivancePropIdCompletedEventArgs>)(System.Delegate.Remove(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.FAQGetByGrivancePropIdCompletedField, updated, original);
+                    comparand = current;
+                    System.EventHandler<FAQGetByGrivancePropIdCompletedEventArgs> updated = ((System.EventHandler<FAQGetByGrivancePropIdCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.FAQGetByGrivancePropIdCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(current, original) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
         }
         
@@ -339,23 +339,23 @@ namespace Common.SmartePDSService {
         public event System.EventHandler<GasCompanyGetAllCompletedEventArgs> GasCompanyGetAllCompleted {
             add {
                 System.EventHandler<GasCompanyGetAllCompletedEventArgs> current = this.GasCompanyGetAllCompletedField;
-                System.EventHandler<GasCompanyGetAllCompletedEventArgs> original;
+                System.EventHandler<GasCompanyGetAllCompletedEventArgs> comparand;
                 do {
-                    original = current;
-                    System.EventHandler<GasCompanyGetAllCompletedEventArgs> updated = ((System.EventHandler<GasCompanyGetAllCompletedEventArgs>)(System.Delegate.Combine(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.GasCompanyGetAllCompletedField, updated, original);
+                    comparand = current;
+                    System.EventHandler<GasCompanyGetAllCompletedEventArgs> updated = ((System.EventHandler<GasCompanyGetAllCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GasCompanyGetAllCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(current, original) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
             remove {
                 System.EventHandler<GasCompanyGetAllCompletedEventArgs> current = this.GasCompanyGetAllCompletedField;
-                System.EventHandler<GasCompanyGetAllCompletedEventArgs> original;
+                System.EventHandler<GasCompanyGetAllCompletedEventArgs> comparand;
                 do {
-                    original = current;
-                    System.EventHandler<GasCompanyGetAllCompletedEventArgs> updated = ((System.EventHandler<GasCompanyGetAllCompletedEventArgs>)(System.Delegate.Remove(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.GasCompanyGetAllCompletedField, updated, original);
+                    comparand = current;
+                    System.EventHandler<GasCompanyGetAllCompletedEventArgs> updated = ((System.EventHandler<GasCompanyGetAllCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GasCompanyGetAllCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(current, original) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
         }
         
@@ -366,23 +366,23 @@ namespace Common.SmartePDSService {
         public event System.EventHandler<GasCompanyGetByGasCompanyIdCompletedEventArgs> GasCompanyGetByGasCompanyIdCompleted {
             add {
                 System.EventHandler<GasCompanyGetByGasCompanyIdCompletedEventArgs> current = this.GasCompanyGetByGasCompanyIdCompletedField;
-                System.EventHandler<GasCompanyGetByGasCompanyIdCompletedEventArgs> original;
+                System.EventHandler<GasCompanyGetByGasCompanyIdCompletedEventArgs> comparand;
                 do {
-                    original = current;
-                    System.EventHandler<GasCompanyGetByGasCompanyIdCompletedEventArgs> updated = ((System.EventHandler<GasCompanyGetByGasCompanyIdCompletedEventArgs>)(System.Delegate.Combine(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.GasCompanyGetByGasCompanyIdCompletedField, updated, original);
+                    comparand = current;
+                    System.EventHandler<GasCompanyGetByGasCompanyIdCompletedEventArgs> updated = ((System.EventHandler<GasCompanyGetByGasCompanyIdCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GasCompanyGetByGasCompanyIdCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(current, original) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
             remove {
                 System.EventHandler<GasCompanyGetByGasCompanyIdCompletedEventArgs> current = this.GasCompanyGetByGasCompanyIdCompletedField;
-                System.EventHandler<GasCompanyGetByGasCompanyIdCompletedEventArgs> original;
+                System.EventHandler<GasCompanyGetByGasCompanyIdCompletedEventArgs> comparand;
                 do {
-                    original = current;
-                    System.EventHandler<GasCompanyGetByGasCompanyIdCompletedEventArgs> updated = ((System.EventHandler<GasCompanyGetByGasCompanyIdCompletedEventArgs>)(System.Delegate.Remove(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.GasCompanyGetByGasCompanyIdCompletedField, updated, original);
+                    comparand = current;
+                    System.EventHandler<GasCompanyGetByGasCompanyIdCompletedEventArgs> updated = ((System.EventHandler<GasCompanyGetByGasCompanyIdCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GasCompanyGetByGasCompanyIdCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(current, original) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
         }
         
@@ -392,23 +392,23 @@ namespace Common.SmartePDSService {
         public event System.EventHandler<GasCompanyDeleteCompletedEventArgs> GasCompanyDeleteCompleted {
             add {
                 System.EventHandler<GasCompanyDeleteCompletedEventArgs> current = this.GasCompanyDeleteCompletedField;
-                System.EventHandler<GasCompanyDeleteCompletedEventArgs> original;
+                System.EventHandler<GasCompanyDeleteCompletedEventArgs> comparand;
                 do {
-                    original = current;
-                    System.EventHandler<GasCompanyDeleteCompletedEventArgs> updated = ((System.EventHandler<GasCompanyDeleteCompletedEventArgs>)(System.Delegate.Combine(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.GasCompanyDeleteCompletedField, updated, original);
+                    comparand = current;
+                    System.EventHandler<GasCompanyDeleteCompletedEventArgs> updated = ((System.EventHandler<GasCompanyDeleteCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GasCompanyDeleteCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(current, original) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
             remove {
                 System.EventHandler<GasCompanyDeleteCompletedEventArgs> current = this.GasCompanyDeleteCompletedField;
-                System.EventHandler<GasCompanyDeleteCompletedEventArgs> original;
+                System.EventHandler<GasCompanyDeleteCompletedEventArgs> comparand;
                 do {
-                    original = current;
-                    System.EventHandler<GasCompanyDeleteCompletedEventArgs> updated = ((System.EventHandler<GasCompanyDeleteCompletedEventArgs>)(System.Delegate.Remove(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.GasCompanyDeleteCompletedField, updated, original);
+                    comparand = current;
+                    System.EventHandler<GasCompanyDeleteCompletedEventArgs> updated = ((System.EventHandler<GasCompanyDeleteCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GasCompanyDeleteCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(current, original) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
         }
         
@@ -419,23 +419,23 @@ namespace Common.SmartePDSService {
         public event System.EventHandler<GasCompanyEditCompletedEventArgs> GasCompanyEditCompleted {
             add {
                 System.EventHandler<GasCompanyEditCompletedEventArgs> current = this.GasCompanyEditCompletedField;
-                System.EventHandler<GasCompanyEditCompletedEventArgs> original;
+                System.EventHandler<GasCompanyEditCompletedEventArgs> comparand;
                 do {
-                    original = current;
-                    System.EventHandler<GasCompanyEditCompletedEventArgs> updated = ((System.EventHandler<GasCompanyEditCompletedEventArgs>)(System.Delegate.Combine(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.GasCompanyEditCompletedField, updated, original);
+                    comparand = current;
+                    System.EventHandler<GasCompanyEditCompletedEventArgs> updated = ((System.EventHandler<GasCompanyEditCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GasCompanyEditCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(current, original) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
             remove {
                 System.EventHandler<GasCompanyEditCompletedEventArgs> current = this.GasCompanyEditCompletedField;
-                System.EventHandler<GasCompanyEditCompletedEventArgs> original;
+                System.EventHandler<GasCompanyEditCompletedEventArgs> comparand;
                 do {
-                    original = current;
-                    System.EventHandler<GasCompanyEditCompletedEventArgs> updated = ((System.EventHandler<GasCompanyEditCompletedEventArgs>)(System.Delegate.Remove(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.GasCompanyEditCompletedField, updated, original);
+                    comparand = current;
+                    System.EventHandler<GasCompanyEditCompletedEventArgs> updated = ((System.EventHandler<GasCompanyEditCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GasCompanyEditCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(current, original) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
         }
         
@@ -445,23 +445,23 @@ namespace Common.SmartePDSService {
         public event System.EventHandler<GetDataCompletedEventArgs> GetDataCompleted {
             add {
                 System.EventHandler<GetDataCompletedEventArgs> current = this.GetDataCompletedField;
-                System.EventHandler<GetDataCompletedEventArgs> original;
+                System.EventHandler<GetDataCompletedEventArgs> comparand;
                 do {
-                    original = current;
-                    System.EventHandler<GetDataCompletedEventArgs> updated = ((System.EventHandler<GetDataCompletedEventArgs>)(System.Delegate.Combine(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.GetDataCompletedField, updated, original);
+                    comparand = current;
+                    System.EventHandler<GetDataCompletedEventArgs> updated = ((System.EventHandler<GetDataCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetDataCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(current, original) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
             remove {
                 System.EventHandler<GetDataCompletedEventArgs> current = this.GetDataCompletedField;
-                System.EventHandler<GetDataCompletedEventArgs> original;
+                System.EventHandler<GetDataCompletedEventArgs> comparand;
                 do {
-                    original = current;
-                    System.EventHandler<GetDataCompletedEventArgs> updated = ((System.EventHandler<GetDataCompletedEventArgs>)(System.Delegate.Remove(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.GetDataCompletedField, updated, original);
+                    comparand = current;
+                    System.EventHandler<GetDataCompletedEventArgs> updated = ((System.EventHandler<GetDataCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetDataCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(current, original) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
         }
         
@@ -471,23 +471,23 @@ namespace Common.SmartePDSService {
         public event System.EventHandler<GetDataUsingDataContractCompletedEventArgs> GetDataUsingDataContractCompleted {
             add {
                 System.EventHandler<GetDataUsingDataContractCompletedEventArgs> current = this.GetDataUsingDataContractCompletedField;
-                System.EventHandler<GetDataUsingDataContractCompletedEventArgs> original;
+                System.EventHandler<GetDataUsingDataContractCompletedEventArgs> comparand;
                 do {
-                    original = current;
-                    System.EventHandler<GetDataUsingDataContractCompletedEventArgs> updated = ((System.EventHandler<GetDataUsingDataContractCompletedEventArgs>)(System.Delegate.Combine(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.GetDataUsingDataContractCompletedField, updated, original);
+                    comparand = current;
+                    System.EventHandler<GetDataUsingDataContractCompletedEventArgs> updated = ((System.EventHandler<GetDataUsingDataContractCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetDataUsingDataContractCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(current, original) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
             remove {
                 System.EventHandler<GetDataUsingDataContractCompletedEventArgs> current = this.GetDataUsingDataContractCompletedField;
-                System.EventHandler<GetDataUsingDataContractCompletedEventArgs> original;
+                System.EventHandler<GetDataUsingDataContractCompletedEventArgs> comparand;
                 do {
-                    original = current;
-                    System.EventHandler<GetDataUsingDataContractCompletedEventArgs> updated = ((System.EventHandler<GetDataUsingDataContractCompletedEventArgs>)(System.Delegate.Remove(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.GetDataUsingDataContractCompletedField, updated, original);
+                    comparand = current;
+                    System.EventHandler<GetDataUsingDataContractCompletedEventArgs> updated = ((System.EventHandler<GetDataUsingDataContractCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetDataUsingDataContractCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(current, original) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
         }
         
@@ -498,23 +498,23 @@ namespace Common.SmartePDSService {
         public event System.EventHandler<CheckWebserverCompletedEventArgs> CheckWebserverCompleted {
             add {
                 System.EventHandler<CheckWebserverCompletedEventArgs> current = this.CheckWebserverCompletedField;
-                System.EventHandler<CheckWebserverCompletedEventArgs> original;
+                System.EventHandler<CheckWebserverCompletedEventArgs> comparand;
                 do {
-                    original = current;
-                    System.EventHandler<CheckWebserverCompletedEventArgs> updated = ((System.EventHandler<CheckWebserverCompletedEventArgs>)(System.Delegate.Combine(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.CheckWebserverCompletedField, updated, original);
+                    comparand = current;
+                    System.EventHandler<CheckWebserverCompletedEventArgs> updated = ((System.EventHandler<CheckWebserverCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.CheckWebserverCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(current, original) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
             remove {
                 System.EventHandler<CheckWebserverCompletedEventArgs> current = this.CheckWebserverCompletedField;
-                System.EventHandler<CheckWebserverCompletedEventArgs> original;
+                System.EventHandler<CheckWebserverCompletedEventArgs> comparand;
                 do {
-                    original = current;
-                    System.EventHandler<CheckWebserverCompletedEventArgs> updated = ((System.EventHandler<CheckWebserverCompletedEventArgs>)(System.Delegate.Remove(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.CheckWebserverCompletedField, updated, original);
+                    comparand = current;
+                    System.EventHandler<CheckWebserverCompletedEventArgs> updated = ((System.EventHandler<CheckWebserverCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.CheckWebserverCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(current, original) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
         }
         
@@ -524,23 +524,23 @@ namespace Common.SmartePDSService {
         public event System.EventHandler<GetServerDateCompletedEventArgs> GetServerDateCompleted {
             add {
                 System.EventHandler<GetServerDateCompletedEventArgs> current = this.GetServerDateCompletedField;
-                System.EventHandler<GetServerDateCompletedEventArgs> original;
+                System.EventHandler<GetServerDateCompletedEventArgs> comparand;
                 do {
-                    original = current;
-                    System.EventHandler<GetServerDateCompletedEventArgs> updated = ((System.EventHandler<GetServerDateCompletedEventArgs>)(System.Delegate.Combine(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.GetServerDateCompletedField, updated, original);
+                    comparand = current;
+                    System.EventHandler<GetServerDateCompletedEventArgs> updated = ((System.EventHandler<GetServerDateCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetServerDateCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(current, original) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
             remove {
                 System.EventHandler<GetServerDateCompletedEventArgs> current = this.GetServerDateCompletedField;
-                System.EventHandler<GetServerDateCompletedEventArgs> original;
+                System.EventHandler<GetServerDateCompletedEventArgs> comparand;
                 do {
-                    original = current;
-                    System.EventHandler<GetServerDateCompletedEventArgs> updated = ((System.EventHandler<GetServerDateCompletedEventArgs>)(System.Delegate.Remove(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.GetServerDateCompletedField, updated, original);
+                    comparand = current;
+                    System.EventHandler<GetServerDateCompletedEventArgs> updated = ((System.EventHandler<GetServerDateCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetServerDateCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(current, original) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
         }
         
@@ -550,23 +550,23 @@ namespace Common.SmartePDSService {
         public event System.EventHandler<BusinessProcessGetAllCompletedEventArgs> BusinessProcessGetAllCompleted {
             add {
                 System.EventHandler<BusinessProcessGetAllCompletedEventArgs> current = this.BusinessProcessGetAllCompletedField;
-                System.EventHandler<BusinessProcessGetAllCompletedEventArgs> original;
+                System.EventHandler<BusinessProcessGetAllCompletedEventArgs> comparand;
                 do {
-                    original = current;
-                    System.EventHandler<BusinessProcessGetAllCompletedEventArgs> updated = ((System.EventHandler<BusinessProcessGetAllCompletedEventArgs>)(System.Delegate.Combine(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.BusinessProcessGetAllCompletedField, updated, original);
+                    comparand = current;
+                    System.EventHandler<BusinessProcessGetAllCompletedEventArgs> updated = ((System.EventHandler<BusinessProcessGetAllCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.BusinessProcessGetAllCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(current, original) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
             remove {
                 System.EventHandler<BusinessProcessGetAllCompletedEventArgs> current = this.BusinessProcessGetAllCompletedField;
-                System.EventHandler<BusinessProcessGetAllCompletedEventArgs> original;
+                System.EventHandler<BusinessProcessGetAllCompletedEventArgs> comparand;
                 do {
-                    original = current;
-                    System.EventHandler<BusinessProcessGetAllCompletedEventArgs> updated = ((System.EventHandler<BusinessProcessGetAllCompletedEventArgs>)(System.Delegate.Remove(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.BusinessProcessGetAllCompletedField, updated, original);
+                    comparand = current;
+                    System.EventHandler<BusinessProcessGetAllCompletedEventArgs> updated = ((System.EventHandler<BusinessProcessGetAllCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.BusinessProcessGetAllCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(current, original) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
         }
         
@@ -577,23 +577,23 @@ namespace Common.SmartePDSService {
         public event System.EventHandler<BusinessProcessGetByBPIDCompletedEventArgs> BusinessProcessGetByBPIDCompleted {
             add {
                 System.EventHandler<BusinessProcessGetByBPIDCompletedEventArgs> current = this.BusinessProcessGetByBPIDCompletedField;
-                System.EventHandler<BusinessProcessGetByBPIDCompletedEventArgs> original;
+                System.EventHandler<BusinessProcessGetByBPIDCompletedEventArgs> comparand;
                 do {
-                    original = current;
-                    System.EventHandler<BusinessProcessGetByBPIDCompletedEventArgs> updated = ((System.EventHandler<BusinessProcessGetByBPIDCompletedEventArgs>)(System.Delegate.Combine(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.BusinessProcessGetByBPIDCompletedField, updated, original);
+                    comparand = current;
+                    System.EventHandler<BusinessProcessGetByBPIDCompletedEventArgs> updated = ((System.EventHandler<BusinessProcessGetByBPIDCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.BusinessProcessGetByBPIDCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(current, original) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
             remove {
                 System.EventHandler<BusinessProcessGetByBPIDCompletedEventArgs> current = this.BusinessProcessGetByBPIDCompletedField;
-                System.EventHandler<BusinessProcessGetByBPIDCompletedEventArgs> original;
+                System.EventHandler<BusinessProcessGetByBPIDCompletedEventArgs> comparand;
                 do {
-                    original = current;
-                    System.EventHandler<BusinessProcessGetByBPIDCompletedEventArgs> updated = ((System.EventHandler<BusinessProcessGetByBPIDCompletedEventArgs>)(System.Delegate.Remove(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.BusinessProcessGetByBPIDCompletedField, updated, original);
+                    comparand = current;
+                    System.EventHandler<BusinessProcessGetByBPIDCompletedEventArgs> updated = ((System.EventHandler<BusinessProcessGetByBPIDCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.BusinessProcessGetByBPIDCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(current, original) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
         }
         
@@ -603,23 +603,23 @@ namespace Common.SmartePDSService {
         public event System.EventHandler<BusinessProcessGetByParentBPIdCompletedEventArgs> BusinessProcessGetByParentBPIdCompleted {
             add {
                 System.EventHandler<BusinessProcessGetByParentBPIdCompletedEventArgs> current = this.BusinessProcessGetByParentBPIdCompletedField;
-                System.EventHandler<BusinessProcessGetByParentBPIdCompletedEventArgs> original;
+                System.EventHandler<BusinessProcessGetByParentBPIdCompletedEventArgs> comparand;
                 do {
-                    original = current;
-                    System.EventHandler<BusinessProcessGetByParentBPIdCompletedEventArgs> updated = ((System.EventHandler<BusinessProcessGetByParentBPIdCompletedEventArgs>)(System.Delegate.Combine(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.BusinessProcessGetByParentBPIdCompletedField, updated, original);
+                    comparand = current;
+                    System.EventHandler<BusinessProcessGetByParentBPIdCompletedEventArgs> updated = ((System.EventHandler<BusinessProcessGetByParentBPIdCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.BusinessProcessGetByParentBPIdCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(current, original) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
             remove {
                 System.EventHandler<BusinessProcessGetByParentBPIdCompletedEventArgs> current = this.BusinessProcessGetByParentBPIdCompletedField;
-                System.EventHandler<BusinessProcessGetByParentBPIdCompletedEventArgs> original;
+                System.EventHandler<BusinessProcessGetByParentBPIdCompletedEventArgs> comparand;
                 do {
-                    original = current;
-                    System.EventHandler<BusinessProcessGetByParentBPIdCompletedEventArgs> updated = ((System.EventHandler<BusinessProcessGetByParentBPIdCompletedEventArgs>)(System.Delegate.Remove(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.BusinessProcessGetByParentBPIdCompletedField, updated, original);
+                    comparand = current;
+                    System.EventHandler<BusinessProcessGetByParentBPIdCompletedEventArgs> updated = ((System.EventHandler<BusinessProcessGetByParentBPIdCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.BusinessProcessGetByParentBPIdCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(current, original) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
         }
         
@@ -630,23 +630,23 @@ namespace Common.SmartePDSService {
         public event System.EventHandler<BusinessProcessDeleteCompletedEventArgs> BusinessProcessDeleteCompleted {
             add {
                 System.EventHandler<BusinessProcessDeleteCompletedEventArgs> current = this.BusinessProcessDeleteCompletedField;
-                System.EventHandler<BusinessProcessDeleteCompletedEventArgs> original;
+                System.EventHandler<BusinessProcessDeleteCompletedEventArgs> comparand;
                 do {
-                    original = current;
-                    System.EventHandler<BusinessProcessDeleteCompletedEventArgs> updated = ((System.EventHandler<BusinessProcessDeleteCompletedEventArgs>)(System.Delegate.Combine(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.BusinessProcessDeleteCompletedField, updated, original);
+                    comparand = current;
+                    System.EventHandler<BusinessProcessDeleteCompletedEventArgs> updated = ((System.EventHandler<BusinessProcessDeleteCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.BusinessProcessDeleteCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(current, original) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
             remove {
                 System.EventHandler<BusinessProcessDeleteCompletedEventArgs> current = this.BusinessProcessDeleteCompletedField;
-                System.EventHandler<BusinessProcessDeleteCompletedEventArgs> original;
+                System.EventHandler<BusinessProcessDeleteCompletedEventArgs> comparand;
                 do {
-                    original = current;
-                    System.EventHandler<BusinessProcessDeleteCompletedEventArgs> updated = ((System.EventHandler<BusinessProcessDeleteCompletedEventArgs>)(System.Delegate.Remove(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.BusinessProcessDeleteCompletedField, updated, original);
+                    comparand = current;
+                    System.EventHandler<BusinessProcessDeleteCompletedEventArgs> updated = ((System.EventHandler<BusinessProcessDeleteCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.BusinessProcessDeleteCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(current, original) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
         }
         
@@ -657,28 +657,28 @@ namespace Common.SmartePDSService {
         public event System.EventHandler<BusinessProcessEditCompletedEventArgs> BusinessProcessEditCompleted {
             add {
                 System.EventHandler<BusinessProcessEditCompletedEventArgs> current = this.BusinessProcessEditCompletedField;
-                System.EventHandler<BusinessProcessEditCompletedEventArgs> original;
+                System.EventHandler<BusinessProcessEditCompletedEventArgs> comparand;
                 do {
-                    original = current;
-                    System.EventHandler<BusinessProcessEditCompletedEventArgs> updated = ((System.EventHandler<BusinessProcessEditCompletedEventArgs>)(System.Delegate.Combine(original, value)));
+                    comparand = current;
+                    System.EventHandler<BusinessProcessEditCompletedEventArgs> updated = ((System.EventHandler<BusinessProcessEditCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
                     // Example: if A is subscribed and two threads add B and C at once, one swap
                     // wins with A+B. The other sees A+B returned instead of A, retries, and stores
                     // A+B+C.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.BusinessProcessEditCompletedField, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.BusinessProcessEditCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(current, original) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
             remove {
                 System.EventHandler<BusinessProcessEditCompletedEventArgs> current = this.BusinessProcessEditCompletedField;
-                System.EventHandler<BusinessProcessEditCompletedEventArgs> original;
+                System.EventHandler<BusinessProcessEditCompletedEventArgs> comparand;
                 do {
-                    original = current;
-                    System.EventHandler<BusinessProcessEditCompletedEventArgs> updated = ((System.EventHandler<BusinessProcessEditCompletedEventArgs>)(System.Delegate.Remove(original, value)));
+                    comparand = current;
+                    System.EventHandler<BusinessProcessEditCompletedEventArgs> updated = ((System.EventHandler<BusinessProcessEditCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
                     // Example: with A+B stored, removing B while another thread adds C ends as A+C
                     // whichever swap lands first, because the loser retries on the winner's list.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.BusinessProcessEditCompletedField, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.BusinessProcessEditCompletedField, updated, comparand);
                 }
-                while ((object.ReferenceEquals(current, original) == false));
+                while ((object.ReferenceEquals(current, comparand) == false));
             }
         }
     }

@@ -113,45 +113,45 @@ namespace Common.SmartePDSService {
                 // This first read may be stale by the time the exchange runs; the loop below
                 // tolerates that. Each retry starts from the value CompareExchange returned rather
                 // than reading the field again.
-                System.EventHandler<ICDSContractorInsertCompletedEventArgs> inHandler = this.ICDSContractorInsertCompletedField;
+                System.EventHandler<ICDSContractorInsertCompletedEventArgs> current = this.ICDSContractorInsertCompletedField;
                 System.EventHandler<ICDSContractorInsertCompletedEventArgs> comparand;
                 do {
                     // comparand must be set on every pass, because it is both the expected value
                     // for the exchange and the base the new list is built from. Building from one
                     // snapshot and comparing against another would drop a concurrent change.
-                    comparand = inHandler;
+                    comparand = current;
                     // Delegates are immutable, so Combine builds a new invocation list instead of
                     // changing the one other threads may be reading. A null value makes Combine
                     // return comparand itself, which leaves the field as it was. Adding the same
                     // handler twice puts it in the list twice, so it would run twice per
                     // completion.
-                    System.EventHandler<ICDSContractorInsertCompletedEventArgs> outHandler = ((System.EventHandler<ICDSContractorInsertCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    // CompareExchange writes outHandler only if the field still holds comparand,
+                    System.EventHandler<ICDSContractorInsertCompletedEventArgs> updated = ((System.EventHandler<ICDSContractorInsertCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    // CompareExchange writes updated only if the field still holds comparand,
                     // and it returns whatever the field held at that moment. If another thread
                     // subscribed or unsubscribed between the read and this call, the return
                     // differs from comparand, nothing is written, and the loop retries with the
                     // newer list. This keeps every concurrent add without a lock.
-                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.ICDSContractorInsertCompletedField, outHandler, comparand);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.ICDSContractorInsertCompletedField, updated, comparand);
                 }
-                while ((inHandler != comparand));
+                while ((current != comparand));
             }
             // Mirrors the add accessor but subtracts value. The same retry rule applies, so a
             // removal racing an add on another thread cannot undo that add.
             remove {
-                System.EventHandler<ICDSContractorInsertCompletedEventArgs> inHandler = this.ICDSContractorInsertCompletedField;
+                System.EventHandler<ICDSContractorInsertCompletedEventArgs> current = this.ICDSContractorInsertCompletedField;
                 System.EventHandler<ICDSContractorInsertCompletedEventArgs> comparand;
                 do {
-                    comparand = inHandler;
+                    comparand = current;
                     // Remove also returns a new list and never alters comparand, so a thread
                     // already holding the old list still sees every handler it read.
-                    System.EventHandler<ICDSContractorInsertCompletedEventArgs> outHandler = ((System.EventHandler<ICDSContractorInsertCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    System.EventHandler<ICDSContractorInsertCompletedEventArgs> updated = ((System.EventHandler<ICDSContractorInsertCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
                     // If value was never subscribed, Delegate.Remove returns comparand unchanged,
                     // so the exchange writes back the same list and the loop ends on the first
                     // pass. If value was added more than once, only its last occurrence goes per
                     // removal. Removing the final handler leaves the field null.
-                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.ICDSContractorInsertCompletedField, outHandler, comparand);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.ICDSContractorInsertCompletedField, updated, comparand);
                 }
-                while ((inHandler != comparand));
+                while ((current != comparand));
             }
         }
         
@@ -161,24 +161,24 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<ICDSOfficeContractorLinkGetAllCompletedEventArgs> ICDSOfficeContractorLinkGetAllCompleted {
             add {
-                System.EventHandler<ICDSOfficeContractorLinkGetAllCompletedEventArgs> inHandler = this.ICDSOfficeContractorLinkGetAllCompletedField;
+                System.EventHandler<ICDSOfficeContractorLinkGetAllCompletedEventArgs> current = this.ICDSOfficeContractorLinkGetAllCompletedField;
                 System.EventHandler<ICDSOfficeContractorLinkGetAllCompletedEventArgs> comparand;
                 do {
-                    comparand = inHandler;
-                    System.EventHandler<ICDSOfficeContractorLinkGetAllCompletedEventArgs> outHandler = ((System.EventHandler<ICDSOfficeContractorLinkGetAllCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.ICDSOfficeContractorLinkGetAllCompletedField, outHandler, comparand);
+                    comparand = current;
+                    System.EventHandler<ICDSOfficeContractorLinkGetAllCompletedEventArgs> updated = ((System.EventHandler<ICDSOfficeContractorLinkGetAllCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.ICDSOfficeContractorLinkGetAllCompletedField, updated, comparand);
                 }
-                while ((inHandler != comparand));
+                while ((current != comparand));
             }
             remove {
-                System.EventHandler<ICDSOfficeContractorLinkGetAllCompletedEventArgs> inHandler = this.ICDSOfficeContractorLinkGetAllCompletedField;
+                System.EventHandler<ICDSOfficeContractorLinkGetAllCompletedEventArgs> current = this.ICDSOfficeContractorLinkGetAllCompletedField;
                 System.EventHandler<ICDSOfficeContractorLinkGetAllCompletedEventArgs> comparand;
                 do {
-                    comparand = inHandler;
-                    System.EventHandler<ICDSOfficeContractorLinkGetAllCompletedEventArgs> outHandler = ((System.EventHandler<ICDSOfficeContractorLinkGetAllCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.ICDSOfficeContractorLinkGetAllCompletedField, outHandler, comparand);
+                    comparand = current;
+                    System.EventHandler<ICDSOfficeContractorLinkGetAllCompletedEventArgs> updated = ((System.EventHandler<ICDSOfficeContractorLinkGetAllCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.ICDSOfficeContractorLinkGetAllCompletedField, updated, comparand);
                 }
-                while ((inHandler != comparand));
+                while ((current != comparand));
             }
         }
         
@@ -188,24 +188,24 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<ICDSOfficeContractorLinkGetByICDSOfficeIdCompletedEventArgs> ICDSOfficeContractorLinkGetByICDSOfficeIdCompleted {
             add {
-                System.EventHandler<ICDSOfficeContractorLinkGetByICDSOfficeIdCompletedEventArgs> inHandler = this.ICDSOfficeContractorLinkGetByICDSOfficeIdCompletedField;
+                System.EventHandler<ICDSOfficeContractorLinkGetByICDSOfficeIdCompletedEventArgs> current = this.ICDSOfficeContractorLinkGetByICDSOfficeIdCompletedField;
                 System.EventHandler<ICDSOfficeContractorLinkGetByICDSOfficeIdCompletedEventArgs> comparand;
                 do {
-                    comparand = inHandler;
-                    System.EventHandler<ICDSOfficeContractorLinkGetByICDSOfficeIdCompletedEventArgs> outHandler = ((System.EventHandler<ICDSOfficeContractorLinkGetByICDSOfficeIdCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.ICDSOfficeContractorLinkGetByICDSOfficeIdCompletedField, outHandler, comparand);
+                    comparand = current;
+                    System.EventHandler<ICDSOfficeContractorLinkGetByICDSOfficeIdCompletedEventArgs> updated = ((System.EventHandler<ICDSOfficeContractorLinkGetByICDSOfficeIdCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.ICDSOfficeContractorLinkGetByICDSOfficeIdCompletedField, updated, comparand);
                 }
-                while ((inHandler != comparand));
+                while ((current != comparand));
             }
             remove {
-                System.EventHandler<ICDSOfficeContractorLinkGetByICDSOfficeIdCompletedEventArgs> inHandler = this.ICDSOfficeContractorLinkGetByICDSOfficeIdCompletedField;
+                System.EventHandler<ICDSOfficeContractorLinkGetByICDSOfficeIdCompletedEventArgs> current = this.ICDSOfficeContractorLinkGetByICDSOfficeIdCompletedField;
                 System.EventHandler<ICDSOfficeContractorLinkGetByICDSOfficeIdCompletedEventArgs> comparand;
                 do {
-                    comparand = inHandler;
-                    System.EventHandler<ICDSOfficeContractorLinkGetByICDSOfficeIdCompletedEventArgs> outHandler = ((System.EventHandler<ICDSOfficeContractorLinkGetByICDSOfficeIdCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.ICDSOfficeContractorLinkGetByICDSOfficeIdCompletedField, outHandler, comparand);
+                    comparand = current;
+                    System.EventHandler<ICDSOfficeContractorLinkGetByICDSOfficeIdCompletedEventArgs> updated = ((System.EventHandler<ICDSOfficeContractorLinkGetByICDSOfficeIdCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.ICDSOfficeContractorLinkGetByICDSOfficeIdCompletedField, updated, comparand);
                 }
-                while ((inHandler != comparand));
+                while ((current != comparand));
             }
         }
         
@@ -215,24 +215,24 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<ICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompletedEventArgs> ICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompleted {
             add {
-                System.EventHandler<ICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompletedEventArgs> inHandler = this.ICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompletedField;
+                System.EventHandler<ICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompletedEventArgs> current = this.ICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompletedField;
                 System.EventHandler<ICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompletedEventArgs> comparand;
                 do {
-                    comparand = inHandler;
-                    System.EventHandler<ICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompletedEventArgs> outHandler = ((System.EventHandler<ICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.ICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompletedField, outHandler, comparand);
+                    comparand = current;
+                    System.EventHandler<ICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompletedEventArgs> updated = ((System.EventHandler<ICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.ICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompletedField, updated, comparand);
                 }
-                while ((inHandler != comparand));
+                while ((current != comparand));
             }
             remove {
-                System.EventHandler<ICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompletedEventArgs> inHandler = this.ICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompletedField;
+                System.EventHandler<ICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompletedEventArgs> current = this.ICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompletedField;
                 System.EventHandler<ICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompletedEventArgs> comparand;
                 do {
-                    comparand = inHandler;
-                    System.EventHandler<ICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompletedEventArgs> outHandler = ((System.EventHandler<ICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.ICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompletedField, outHandler, comparand);
+                    comparand = current;
+                    System.EventHandler<ICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompletedEventArgs> updated = ((System.EventHandler<ICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.ICDSOfficeContractorLinkLogicalDeleteByICDSOfficeContractorLinkIdCompletedField, updated, comparand);
                 }
-                while ((inHandler != comparand));
+                while ((current != comparand));
             }
         }
         
@@ -242,24 +242,24 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<ICDSOfficeContractorLinkInsertCompletedEventArgs> ICDSOfficeContractorLinkInsertCompleted {
             add {
-                System.EventHandler<ICDSOfficeContractorLinkInsertCompletedEventArgs> inHandler = this.ICDSOfficeContractorLinkInsertCompletedField;
+                System.EventHandler<ICDSOfficeContractorLinkInsertCompletedEventArgs> current = this.ICDSOfficeContractorLinkInsertCompletedField;
                 System.EventHandler<ICDSOfficeContractorLinkInsertCompletedEventArgs> comparand;
                 do {
-                    comparand = inHandler;
-                    System.EventHandler<ICDSOfficeContractorLinkInsertCompletedEventArgs> outHandler = ((System.EventHandler<ICDSOfficeContractorLinkInsertCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.ICDSOfficeContractorLinkInsertCompletedField, outHandler, comparand);
+                    comparand = current;
+                    System.EventHandler<ICDSOfficeContractorLinkInsertCompletedEventArgs> updated = ((System.EventHandler<ICDSOfficeContractorLinkInsertCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.ICDSOfficeContractorLinkInsertCompletedField, updated, comparand);
                 }
-                while ((inHandler != comparand));
+                while ((current != comparand));
             }
             remove {
-                System.EventHandler<ICDSOfficeContractorLinkInsertCompletedEventArgs> inHandler = this.ICDSOfficeContractorLinkInsertCompletedField;
+                System.EventHandler<ICDSOfficeContractorLinkInsertCompletedEventArgs> current = this.ICDSOfficeContractorLinkInsertCompletedField;
                 System.EventHandler<ICDSOfficeContractorLinkInsertCompletedEventArgs> comparand;
                 do {
-                    comparand = inHandler;
-                    System.EventHandler<ICDSOfficeContractorLinkInsertCompletedEventArgs> outHandler = ((System.EventHandler<ICDSOfficeContractorLinkInsertCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.ICDSOfficeContractorLinkInsertCompletedField, outHandler, comparand);
+                    comparand = current;
+                    System.EventHandler<ICDSOfficeContractorLinkInsertCompletedEventArgs> updated = ((System.EventHandler<ICDSOfficeContractorLinkInsertCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.ICDSOfficeContractorLinkInsertCompletedField, updated, comparand);
                 }
-                while ((inHandler != comparand));
+                while ((current != comparand));
             }
         }
         
@@ -269,24 +269,24 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<ICDSOfficeContractorLinkViewGetAllCompletedEventArgs> ICDSOfficeContractorLinkViewGetAllCompleted {
             add {
-                System.EventHandler<ICDSOfficeContractorLinkViewGetAllCompletedEventArgs> inHandler = this.ICDSOfficeContractorLinkViewGetAllCompletedField;
+                System.EventHandler<ICDSOfficeContractorLinkViewGetAllCompletedEventArgs> current = this.ICDSOfficeContractorLinkViewGetAllCompletedField;
                 System.EventHandler<ICDSOfficeContractorLinkViewGetAllCompletedEventArgs> comparand;
                 do {
-                    comparand = inHandler;
-                    System.EventHandler<ICDSOfficeContractorLinkViewGetAllCompletedEventArgs> outHandler = ((System.EventHandler<ICDSOfficeContractorLinkViewGetAllCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.ICDSOfficeContractorLinkViewGetAllCompletedField, outHandler, comparand);
+                    comparand = current;
+                    System.EventHandler<ICDSOfficeContractorLinkViewGetAllCompletedEventArgs> updated = ((System.EventHandler<ICDSOfficeContractorLinkViewGetAllCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.ICDSOfficeContractorLinkViewGetAllCompletedField, updated, comparand);
                 }
-                while ((inHandler != comparand));
+                while ((current != comparand));
             }
             remove {
-                System.EventHandler<ICDSOfficeContractorLinkViewGetAllCompletedEventArgs> inHandler = this.ICDSOfficeContractorLinkViewGetAllCompletedField;
+                System.EventHandler<ICDSOfficeContractorLinkViewGetAllCompletedEventArgs> current = this.ICDSOfficeContractorLinkViewGetAllCompletedField;
                 System.EventHandler<ICDSOfficeContractorLinkViewGetAllCompletedEventArgs> comparand;
                 do {
-                    comparand = inHandler;
-                    System.EventHandler<ICDSOfficeContractorLinkViewGetAllCompletedEventArgs> outHandler = ((System.EventHandler<ICDSOfficeContractorLinkViewGetAllCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.ICDSOfficeContractorLinkViewGetAllCompletedField, outHandler, comparand);
+                    comparand = current;
+                    System.EventHandler<ICDSOfficeContractorLinkViewGetAllCompletedEventArgs> updated = ((System.EventHandler<ICDSOfficeContractorLinkViewGetAllCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.ICDSOfficeContractorLinkViewGetAllCompletedField, updated, comparand);
                 }
-                while ((inHandler != comparand));
+                while ((current != comparand));
             }
         }
         
@@ -296,24 +296,24 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<MDMDDOContractorLinkGetByMDMDDOIdCompletedEventArgs> MDMDDOContractorLinkGetByMDMDDOIdCompleted {
             add {
-                System.EventHandler<MDMDDOContractorLinkGetByMDMDDOIdCompletedEventArgs> inHandler = this.MDMDDOContractorLinkGetByMDMDDOIdCompletedField;
+                System.EventHandler<MDMDDOContractorLinkGetByMDMDDOIdCompletedEventArgs> current = this.MDMDDOContractorLinkGetByMDMDDOIdCompletedField;
                 System.EventHandler<MDMDDOContractorLinkGetByMDMDDOIdCompletedEventArgs> comparand;
                 do {
-                    comparand = inHandler;
-                    System.EventHandler<MDMDDOContractorLinkGetByMDMDDOIdCompletedEventArgs> outHandler = ((System.EventHandler<MDMDDOContractorLinkGetByMDMDDOIdCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.MDMDDOContractorLinkGetByMDMDDOIdCompletedField, outHandler, comparand);
+                    comparand = current;
+                    System.EventHandler<MDMDDOContractorLinkGetByMDMDDOIdCompletedEventArgs> updated = ((System.EventHandler<MDMDDOContractorLinkGetByMDMDDOIdCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.MDMDDOContractorLinkGetByMDMDDOIdCompletedField, updated, comparand);
                 }
-                while ((inHandler != comparand));
+                while ((current != comparand));
             }
             remove {
-                System.EventHandler<MDMDDOContractorLinkGetByMDMDDOIdCompletedEventArgs> inHandler = this.MDMDDOContractorLinkGetByMDMDDOIdCompletedField;
+                System.EventHandler<MDMDDOContractorLinkGetByMDMDDOIdCompletedEventArgs> current = this.MDMDDOContractorLinkGetByMDMDDOIdCompletedField;
                 System.EventHandler<MDMDDOContractorLinkGetByMDMDDOIdCompletedEventArgs> comparand;
                 do {
-                    comparand = inHandler;
-                    System.EventHandler<MDMDDOContractorLinkGetByMDMDDOIdCompletedEventArgs> outHandler = ((System.EventHandler<MDMDDOContractorLinkGetByMDMDDOIdCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.MDMDDOContractorLinkGetByMDMDDOIdCompletedField, outHandler, comparand);
+                    comparand = current;
+                    System.EventHandler<MDMDDOContractorLinkGetByMDMDDOIdCompletedEventArgs> updated = ((System.EventHandler<MDMDDOContractorLinkGetByMDMDDOIdCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.MDMDDOContractorLinkGetByMDMDDOIdCompletedField, updated, comparand);
                 }
-                while ((inHandler != comparand));
+                while ((current != comparand));
             }
         }
         
@@ -323,24 +323,24 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<MDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompletedEventArgs> MDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompleted {
             add {
-                System.EventHandler<MDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompletedEventArgs> inHandler = this.MDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompletedField;
+                System.EventHandler<MDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompletedEventArgs> current = this.MDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompletedField;
                 System.EventHandler<MDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompletedEventArgs> comparand;
                 do {
-                    comparand = inHandler;
-                    System.EventHandler<MDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompletedEventArgs> outHandler = ((System.EventHandler<MDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.MDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompletedField, outHandler, comparand);
+                    comparand = current;
+                    System.EventHandler<MDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompletedEventArgs> updated = ((System.EventHandler<MDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.MDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompletedField, updated, comparand);
                 }
-                while ((inHandler != comparand));
+                while ((current != comparand));
             }
             remove {
-                System.EventHandler<MDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompletedEventArgs> inHandler = this.MDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompletedField;
+                System.EventHandler<MDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompletedEventArgs> current = this.MDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompletedField;
                 System.EventHandler<MDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompletedEventArgs> comparand;
                 do {
-                    comparand = inHandler;
-                    System.EventHandler<MDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompletedEventArgs> outHandler = ((System.EventHandler<MDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.MDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompletedField, outHandler, comparand);
+                    comparand = current;
+                    System.EventHandler<MDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompletedEventArgs> updated = ((System.EventHandler<MDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.MDMDDOContractorLinkLogicalDeleteByMDMDDOContractorLinkIdCompletedField, updated, comparand);
                 }
-                while ((inHandler != comparand));
+                while ((current != comparand));
             }
         }
         
@@ -350,24 +350,24 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<MDMDDOContractorLinkInsertCompletedEventArgs> MDMDDOContractorLinkInsertCompleted {
             add {
-                System.EventHandler<MDMDDOContractorLinkInsertCompletedEventArgs> inHandler = this.MDMDDOContractorLinkInsertCompletedField;
+                System.EventHandler<MDMDDOContractorLinkInsertCompletedEventArgs> current = this.MDMDDOContractorLinkInsertCompletedField;
                 System.EventHandler<MDMDDOContractorLinkInsertCompletedEventArgs> comparand;
                 do {
-                    comparand = inHandler;
-                    System.EventHandler<MDMDDOContractorLinkInsertCompletedEventArgs> outHandler = ((System.EventHandler<MDMDDOContractorLinkInsertCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.MDMDDOContractorLinkInsertCompletedField, outHandler, comparand);
+                    comparand = current;
+                    System.EventHandler<MDMDDOContractorLinkInsertCompletedEventArgs> updated = ((System.EventHandler<MDMDDOContractorLinkInsertCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.MDMDDOContractorLinkInsertCompletedField, updated, comparand);
                 }
-                while ((inHandler != comparand));
+                while ((current != comparand));
             }
             remove {
-                System.EventHandler<MDMDDOContractorLinkInsertCompletedEventArgs> inHandler = this.MDMDDOContractorLinkInsertCompletedField;
+                System.EventHandler<MDMDDOContractorLinkInsertCompletedEventArgs> current = this.MDMDDOContractorLinkInsertCompletedField;
                 System.EventHandler<MDMDDOContractorLinkInsertCompletedEventArgs> comparand;
                 do {
-                    comparand = inHandler;
-                    System.EventHandler<MDMDDOContractorLinkInsertCompletedEventArgs> outHandler = ((System.EventHandler<MDMDDOContractorLinkInsertCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.MDMDDOContractorLinkInsertCompletedField, outHandler, comparand);
+                    comparand = current;
+                    System.EventHandler<MDMDDOContractorLinkInsertCompletedEventArgs> updated = ((System.EventHandler<MDMDDOContractorLinkInsertCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.MDMDDOContractorLinkInsertCompletedField, updated, comparand);
                 }
-                while ((inHandler != comparand));
+                while ((current != comparand));
             }
         }
         
@@ -377,24 +377,24 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<MDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompletedEventArgs> MDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompleted {
             add {
-                System.EventHandler<MDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompletedEventArgs> inHandler = this.MDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompletedField;
+                System.EventHandler<MDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompletedEventArgs> current = this.MDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompletedField;
                 System.EventHandler<MDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompletedEventArgs> comparand;
                 do {
-                    comparand = inHandler;
-                    System.EventHandler<MDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompletedEventArgs> outHandler = ((System.EventHandler<MDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.MDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompletedField, outHandler, comparand);
+                    comparand = current;
+                    System.EventHandler<MDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompletedEventArgs> updated = ((System.EventHandler<MDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.MDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompletedField, updated, comparand);
                 }
-                while ((inHandler != comparand));
+                while ((current != comparand));
             }
             remove {
-                System.EventHandler<MDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompletedEventArgs> inHandler = this.MDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompletedField;
+                System.EventHandler<MDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompletedEventArgs> current = this.MDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompletedField;
                 System.EventHandler<MDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompletedEventArgs> comparand;
                 do {
-                    comparand = inHandler;
-                    System.EventHandler<MDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompletedEventArgs> outHandler = ((System.EventHandler<MDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.MDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompletedField, outHandler, comparand);
+                    comparand = current;
+                    System.EventHandler<MDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompletedEventArgs> updated = ((System.EventHandler<MDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.MDMContractorSchoolLinkGetByMDMContractorIdMDMSchoolIdCompletedField, updated, comparand);
                 }
-                while ((inHandler != comparand));
+                while ((current != comparand));
             }
         }
         
@@ -404,24 +404,24 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<GetContractorNameViewGetBySchoolIdContractorIdCompletedEventArgs> GetContractorNameViewGetBySchoolIdContractorIdCompleted {
             add {
-                System.EventHandler<GetContractorNameViewGetBySchoolIdContractorIdCompletedEventArgs> inHandler = this.GetContractorNameViewGetBySchoolIdContractorIdCompletedField;
+                System.EventHandler<GetContractorNameViewGetBySchoolIdContractorIdCompletedEventArgs> current = this.GetContractorNameViewGetBySchoolIdContractorIdCompletedField;
                 System.EventHandler<GetContractorNameViewGetBySchoolIdContractorIdCompletedEventArgs> comparand;
                 do {
-                    comparand = inHandler;
-                    System.EventHandler<GetContractorNameViewGetBySchoolIdContractorIdCompletedEventArgs> outHandler = ((System.EventHandler<GetContractorNameViewGetBySchoolIdContractorIdCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.GetContractorNameViewGetBySchoolIdContractorIdCompletedField, outHandler, comparand);
+                    comparand = current;
+                    System.EventHandler<GetContractorNameViewGetBySchoolIdContractorIdCompletedEventArgs> updated = ((System.EventHandler<GetContractorNameViewGetBySchoolIdContractorIdCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetContractorNameViewGetBySchoolIdContractorIdCompletedField, updated, comparand);
                 }
-                while ((inHandler != comparand));
+                while ((current != comparand));
             }
             remove {
-                System.EventHandler<GetContractorNameViewGetBySchoolIdContractorIdCompletedEventArgs> inHandler = this.GetContractorNameViewGetBySchoolIdContractorIdCompletedField;
+                System.EventHandler<GetContractorNameViewGetBySchoolIdContractorIdCompletedEventArgs> current = this.GetContractorNameViewGetBySchoolIdContractorIdCompletedField;
                 System.EventHandler<GetContractorNameViewGetBySchoolIdContractorIdCompletedEventArgs> comparand;
                 do {
-                    comparand = inHandler;
-                    System.EventHandler<GetContractorNameViewGetBySchoolIdContractorIdCompletedEventArgs> outHandler = ((System.EventHandler<GetContractorNameViewGetBySchoolIdContractorIdCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.GetContractorNameViewGetBySchoolIdContractorIdCompletedField, outHandler, comparand);
+                    comparand = current;
+                    System.EventHandler<GetContractorNameViewGetBySchoolIdContractorIdCompletedEventArgs> updated = ((System.EventHandler<GetContractorNameViewGetBySchoolIdContractorIdCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetContractorNameViewGetBySchoolIdContractorIdCompletedField, updated, comparand);
                 }
-                while ((inHandler != comparand));
+                while ((current != comparand));
             }
         }
         
@@ -431,24 +431,24 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<MDMContractorSchoolLinkViewGetAllCompletedEventArgs> MDMContractorSchoolLinkViewGetAllCompleted {
             add {
-                System.EventHandler<MDMContractorSchoolLinkViewGetAllCompletedEventArgs> inHandler = this.MDMContractorSchoolLinkViewGetAllCompletedField;
+                System.EventHandler<MDMContractorSchoolLinkViewGetAllCompletedEventArgs> current = this.MDMContractorSchoolLinkViewGetAllCompletedField;
                 System.EventHandler<MDMContractorSchoolLinkViewGetAllCompletedEventArgs> comparand;
                 do {
-                    comparand = inHandler;
-                    System.EventHandler<MDMContractorSchoolLinkViewGetAllCompletedEventArgs> outHandler = ((System.EventHandler<MDMContractorSchoolLinkViewGetAllCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.MDMContractorSchoolLinkViewGetAllCompletedField, outHandler, comparand);
+                    comparand = current;
+                    System.EventHandler<MDMContractorSchoolLinkViewGetAllCompletedEventArgs> updated = ((System.EventHandler<MDMContractorSchoolLinkViewGetAllCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.MDMContractorSchoolLinkViewGetAllCompletedField, updated, comparand);
                 }
-                while ((inHandler != comparand));
+                while ((current != comparand));
             }
             remove {
-                System.EventHandler<MDMContractorSchoolLinkViewGetAllCompletedEventArgs> inHandler = this.MDMContractorSchoolLinkViewGetAllCompletedField;
+                System.EventHandler<MDMContractorSchoolLinkViewGetAllCompletedEventArgs> current = this.MDMContractorSchoolLinkViewGetAllCompletedField;
                 System.EventHandler<MDMContractorSchoolLinkViewGetAllCompletedEventArgs> comparand;
                 do {
-                    comparand = inHandler;
-                    System.EventHandler<MDMContractorSchoolLinkViewGetAllCompletedEventArgs> outHandler = ((System.EventHandler<MDMContractorSchoolLinkViewGetAllCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.MDMContractorSchoolLinkViewGetAllCompletedField, outHandler, comparand);
+                    comparand = current;
+                    System.EventHandler<MDMContractorSchoolLinkViewGetAllCompletedEventArgs> updated = ((System.EventHandler<MDMContractorSchoolLinkViewGetAllCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.MDMContractorSchoolLinkViewGetAllCompletedField, updated, comparand);
                 }
-                while ((inHandler != comparand));
+                while ((current != comparand));
             }
         }
         
@@ -458,24 +458,24 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<MDMContractorSchoolLinkEditCompletedEventArgs> MDMContractorSchoolLinkEditCompleted {
             add {
-                System.EventHandler<MDMContractorSchoolLinkEditCompletedEventArgs> inHandler = this.MDMContractorSchoolLinkEditCompletedField;
+                System.EventHandler<MDMContractorSchoolLinkEditCompletedEventArgs> current = this.MDMContractorSchoolLinkEditCompletedField;
                 System.EventHandler<MDMContractorSchoolLinkEditCompletedEventArgs> comparand;
                 do {
-                    comparand = inHandler;
-                    System.EventHandler<MDMContractorSchoolLinkEditCompletedEventArgs> outHandler = ((System.EventHandler<MDMContractorSchoolLinkEditCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.MDMContractorSchoolLinkEditCompletedField, outHandler, comparand);
+                    comparand = current;
+                    System.EventHandler<MDMContractorSchoolLinkEditCompletedEventArgs> updated = ((System.EventHandler<MDMContractorSchoolLinkEditCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.MDMContractorSchoolLinkEditCompletedField, updated, comparand);
                 }
-                while ((inHandler != comparand));
+                while ((current != comparand));
             }
             remove {
-                System.EventHandler<MDMContractorSchoolLinkEditCompletedEventArgs> inHandler = this.MDMContractorSchoolLinkEditCompletedField;
+                System.EventHandler<MDMContractorSchoolLinkEditCompletedEventArgs> current = this.MDMContractorSchoolLinkEditCompletedField;
                 System.EventHandler<MDMContractorSchoolLinkEditCompletedEventArgs> comparand;
                 do {
-                    comparand = inHandler;
-                    System.EventHandler<MDMContractorSchoolLinkEditCompletedEventArgs> outHandler = ((System.EventHandler<MDMContractorSchoolLinkEditCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.MDMContractorSchoolLinkEditCompletedField, outHandler, comparand);
+                    comparand = current;
+                    System.EventHandler<MDMContractorSchoolLinkEditCompletedEventArgs> updated = ((System.EventHandler<MDMContractorSchoolLinkEditCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.MDMContractorSchoolLinkEditCompletedField, updated, comparand);
                 }
-                while ((inHandler != comparand));
+                while ((current != comparand));
             }
         }
         
@@ -485,24 +485,24 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<MDMContractorSchoolLinkDeleteCompletedEventArgs> MDMContractorSchoolLinkDeleteCompleted {
             add {
-                System.EventHandler<MDMContractorSchoolLinkDeleteCompletedEventArgs> inHandler = this.MDMContractorSchoolLinkDeleteCompletedField;
+                System.EventHandler<MDMContractorSchoolLinkDeleteCompletedEventArgs> current = this.MDMContractorSchoolLinkDeleteCompletedField;
                 System.EventHandler<MDMContractorSchoolLinkDeleteCompletedEventArgs> comparand;
                 do {
-                    comparand = inHandler;
-                    System.EventHandler<MDMContractorSchoolLinkDeleteCompletedEventArgs> outHandler = ((System.EventHandler<MDMContractorSchoolLinkDeleteCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.MDMContractorSchoolLinkDeleteCompletedField, outHandler, comparand);
+                    comparand = current;
+                    System.EventHandler<MDMContractorSchoolLinkDeleteCompletedEventArgs> updated = ((System.EventHandler<MDMContractorSchoolLinkDeleteCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.MDMContractorSchoolLinkDeleteCompletedField, updated, comparand);
                 }
-                while ((inHandler != comparand));
+                while ((current != comparand));
             }
             remove {
-                System.EventHandler<MDMContractorSchoolLinkDeleteCompletedEventArgs> inHandler = this.MDMContractorSchoolLinkDeleteCompletedField;
+                System.EventHandler<MDMContractorSchoolLinkDeleteCompletedEventArgs> current = this.MDMContractorSchoolLinkDeleteCompletedField;
                 System.EventHandler<MDMContractorSchoolLinkDeleteCompletedEventArgs> comparand;
                 do {
-                    comparand = inHandler;
-                    System.EventHandler<MDMContractorSchoolLinkDeleteCompletedEventArgs> outHandler = ((System.EventHandler<MDMContractorSchoolLinkDeleteCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.MDMContractorSchoolLinkDeleteCompletedField, outHandler, comparand);
+                    comparand = current;
+                    System.EventHandler<MDMContractorSchoolLinkDeleteCompletedEventArgs> updated = ((System.EventHandler<MDMContractorSchoolLinkDeleteCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.MDMContractorSchoolLinkDeleteCompletedField, updated, comparand);
                 }
-                while ((inHandler != comparand));
+                while ((current != comparand));
             }
         }
         
@@ -512,24 +512,24 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<MDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompletedEventArgs> MDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompleted {
             add {
-                System.EventHandler<MDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompletedEventArgs> inHandler = this.MDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompletedField;
+                System.EventHandler<MDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompletedEventArgs> current = this.MDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompletedField;
                 System.EventHandler<MDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompletedEventArgs> comparand;
                 do {
-                    comparand = inHandler;
-                    System.EventHandler<MDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompletedEventArgs> outHandler = ((System.EventHandler<MDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.MDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompletedField, outHandler, comparand);
+                    comparand = current;
+                    System.EventHandler<MDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompletedEventArgs> updated = ((System.EventHandler<MDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.MDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompletedField, updated, comparand);
                 }
-                while ((inHandler != comparand));
+                while ((current != comparand));
             }
             remove {
-                System.EventHandler<MDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompletedEventArgs> inHandler = this.MDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompletedField;
+                System.EventHandler<MDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompletedEventArgs> current = this.MDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompletedField;
                 System.EventHandler<MDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompletedEventArgs> comparand;
                 do {
-                    comparand = inHandler;
-                    System.EventHandler<MDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompletedEventArgs> outHandler = ((System.EventHandler<MDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.MDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompletedField, outHandler, comparand);
+                    comparand = current;
+                    System.EventHandler<MDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompletedEventArgs> updated = ((System.EventHandler<MDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.MDMContractorSchoolLinkGetByMDMContractorSchoolLinkIdCompletedField, updated, comparand);
                 }
-                while ((inHandler != comparand));
+                while ((current != comparand));
             }
         }
         
@@ -539,24 +539,24 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<MDMContractorSchoolLinkDetailEditCompletedEventArgs> MDMContractorSchoolLinkDetailEditCompleted {
             add {
-                System.EventHandler<MDMContractorSchoolLinkDetailEditCompletedEventArgs> inHandler = this.MDMContractorSchoolLinkDetailEditCompletedField;
+                System.EventHandler<MDMContractorSchoolLinkDetailEditCompletedEventArgs> current = this.MDMContractorSchoolLinkDetailEditCompletedField;
                 System.EventHandler<MDMContractorSchoolLinkDetailEditCompletedEventArgs> comparand;
                 do {
-                    comparand = inHandler;
-                    System.EventHandler<MDMContractorSchoolLinkDetailEditCompletedEventArgs> outHandler = ((System.EventHandler<MDMContractorSchoolLinkDetailEditCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.MDMContractorSchoolLinkDetailEditCompletedField, outHandler, comparand);
+                    comparand = current;
+                    System.EventHandler<MDMContractorSchoolLinkDetailEditCompletedEventArgs> updated = ((System.EventHandler<MDMContractorSchoolLinkDetailEditCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.MDMContractorSchoolLinkDetailEditCompletedField, updated, comparand);
                 }
-                while ((inHandler != comparand));
+                while ((current != comparand));
             }
             remove {
-                System.EventHandler<MDMContractorSchoolLinkDetailEditCompletedEventArgs> inHandler = this.MDMContractorSchoolLinkDetailEditCompletedField;
+                System.EventHandler<MDMContractorSchoolLinkDetailEditCompletedEventArgs> current = this.MDMContractorSchoolLinkDetailEditCompletedField;
                 System.EventHandler<MDMContractorSchoolLinkDetailEditCompletedEventArgs> comparand;
                 do {
-                    comparand = inHandler;
-                    System.EventHandler<MDMContractorSchoolLinkDetailEditCompletedEventArgs> outHandler = ((System.EventHandler<MDMContractorSchoolLinkDetailEditCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.MDMContractorSchoolLinkDetailEditCompletedField, outHandler, comparand);
+                    comparand = current;
+                    System.EventHandler<MDMContractorSchoolLinkDetailEditCompletedEventArgs> updated = ((System.EventHandler<MDMContractorSchoolLinkDetailEditCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.MDMContractorSchoolLinkDetailEditCompletedField, updated, comparand);
                 }
-                while ((inHandler != comparand));
+                while ((current != comparand));
             }
         }
         
@@ -566,24 +566,24 @@ namespace Common.SmartePDSService {
         /// </summary>
         public event System.EventHandler<MDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompletedEventArgs> MDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompleted {
             add {
-                System.EventHandler<MDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompletedEventArgs> inHandler = this.MDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompletedField;
+                System.EventHandler<MDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompletedEventArgs> current = this.MDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompletedField;
                 System.EventHandler<MDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompletedEventArgs> comparand;
                 do {
-                    comparand = inHandler;
-                    System.EventHandler<MDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompletedEventArgs> outHandler = ((System.EventHandler<MDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.MDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompletedField, outHandler, comparand);
+                    comparand = current;
+                    System.EventHandler<MDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompletedEventArgs> updated = ((System.EventHandler<MDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.MDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompletedField, updated, comparand);
                 }
-                while ((inHandler != comparand));
+                while ((current != comparand));
             }
             remove {
-                System.EventHandler<MDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompletedEventArgs> inHandler = this.MDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompletedField;
+                System.EventHandler<MDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompletedEventArgs> current = this.MDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompletedField;
                 System.EventHandler<MDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompletedEventArgs> comparand;
                 do {
-                    comparand = inHandler;
-                    System.EventHandler<MDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompletedEventArgs> outHandler = ((System.EventHandler<MDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    inHandler = System.Threading.Interlocked.CompareExchange(ref this.MDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompletedField, outHandler, comparand);
+                    comparand = current;
+                    System.EventHandler<MDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompletedEventArgs> updated = ((System.EventHandler<MDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.MDMContractorSchoolLinkGetByMDMDDOIdMDMContractorIdCompletedField, updated, comparand);
                 }
-                while ((inHandler != comparand));
+                while ((current != comparand));
             }
         }
     }

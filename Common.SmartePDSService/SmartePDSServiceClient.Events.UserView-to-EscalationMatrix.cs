@@ -60,53 +60,53 @@ namespace Common.SmartePDSService
             {
                 // The field is read once before the loop. Each failed exchange then hands back the
                 // current value, so the loop never rereads the field directly.
-                System.EventHandler<Common.SmartePDSService.UserViewGetAllCompletedEventArgs> handler = this.UserViewGetAllCompletedField;
-                System.EventHandler<Common.SmartePDSService.UserViewGetAllCompletedEventArgs> handler2;
+                System.EventHandler<Common.SmartePDSService.UserViewGetAllCompletedEventArgs> current = this.UserViewGetAllCompletedField;
+                System.EventHandler<Common.SmartePDSService.UserViewGetAllCompletedEventArgs> comparand;
                 // The loop usually runs once. It repeats only when another thread changed this
                 // same field between the read and the exchange.
                 do
                 {
-                    // handler2 holds the snapshot this attempt is based on. It must stay the exact
+                    // comparand holds the snapshot this attempt is based on. It must stay the exact
                     // reference read from the field, because the exchange and the loop test both
                     // compare against it by identity.
-                    handler2 = handler;
-                    // Delegate.Combine never changes handler2. It returns a new invocation list
+                    comparand = current;
+                    // Delegate.Combine never changes comparand. It returns a new invocation list
                     // with value appended at the end. So a raise that has already read the field
-                    // keeps calling the old list unchanged. If handler2 is null the result is just
-                    // value. If value is null the result is handler2 itself, so the exchange
+                    // keeps calling the old list unchanged. If comparand is null the result is just
+                    // value. If value is null the result is comparand itself, so the exchange
                     // writes the same reference back. Subscribing the same handler twice puts it
                     // in the list twice, and it then runs twice per completion.
-                    System.EventHandler<Common.SmartePDSService.UserViewGetAllCompletedEventArgs> value2 = (System.EventHandler<Common.SmartePDSService.UserViewGetAllCompletedEventArgs>)System.Delegate.Combine(handler2, value);
-                    // CompareExchange stores value2 only if the field still holds handler2, the
+                    System.EventHandler<Common.SmartePDSService.UserViewGetAllCompletedEventArgs> updated = (System.EventHandler<Common.SmartePDSService.UserViewGetAllCompletedEventArgs>)System.Delegate.Combine(comparand, value);
+                    // CompareExchange stores updated only if the field still holds comparand, the
                     // snapshot the new list was built from. It always returns what the field held
                     // at that moment. If another thread changed the field in between, the return
-                    // value differs from handler2 and the loop rebuilds from that newer list.
+                    // value differs from comparand and the loop rebuilds from that newer list.
                     // Without this check, two concurrent subscriptions could both start from the
                     // same list and one would overwrite the other.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.UserViewGetAllCompletedField, value2, handler2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.UserViewGetAllCompletedField, updated, comparand);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)comparand);
             }
             remove
             {
                 // Removal follows the same snapshot, rebuild, compare-and-swap sequence as add.
                 // Subscribe and unsubscribe therefore need no lock and can run from any thread.
-                System.EventHandler<Common.SmartePDSService.UserViewGetAllCompletedEventArgs> handler = this.UserViewGetAllCompletedField;
-                System.EventHandler<Common.SmartePDSService.UserViewGetAllCompletedEventArgs> handler2;
+                System.EventHandler<Common.SmartePDSService.UserViewGetAllCompletedEventArgs> current = this.UserViewGetAllCompletedField;
+                System.EventHandler<Common.SmartePDSService.UserViewGetAllCompletedEventArgs> comparand;
                 do
                 {
-                    handler2 = handler;
+                    comparand = current;
                     // Delegate.Remove takes out only the last occurrence of value. A handler added
                     // twice needs two removals before it stops running. If value is not in the
-                    // list, Remove returns handler2 itself, so the exchange is a no-op and the
+                    // list, Remove returns comparand itself, so the exchange is a no-op and the
                     // loop ends after one pass. Removing the only remaining handler gives null,
                     // and the field goes back to having no subscribers.
-                    System.EventHandler<Common.SmartePDSService.UserViewGetAllCompletedEventArgs> value2 = (System.EventHandler<Common.SmartePDSService.UserViewGetAllCompletedEventArgs>)System.Delegate.Remove(handler2, value);
+                    System.EventHandler<Common.SmartePDSService.UserViewGetAllCompletedEventArgs> updated = (System.EventHandler<Common.SmartePDSService.UserViewGetAllCompletedEventArgs>)System.Delegate.Remove(comparand, value);
                     // Same publish-or-retry step as in add. A removal that races with an add
                     // retries against the list that add produced, so neither change is lost.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.UserViewGetAllCompletedField, value2, handler2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.UserViewGetAllCompletedField, updated, comparand);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)comparand);
             }
         }
 
@@ -115,33 +115,33 @@ namespace Common.SmartePDSService
             add
             {
                 // The field is read once; later passes take the value CompareExchange returns.
-                System.EventHandler<Common.SmartePDSService.SeedUserGetByLoginIdCompletedEventArgs> handler = this.SeedUserGetByLoginIdCompletedField;
-                System.EventHandler<Common.SmartePDSService.SeedUserGetByLoginIdCompletedEventArgs> handler2;
+                System.EventHandler<Common.SmartePDSService.SeedUserGetByLoginIdCompletedEventArgs> current = this.SeedUserGetByLoginIdCompletedField;
+                System.EventHandler<Common.SmartePDSService.SeedUserGetByLoginIdCompletedEventArgs> comparand;
                 do
                 {
-                    handler2 = handler;
-                    // Combine appends value to a new list and leaves handler2 untouched. A null
+                    comparand = current;
+                    // Combine appends value to a new list and leaves comparand untouched. A null
                     // value leaves the list unchanged, and a repeated value is appended again.
-                    System.EventHandler<Common.SmartePDSService.SeedUserGetByLoginIdCompletedEventArgs> value2 = (System.EventHandler<Common.SmartePDSService.SeedUserGetByLoginIdCompletedEventArgs>)System.Delegate.Combine(handler2, value);
+                    System.EventHandler<Common.SmartePDSService.SeedUserGetByLoginIdCompletedEventArgs> updated = (System.EventHandler<Common.SmartePDSService.SeedUserGetByLoginIdCompletedEventArgs>)System.Delegate.Combine(comparand, value);
                     // The new list is stored only if the field still equals the snapshot;
                     // otherwise the loop retries from the newer list.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.SeedUserGetByLoginIdCompletedField, value2, handler2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SeedUserGetByLoginIdCompletedField, updated, comparand);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)comparand);
             }
             remove
             {
-                System.EventHandler<Common.SmartePDSService.SeedUserGetByLoginIdCompletedEventArgs> handler = this.SeedUserGetByLoginIdCompletedField;
-                System.EventHandler<Common.SmartePDSService.SeedUserGetByLoginIdCompletedEventArgs> handler2;
+                System.EventHandler<Common.SmartePDSService.SeedUserGetByLoginIdCompletedEventArgs> current = this.SeedUserGetByLoginIdCompletedField;
+                System.EventHandler<Common.SmartePDSService.SeedUserGetByLoginIdCompletedEventArgs> comparand;
                 do
                 {
-                    handler2 = handler;
+                    comparand = current;
                     // Removes the last matching entry. A handler that is not present leaves the
                     // same reference, so nothing changes.
-                    System.EventHandler<Common.SmartePDSService.SeedUserGetByLoginIdCompletedEventArgs> value2 = (System.EventHandler<Common.SmartePDSService.SeedUserGetByLoginIdCompletedEventArgs>)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.SeedUserGetByLoginIdCompletedField, value2, handler2);
+                    System.EventHandler<Common.SmartePDSService.SeedUserGetByLoginIdCompletedEventArgs> updated = (System.EventHandler<Common.SmartePDSService.SeedUserGetByLoginIdCompletedEventArgs>)System.Delegate.Remove(comparand, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SeedUserGetByLoginIdCompletedField, updated, comparand);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)comparand);
             }
         }
 
@@ -151,30 +151,30 @@ namespace Common.SmartePDSService
             {
                 // The same lock-free subscribe pattern applies to this event's own field. A race
                 // on one event never involves the others.
-                System.EventHandler<Common.SmartePDSService.NortaVexUserGetByLoginIdCompletedEventArgs> handler = this.NortaVexUserGetByLoginIdCompletedField;
-                System.EventHandler<Common.SmartePDSService.NortaVexUserGetByLoginIdCompletedEventArgs> handler2;
+                System.EventHandler<Common.SmartePDSService.NortaVexUserGetByLoginIdCompletedEventArgs> current = this.NortaVexUserGetByLoginIdCompletedField;
+                System.EventHandler<Common.SmartePDSService.NortaVexUserGetByLoginIdCompletedEventArgs> comparand;
                 do
                 {
-                    handler2 = handler;
-                    System.EventHandler<Common.SmartePDSService.NortaVexUserGetByLoginIdCompletedEventArgs> value2 = (System.EventHandler<Common.SmartePDSService.NortaVexUserGetByLoginIdCompletedEventArgs>)System.Delegate.Combine(handler2, value);
+                    comparand = current;
+                    System.EventHandler<Common.SmartePDSService.NortaVexUserGetByLoginIdCompletedEventArgs> updated = (System.EventHandler<Common.SmartePDSService.NortaVexUserGetByLoginIdCompletedEventArgs>)System.Delegate.Combine(comparand, value);
                     // This retries only when a concurrent add or remove on this same event got in
                     // first.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.NortaVexUserGetByLoginIdCompletedField, value2, handler2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.NortaVexUserGetByLoginIdCompletedField, updated, comparand);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)comparand);
             }
             remove
             {
-                System.EventHandler<Common.SmartePDSService.NortaVexUserGetByLoginIdCompletedEventArgs> handler = this.NortaVexUserGetByLoginIdCompletedField;
-                System.EventHandler<Common.SmartePDSService.NortaVexUserGetByLoginIdCompletedEventArgs> handler2;
+                System.EventHandler<Common.SmartePDSService.NortaVexUserGetByLoginIdCompletedEventArgs> current = this.NortaVexUserGetByLoginIdCompletedField;
+                System.EventHandler<Common.SmartePDSService.NortaVexUserGetByLoginIdCompletedEventArgs> comparand;
                 do
                 {
-                    handler2 = handler;
+                    comparand = current;
                     // Removing the last handler leaves the field null.
-                    System.EventHandler<Common.SmartePDSService.NortaVexUserGetByLoginIdCompletedEventArgs> value2 = (System.EventHandler<Common.SmartePDSService.NortaVexUserGetByLoginIdCompletedEventArgs>)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.NortaVexUserGetByLoginIdCompletedField, value2, handler2);
+                    System.EventHandler<Common.SmartePDSService.NortaVexUserGetByLoginIdCompletedEventArgs> updated = (System.EventHandler<Common.SmartePDSService.NortaVexUserGetByLoginIdCompletedEventArgs>)System.Delegate.Remove(comparand, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.NortaVexUserGetByLoginIdCompletedField, updated, comparand);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)comparand);
             }
         }
 
@@ -183,31 +183,31 @@ namespace Common.SmartePDSService
             add
             {
                 // The snapshot is taken once and then refreshed from each exchange result.
-                System.EventHandler<Common.SmartePDSService.UserGroupGetByUserGroupIdCompletedEventArgs> handler = this.UserGroupGetByUserGroupIdCompletedField;
-                System.EventHandler<Common.SmartePDSService.UserGroupGetByUserGroupIdCompletedEventArgs> handler2;
+                System.EventHandler<Common.SmartePDSService.UserGroupGetByUserGroupIdCompletedEventArgs> current = this.UserGroupGetByUserGroupIdCompletedField;
+                System.EventHandler<Common.SmartePDSService.UserGroupGetByUserGroupIdCompletedEventArgs> comparand;
                 do
                 {
-                    handler2 = handler;
+                    comparand = current;
                     // Combine builds a new list, so a raise already in progress keeps calling the
                     // old one.
-                    System.EventHandler<Common.SmartePDSService.UserGroupGetByUserGroupIdCompletedEventArgs> value2 = (System.EventHandler<Common.SmartePDSService.UserGroupGetByUserGroupIdCompletedEventArgs>)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.UserGroupGetByUserGroupIdCompletedField, value2, handler2);
+                    System.EventHandler<Common.SmartePDSService.UserGroupGetByUserGroupIdCompletedEventArgs> updated = (System.EventHandler<Common.SmartePDSService.UserGroupGetByUserGroupIdCompletedEventArgs>)System.Delegate.Combine(comparand, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.UserGroupGetByUserGroupIdCompletedField, updated, comparand);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)comparand);
             }
             remove
             {
-                System.EventHandler<Common.SmartePDSService.UserGroupGetByUserGroupIdCompletedEventArgs> handler = this.UserGroupGetByUserGroupIdCompletedField;
-                System.EventHandler<Common.SmartePDSService.UserGroupGetByUserGroupIdCompletedEventArgs> handler2;
+                System.EventHandler<Common.SmartePDSService.UserGroupGetByUserGroupIdCompletedEventArgs> current = this.UserGroupGetByUserGroupIdCompletedField;
+                System.EventHandler<Common.SmartePDSService.UserGroupGetByUserGroupIdCompletedEventArgs> comparand;
                 do
                 {
-                    handler2 = handler;
+                    comparand = current;
                     // Only one occurrence is removed per call, even if the handler was added
                     // several times.
-                    System.EventHandler<Common.SmartePDSService.UserGroupGetByUserGroupIdCompletedEventArgs> value2 = (System.EventHandler<Common.SmartePDSService.UserGroupGetByUserGroupIdCompletedEventArgs>)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.UserGroupGetByUserGroupIdCompletedField, value2, handler2);
+                    System.EventHandler<Common.SmartePDSService.UserGroupGetByUserGroupIdCompletedEventArgs> updated = (System.EventHandler<Common.SmartePDSService.UserGroupGetByUserGroupIdCompletedEventArgs>)System.Delegate.Remove(comparand, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.UserGroupGetByUserGroupIdCompletedField, updated, comparand);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)comparand);
             }
         }
 
@@ -217,31 +217,31 @@ namespace Common.SmartePDSService
             {
                 // This event uses its own field, so subscribers to other completions are not
                 // affected.
-                System.EventHandler<Common.SmartePDSService.UserGroupGetAllCompletedEventArgs> handler = this.UserGroupGetAllCompletedField;
-                System.EventHandler<Common.SmartePDSService.UserGroupGetAllCompletedEventArgs> handler2;
+                System.EventHandler<Common.SmartePDSService.UserGroupGetAllCompletedEventArgs> current = this.UserGroupGetAllCompletedField;
+                System.EventHandler<Common.SmartePDSService.UserGroupGetAllCompletedEventArgs> comparand;
                 do
                 {
-                    handler2 = handler;
-                    System.EventHandler<Common.SmartePDSService.UserGroupGetAllCompletedEventArgs> value2 = (System.EventHandler<Common.SmartePDSService.UserGroupGetAllCompletedEventArgs>)System.Delegate.Combine(handler2, value);
+                    comparand = current;
+                    System.EventHandler<Common.SmartePDSService.UserGroupGetAllCompletedEventArgs> updated = (System.EventHandler<Common.SmartePDSService.UserGroupGetAllCompletedEventArgs>)System.Delegate.Combine(comparand, value);
                     // The list is published only if no other thread replaced it since the
                     // snapshot.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.UserGroupGetAllCompletedField, value2, handler2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.UserGroupGetAllCompletedField, updated, comparand);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)comparand);
             }
             remove
             {
-                System.EventHandler<Common.SmartePDSService.UserGroupGetAllCompletedEventArgs> handler = this.UserGroupGetAllCompletedField;
-                System.EventHandler<Common.SmartePDSService.UserGroupGetAllCompletedEventArgs> handler2;
+                System.EventHandler<Common.SmartePDSService.UserGroupGetAllCompletedEventArgs> current = this.UserGroupGetAllCompletedField;
+                System.EventHandler<Common.SmartePDSService.UserGroupGetAllCompletedEventArgs> comparand;
                 do
                 {
-                    handler2 = handler;
-                    System.EventHandler<Common.SmartePDSService.UserGroupGetAllCompletedEventArgs> value2 = (System.EventHandler<Common.SmartePDSService.UserGroupGetAllCompletedEventArgs>)System.Delegate.Remove(handler2, value);
+                    comparand = current;
+                    System.EventHandler<Common.SmartePDSService.UserGroupGetAllCompletedEventArgs> updated = (System.EventHandler<Common.SmartePDSService.UserGroupGetAllCompletedEventArgs>)System.Delegate.Remove(comparand, value);
                     // If value was never added, the exchange writes back the same list and the
                     // loop exits.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.UserGroupGetAllCompletedField, value2, handler2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.UserGroupGetAllCompletedField, updated, comparand);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)comparand);
             }
         }
 
@@ -251,31 +251,31 @@ namespace Common.SmartePDSService
             {
                 // The add pattern is identical to the one above; only the field and the argument
                 // type differ.
-                System.EventHandler<Common.SmartePDSService.UserGroupDeleteCompletedEventArgs> handler = this.UserGroupDeleteCompletedField;
-                System.EventHandler<Common.SmartePDSService.UserGroupDeleteCompletedEventArgs> handler2;
+                System.EventHandler<Common.SmartePDSService.UserGroupDeleteCompletedEventArgs> current = this.UserGroupDeleteCompletedField;
+                System.EventHandler<Common.SmartePDSService.UserGroupDeleteCompletedEventArgs> comparand;
                 do
                 {
-                    handler2 = handler;
-                    System.EventHandler<Common.SmartePDSService.UserGroupDeleteCompletedEventArgs> value2 = (System.EventHandler<Common.SmartePDSService.UserGroupDeleteCompletedEventArgs>)System.Delegate.Combine(handler2, value);
+                    comparand = current;
+                    System.EventHandler<Common.SmartePDSService.UserGroupDeleteCompletedEventArgs> updated = (System.EventHandler<Common.SmartePDSService.UserGroupDeleteCompletedEventArgs>)System.Delegate.Combine(comparand, value);
                     // On a lost race the loop rebuilds from the returned list rather than
                     // overwriting it.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.UserGroupDeleteCompletedField, value2, handler2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.UserGroupDeleteCompletedField, updated, comparand);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)comparand);
             }
             remove
             {
-                System.EventHandler<Common.SmartePDSService.UserGroupDeleteCompletedEventArgs> handler = this.UserGroupDeleteCompletedField;
-                System.EventHandler<Common.SmartePDSService.UserGroupDeleteCompletedEventArgs> handler2;
+                System.EventHandler<Common.SmartePDSService.UserGroupDeleteCompletedEventArgs> current = this.UserGroupDeleteCompletedField;
+                System.EventHandler<Common.SmartePDSService.UserGroupDeleteCompletedEventArgs> comparand;
                 do
                 {
-                    handler2 = handler;
-                    // Remove never changes handler2; it returns a shorter copy or the same
+                    comparand = current;
+                    // Remove never changes comparand; it returns a shorter copy or the same
                     // instance.
-                    System.EventHandler<Common.SmartePDSService.UserGroupDeleteCompletedEventArgs> value2 = (System.EventHandler<Common.SmartePDSService.UserGroupDeleteCompletedEventArgs>)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.UserGroupDeleteCompletedField, value2, handler2);
+                    System.EventHandler<Common.SmartePDSService.UserGroupDeleteCompletedEventArgs> updated = (System.EventHandler<Common.SmartePDSService.UserGroupDeleteCompletedEventArgs>)System.Delegate.Remove(comparand, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.UserGroupDeleteCompletedField, updated, comparand);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)comparand);
             }
         }
 
@@ -285,29 +285,29 @@ namespace Common.SmartePDSService
             {
                 // The snapshot must be the exact reference read, because the loop test compares by
                 // identity.
-                System.EventHandler<Common.SmartePDSService.UserGroupEditCompletedEventArgs> handler = this.UserGroupEditCompletedField;
-                System.EventHandler<Common.SmartePDSService.UserGroupEditCompletedEventArgs> handler2;
+                System.EventHandler<Common.SmartePDSService.UserGroupEditCompletedEventArgs> current = this.UserGroupEditCompletedField;
+                System.EventHandler<Common.SmartePDSService.UserGroupEditCompletedEventArgs> comparand;
                 do
                 {
-                    handler2 = handler;
-                    System.EventHandler<Common.SmartePDSService.UserGroupEditCompletedEventArgs> value2 = (System.EventHandler<Common.SmartePDSService.UserGroupEditCompletedEventArgs>)System.Delegate.Combine(handler2, value);
+                    comparand = current;
+                    System.EventHandler<Common.SmartePDSService.UserGroupEditCompletedEventArgs> updated = (System.EventHandler<Common.SmartePDSService.UserGroupEditCompletedEventArgs>)System.Delegate.Combine(comparand, value);
                     // A concurrent subscription to this event forces one more pass here.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.UserGroupEditCompletedField, value2, handler2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.UserGroupEditCompletedField, updated, comparand);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)comparand);
             }
             remove
             {
-                System.EventHandler<Common.SmartePDSService.UserGroupEditCompletedEventArgs> handler = this.UserGroupEditCompletedField;
-                System.EventHandler<Common.SmartePDSService.UserGroupEditCompletedEventArgs> handler2;
+                System.EventHandler<Common.SmartePDSService.UserGroupEditCompletedEventArgs> current = this.UserGroupEditCompletedField;
+                System.EventHandler<Common.SmartePDSService.UserGroupEditCompletedEventArgs> comparand;
                 do
                 {
-                    handler2 = handler;
-                    System.EventHandler<Common.SmartePDSService.UserGroupEditCompletedEventArgs> value2 = (System.EventHandler<Common.SmartePDSService.UserGroupEditCompletedEventArgs>)System.Delegate.Remove(handler2, value);
+                    comparand = current;
+                    System.EventHandler<Common.SmartePDSService.UserGroupEditCompletedEventArgs> updated = (System.EventHandler<Common.SmartePDSService.UserGroupEditCompletedEventArgs>)System.Delegate.Remove(comparand, value);
                     // This keeps a racing add and remove from undoing each other.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.UserGroupEditCompletedField, value2, handler2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.UserGroupEditCompletedField, updated, comparand);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)comparand);
             }
         }
 
@@ -316,29 +316,29 @@ namespace Common.SmartePDSService
             add
             {
                 // The lock-free add is the same as above.
-                System.EventHandler<Common.SmartePDSService.UserGroupInsertCompletedEventArgs> handler = this.UserGroupInsertCompletedField;
-                System.EventHandler<Common.SmartePDSService.UserGroupInsertCompletedEventArgs> handler2;
+                System.EventHandler<Common.SmartePDSService.UserGroupInsertCompletedEventArgs> current = this.UserGroupInsertCompletedField;
+                System.EventHandler<Common.SmartePDSService.UserGroupInsertCompletedEventArgs> comparand;
                 do
                 {
-                    handler2 = handler;
+                    comparand = current;
                     // A duplicate subscription is kept, so the handler runs once per entry.
-                    System.EventHandler<Common.SmartePDSService.UserGroupInsertCompletedEventArgs> value2 = (System.EventHandler<Common.SmartePDSService.UserGroupInsertCompletedEventArgs>)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.UserGroupInsertCompletedField, value2, handler2);
+                    System.EventHandler<Common.SmartePDSService.UserGroupInsertCompletedEventArgs> updated = (System.EventHandler<Common.SmartePDSService.UserGroupInsertCompletedEventArgs>)System.Delegate.Combine(comparand, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.UserGroupInsertCompletedField, updated, comparand);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)comparand);
             }
             remove
             {
-                System.EventHandler<Common.SmartePDSService.UserGroupInsertCompletedEventArgs> handler = this.UserGroupInsertCompletedField;
-                System.EventHandler<Common.SmartePDSService.UserGroupInsertCompletedEventArgs> handler2;
+                System.EventHandler<Common.SmartePDSService.UserGroupInsertCompletedEventArgs> current = this.UserGroupInsertCompletedField;
+                System.EventHandler<Common.SmartePDSService.UserGroupInsertCompletedEventArgs> comparand;
                 do
                 {
-                    handler2 = handler;
+                    comparand = current;
                     // A handler added twice needs two removals.
-                    System.EventHandler<Common.SmartePDSService.UserGroupInsertCompletedEventArgs> value2 = (System.EventHandler<Common.SmartePDSService.UserGroupInsertCompletedEventArgs>)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.UserGroupInsertCompletedField, value2, handler2);
+                    System.EventHandler<Common.SmartePDSService.UserGroupInsertCompletedEventArgs> updated = (System.EventHandler<Common.SmartePDSService.UserGroupInsertCompletedEventArgs>)System.Delegate.Remove(comparand, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.UserGroupInsertCompletedField, updated, comparand);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)comparand);
             }
         }
 
@@ -347,29 +347,29 @@ namespace Common.SmartePDSService
             add
             {
                 // The subscription list is kept in the field declared above for this event.
-                System.EventHandler<Common.SmartePDSService.UserGroupUserRightsGetByBPIdWorkFlowIdCompletedEventArgs> handler = this.UserGroupUserRightsGetByBPIdWorkFlowIdCompletedField;
-                System.EventHandler<Common.SmartePDSService.UserGroupUserRightsGetByBPIdWorkFlowIdCompletedEventArgs> handler2;
+                System.EventHandler<Common.SmartePDSService.UserGroupUserRightsGetByBPIdWorkFlowIdCompletedEventArgs> current = this.UserGroupUserRightsGetByBPIdWorkFlowIdCompletedField;
+                System.EventHandler<Common.SmartePDSService.UserGroupUserRightsGetByBPIdWorkFlowIdCompletedEventArgs> comparand;
                 do
                 {
-                    handler2 = handler;
-                    System.EventHandler<Common.SmartePDSService.UserGroupUserRightsGetByBPIdWorkFlowIdCompletedEventArgs> value2 = (System.EventHandler<Common.SmartePDSService.UserGroupUserRightsGetByBPIdWorkFlowIdCompletedEventArgs>)System.Delegate.Combine(handler2, value);
+                    comparand = current;
+                    System.EventHandler<Common.SmartePDSService.UserGroupUserRightsGetByBPIdWorkFlowIdCompletedEventArgs> updated = (System.EventHandler<Common.SmartePDSService.UserGroupUserRightsGetByBPIdWorkFlowIdCompletedEventArgs>)System.Delegate.Combine(comparand, value);
                     // The write is retried until it is applied to the current list.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.UserGroupUserRightsGetByBPIdWorkFlowIdCompletedField, value2, handler2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.UserGroupUserRightsGetByBPIdWorkFlowIdCompletedField, updated, comparand);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)comparand);
             }
             remove
             {
-                System.EventHandler<Common.SmartePDSService.UserGroupUserRightsGetByBPIdWorkFlowIdCompletedEventArgs> handler = this.UserGroupUserRightsGetByBPIdWorkFlowIdCompletedField;
-                System.EventHandler<Common.SmartePDSService.UserGroupUserRightsGetByBPIdWorkFlowIdCompletedEventArgs> handler2;
+                System.EventHandler<Common.SmartePDSService.UserGroupUserRightsGetByBPIdWorkFlowIdCompletedEventArgs> current = this.UserGroupUserRightsGetByBPIdWorkFlowIdCompletedField;
+                System.EventHandler<Common.SmartePDSService.UserGroupUserRightsGetByBPIdWorkFlowIdCompletedEventArgs> comparand;
                 do
                 {
-                    handler2 = handler;
+                    comparand = current;
                     // A missing handler leaves the list as it was.
-                    System.EventHandler<Common.SmartePDSService.UserGroupUserRightsGetByBPIdWorkFlowIdCompletedEventArgs> value2 = (System.EventHandler<Common.SmartePDSService.UserGroupUserRightsGetByBPIdWorkFlowIdCompletedEventArgs>)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.UserGroupUserRightsGetByBPIdWorkFlowIdCompletedField, value2, handler2);
+                    System.EventHandler<Common.SmartePDSService.UserGroupUserRightsGetByBPIdWorkFlowIdCompletedEventArgs> updated = (System.EventHandler<Common.SmartePDSService.UserGroupUserRightsGetByBPIdWorkFlowIdCompletedEventArgs>)System.Delegate.Remove(comparand, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.UserGroupUserRightsGetByBPIdWorkFlowIdCompletedField, updated, comparand);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)comparand);
             }
         }
 
@@ -378,29 +378,29 @@ namespace Common.SmartePDSService
             add
             {
                 // The same pattern applies; the field is null until the first handler is added.
-                System.EventHandler<Common.SmartePDSService.UserGetByUserGroupIdOfficeIdCompletedEventArgs> handler = this.UserGetByUserGroupIdOfficeIdCompletedField;
-                System.EventHandler<Common.SmartePDSService.UserGetByUserGroupIdOfficeIdCompletedEventArgs> handler2;
+                System.EventHandler<Common.SmartePDSService.UserGetByUserGroupIdOfficeIdCompletedEventArgs> current = this.UserGetByUserGroupIdOfficeIdCompletedField;
+                System.EventHandler<Common.SmartePDSService.UserGetByUserGroupIdOfficeIdCompletedEventArgs> comparand;
                 do
                 {
-                    handler2 = handler;
-                    System.EventHandler<Common.SmartePDSService.UserGetByUserGroupIdOfficeIdCompletedEventArgs> value2 = (System.EventHandler<Common.SmartePDSService.UserGetByUserGroupIdOfficeIdCompletedEventArgs>)System.Delegate.Combine(handler2, value);
+                    comparand = current;
+                    System.EventHandler<Common.SmartePDSService.UserGetByUserGroupIdOfficeIdCompletedEventArgs> updated = (System.EventHandler<Common.SmartePDSService.UserGetByUserGroupIdOfficeIdCompletedEventArgs>)System.Delegate.Combine(comparand, value);
                     // The exchange returns the list actually present, which drives the next pass.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.UserGetByUserGroupIdOfficeIdCompletedField, value2, handler2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.UserGetByUserGroupIdOfficeIdCompletedField, updated, comparand);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)comparand);
             }
             remove
             {
-                System.EventHandler<Common.SmartePDSService.UserGetByUserGroupIdOfficeIdCompletedEventArgs> handler = this.UserGetByUserGroupIdOfficeIdCompletedField;
-                System.EventHandler<Common.SmartePDSService.UserGetByUserGroupIdOfficeIdCompletedEventArgs> handler2;
+                System.EventHandler<Common.SmartePDSService.UserGetByUserGroupIdOfficeIdCompletedEventArgs> current = this.UserGetByUserGroupIdOfficeIdCompletedField;
+                System.EventHandler<Common.SmartePDSService.UserGetByUserGroupIdOfficeIdCompletedEventArgs> comparand;
                 do
                 {
-                    handler2 = handler;
-                    System.EventHandler<Common.SmartePDSService.UserGetByUserGroupIdOfficeIdCompletedEventArgs> value2 = (System.EventHandler<Common.SmartePDSService.UserGetByUserGroupIdOfficeIdCompletedEventArgs>)System.Delegate.Remove(handler2, value);
+                    comparand = current;
+                    System.EventHandler<Common.SmartePDSService.UserGetByUserGroupIdOfficeIdCompletedEventArgs> updated = (System.EventHandler<Common.SmartePDSService.UserGetByUserGroupIdOfficeIdCompletedEventArgs>)System.Delegate.Remove(comparand, value);
                     // After the last handler is removed, the field is null again.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.UserGetByUserGroupIdOfficeIdCompletedField, value2, handler2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.UserGetByUserGroupIdOfficeIdCompletedField, updated, comparand);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)comparand);
             }
         }
 
@@ -409,29 +409,29 @@ namespace Common.SmartePDSService
             add
             {
                 // The field is read once; later passes use the exchange result.
-                System.EventHandler<Common.SmartePDSService.UserGroupLinkDeleteCompletedEventArgs> handler = this.UserGroupLinkDeleteCompletedField;
-                System.EventHandler<Common.SmartePDSService.UserGroupLinkDeleteCompletedEventArgs> handler2;
+                System.EventHandler<Common.SmartePDSService.UserGroupLinkDeleteCompletedEventArgs> current = this.UserGroupLinkDeleteCompletedField;
+                System.EventHandler<Common.SmartePDSService.UserGroupLinkDeleteCompletedEventArgs> comparand;
                 do
                 {
-                    handler2 = handler;
-                    System.EventHandler<Common.SmartePDSService.UserGroupLinkDeleteCompletedEventArgs> value2 = (System.EventHandler<Common.SmartePDSService.UserGroupLinkDeleteCompletedEventArgs>)System.Delegate.Combine(handler2, value);
+                    comparand = current;
+                    System.EventHandler<Common.SmartePDSService.UserGroupLinkDeleteCompletedEventArgs> updated = (System.EventHandler<Common.SmartePDSService.UserGroupLinkDeleteCompletedEventArgs>)System.Delegate.Combine(comparand, value);
                     // A concurrent change on this event makes the loop repeat.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.UserGroupLinkDeleteCompletedField, value2, handler2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.UserGroupLinkDeleteCompletedField, updated, comparand);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)comparand);
             }
             remove
             {
-                System.EventHandler<Common.SmartePDSService.UserGroupLinkDeleteCompletedEventArgs> handler = this.UserGroupLinkDeleteCompletedField;
-                System.EventHandler<Common.SmartePDSService.UserGroupLinkDeleteCompletedEventArgs> handler2;
+                System.EventHandler<Common.SmartePDSService.UserGroupLinkDeleteCompletedEventArgs> current = this.UserGroupLinkDeleteCompletedField;
+                System.EventHandler<Common.SmartePDSService.UserGroupLinkDeleteCompletedEventArgs> comparand;
                 do
                 {
-                    handler2 = handler;
+                    comparand = current;
                     // The last matching entry is removed; earlier duplicates stay.
-                    System.EventHandler<Common.SmartePDSService.UserGroupLinkDeleteCompletedEventArgs> value2 = (System.EventHandler<Common.SmartePDSService.UserGroupLinkDeleteCompletedEventArgs>)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.UserGroupLinkDeleteCompletedField, value2, handler2);
+                    System.EventHandler<Common.SmartePDSService.UserGroupLinkDeleteCompletedEventArgs> updated = (System.EventHandler<Common.SmartePDSService.UserGroupLinkDeleteCompletedEventArgs>)System.Delegate.Remove(comparand, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.UserGroupLinkDeleteCompletedField, updated, comparand);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)comparand);
             }
         }
 
@@ -440,29 +440,29 @@ namespace Common.SmartePDSService
             add
             {
                 // The same lock-free add applies.
-                System.EventHandler<Common.SmartePDSService.UserGroupLinkInsertCompletedEventArgs> handler = this.UserGroupLinkInsertCompletedField;
-                System.EventHandler<Common.SmartePDSService.UserGroupLinkInsertCompletedEventArgs> handler2;
+                System.EventHandler<Common.SmartePDSService.UserGroupLinkInsertCompletedEventArgs> current = this.UserGroupLinkInsertCompletedField;
+                System.EventHandler<Common.SmartePDSService.UserGroupLinkInsertCompletedEventArgs> comparand;
                 do
                 {
-                    handler2 = handler;
-                    System.EventHandler<Common.SmartePDSService.UserGroupLinkInsertCompletedEventArgs> value2 = (System.EventHandler<Common.SmartePDSService.UserGroupLinkInsertCompletedEventArgs>)System.Delegate.Combine(handler2, value);
+                    comparand = current;
+                    System.EventHandler<Common.SmartePDSService.UserGroupLinkInsertCompletedEventArgs> updated = (System.EventHandler<Common.SmartePDSService.UserGroupLinkInsertCompletedEventArgs>)System.Delegate.Combine(comparand, value);
                     // Publish only if the snapshot is still current.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.UserGroupLinkInsertCompletedField, value2, handler2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.UserGroupLinkInsertCompletedField, updated, comparand);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)comparand);
             }
             remove
             {
-                System.EventHandler<Common.SmartePDSService.UserGroupLinkInsertCompletedEventArgs> handler = this.UserGroupLinkInsertCompletedField;
-                System.EventHandler<Common.SmartePDSService.UserGroupLinkInsertCompletedEventArgs> handler2;
+                System.EventHandler<Common.SmartePDSService.UserGroupLinkInsertCompletedEventArgs> current = this.UserGroupLinkInsertCompletedField;
+                System.EventHandler<Common.SmartePDSService.UserGroupLinkInsertCompletedEventArgs> comparand;
                 do
                 {
-                    handler2 = handler;
+                    comparand = current;
                     // Removing a handler that was never added is a no-op.
-                    System.EventHandler<Common.SmartePDSService.UserGroupLinkInsertCompletedEventArgs> value2 = (System.EventHandler<Common.SmartePDSService.UserGroupLinkInsertCompletedEventArgs>)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.UserGroupLinkInsertCompletedField, value2, handler2);
+                    System.EventHandler<Common.SmartePDSService.UserGroupLinkInsertCompletedEventArgs> updated = (System.EventHandler<Common.SmartePDSService.UserGroupLinkInsertCompletedEventArgs>)System.Delegate.Remove(comparand, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.UserGroupLinkInsertCompletedField, updated, comparand);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)comparand);
             }
         }
 
@@ -471,29 +471,29 @@ namespace Common.SmartePDSService
             add
             {
                 // This event keeps its own list, separate from the others.
-                System.EventHandler<Common.SmartePDSService.DaysConfigurationInsertCompletedEventArgs> handler = this.DaysConfigurationInsertCompletedField;
-                System.EventHandler<Common.SmartePDSService.DaysConfigurationInsertCompletedEventArgs> handler2;
+                System.EventHandler<Common.SmartePDSService.DaysConfigurationInsertCompletedEventArgs> current = this.DaysConfigurationInsertCompletedField;
+                System.EventHandler<Common.SmartePDSService.DaysConfigurationInsertCompletedEventArgs> comparand;
                 do
                 {
-                    handler2 = handler;
-                    System.EventHandler<Common.SmartePDSService.DaysConfigurationInsertCompletedEventArgs> value2 = (System.EventHandler<Common.SmartePDSService.DaysConfigurationInsertCompletedEventArgs>)System.Delegate.Combine(handler2, value);
+                    comparand = current;
+                    System.EventHandler<Common.SmartePDSService.DaysConfigurationInsertCompletedEventArgs> updated = (System.EventHandler<Common.SmartePDSService.DaysConfigurationInsertCompletedEventArgs>)System.Delegate.Combine(comparand, value);
                     // A lost race leads to a rebuild from the newer list.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.DaysConfigurationInsertCompletedField, value2, handler2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.DaysConfigurationInsertCompletedField, updated, comparand);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)comparand);
             }
             remove
             {
-                System.EventHandler<Common.SmartePDSService.DaysConfigurationInsertCompletedEventArgs> handler = this.DaysConfigurationInsertCompletedField;
-                System.EventHandler<Common.SmartePDSService.DaysConfigurationInsertCompletedEventArgs> handler2;
+                System.EventHandler<Common.SmartePDSService.DaysConfigurationInsertCompletedEventArgs> current = this.DaysConfigurationInsertCompletedField;
+                System.EventHandler<Common.SmartePDSService.DaysConfigurationInsertCompletedEventArgs> comparand;
                 do
                 {
-                    handler2 = handler;
+                    comparand = current;
                     // The result is a new list or the unchanged instance.
-                    System.EventHandler<Common.SmartePDSService.DaysConfigurationInsertCompletedEventArgs> value2 = (System.EventHandler<Common.SmartePDSService.DaysConfigurationInsertCompletedEventArgs>)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.DaysConfigurationInsertCompletedField, value2, handler2);
+                    System.EventHandler<Common.SmartePDSService.DaysConfigurationInsertCompletedEventArgs> updated = (System.EventHandler<Common.SmartePDSService.DaysConfigurationInsertCompletedEventArgs>)System.Delegate.Remove(comparand, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.DaysConfigurationInsertCompletedField, updated, comparand);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)comparand);
             }
         }
 
@@ -502,29 +502,29 @@ namespace Common.SmartePDSService
             add
             {
                 // The same subscribe pattern applies.
-                System.EventHandler<Common.SmartePDSService.DaysConfigurationUpdateCompletedEventArgs> handler = this.DaysConfigurationUpdateCompletedField;
-                System.EventHandler<Common.SmartePDSService.DaysConfigurationUpdateCompletedEventArgs> handler2;
+                System.EventHandler<Common.SmartePDSService.DaysConfigurationUpdateCompletedEventArgs> current = this.DaysConfigurationUpdateCompletedField;
+                System.EventHandler<Common.SmartePDSService.DaysConfigurationUpdateCompletedEventArgs> comparand;
                 do
                 {
-                    handler2 = handler;
-                    System.EventHandler<Common.SmartePDSService.DaysConfigurationUpdateCompletedEventArgs> value2 = (System.EventHandler<Common.SmartePDSService.DaysConfigurationUpdateCompletedEventArgs>)System.Delegate.Combine(handler2, value);
+                    comparand = current;
+                    System.EventHandler<Common.SmartePDSService.DaysConfigurationUpdateCompletedEventArgs> updated = (System.EventHandler<Common.SmartePDSService.DaysConfigurationUpdateCompletedEventArgs>)System.Delegate.Combine(comparand, value);
                     // This retries until no other thread has changed the field in between.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.DaysConfigurationUpdateCompletedField, value2, handler2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.DaysConfigurationUpdateCompletedField, updated, comparand);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)comparand);
             }
             remove
             {
-                System.EventHandler<Common.SmartePDSService.DaysConfigurationUpdateCompletedEventArgs> handler = this.DaysConfigurationUpdateCompletedField;
-                System.EventHandler<Common.SmartePDSService.DaysConfigurationUpdateCompletedEventArgs> handler2;
+                System.EventHandler<Common.SmartePDSService.DaysConfigurationUpdateCompletedEventArgs> current = this.DaysConfigurationUpdateCompletedField;
+                System.EventHandler<Common.SmartePDSService.DaysConfigurationUpdateCompletedEventArgs> comparand;
                 do
                 {
-                    handler2 = handler;
-                    System.EventHandler<Common.SmartePDSService.DaysConfigurationUpdateCompletedEventArgs> value2 = (System.EventHandler<Common.SmartePDSService.DaysConfigurationUpdateCompletedEventArgs>)System.Delegate.Remove(handler2, value);
+                    comparand = current;
+                    System.EventHandler<Common.SmartePDSService.DaysConfigurationUpdateCompletedEventArgs> updated = (System.EventHandler<Common.SmartePDSService.DaysConfigurationUpdateCompletedEventArgs>)System.Delegate.Remove(comparand, value);
                     // A racing add is kept, because the removal is redone on its result.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.DaysConfigurationUpdateCompletedField, value2, handler2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.DaysConfigurationUpdateCompletedField, updated, comparand);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)comparand);
             }
         }
 
@@ -533,29 +533,29 @@ namespace Common.SmartePDSService
             add
             {
                 // The snapshot is taken once before the loop.
-                System.EventHandler<Common.SmartePDSService.DaysConfigurationDeleteCompletedEventArgs> handler = this.DaysConfigurationDeleteCompletedField;
-                System.EventHandler<Common.SmartePDSService.DaysConfigurationDeleteCompletedEventArgs> handler2;
+                System.EventHandler<Common.SmartePDSService.DaysConfigurationDeleteCompletedEventArgs> current = this.DaysConfigurationDeleteCompletedField;
+                System.EventHandler<Common.SmartePDSService.DaysConfigurationDeleteCompletedEventArgs> comparand;
                 do
                 {
-                    handler2 = handler;
-                    System.EventHandler<Common.SmartePDSService.DaysConfigurationDeleteCompletedEventArgs> value2 = (System.EventHandler<Common.SmartePDSService.DaysConfigurationDeleteCompletedEventArgs>)System.Delegate.Combine(handler2, value);
+                    comparand = current;
+                    System.EventHandler<Common.SmartePDSService.DaysConfigurationDeleteCompletedEventArgs> updated = (System.EventHandler<Common.SmartePDSService.DaysConfigurationDeleteCompletedEventArgs>)System.Delegate.Combine(comparand, value);
                     // The compare is by reference against the snapshot.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.DaysConfigurationDeleteCompletedField, value2, handler2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.DaysConfigurationDeleteCompletedField, updated, comparand);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)comparand);
             }
             remove
             {
-                System.EventHandler<Common.SmartePDSService.DaysConfigurationDeleteCompletedEventArgs> handler = this.DaysConfigurationDeleteCompletedField;
-                System.EventHandler<Common.SmartePDSService.DaysConfigurationDeleteCompletedEventArgs> handler2;
+                System.EventHandler<Common.SmartePDSService.DaysConfigurationDeleteCompletedEventArgs> current = this.DaysConfigurationDeleteCompletedField;
+                System.EventHandler<Common.SmartePDSService.DaysConfigurationDeleteCompletedEventArgs> comparand;
                 do
                 {
-                    handler2 = handler;
+                    comparand = current;
                     // Only the last occurrence of the handler is taken out.
-                    System.EventHandler<Common.SmartePDSService.DaysConfigurationDeleteCompletedEventArgs> value2 = (System.EventHandler<Common.SmartePDSService.DaysConfigurationDeleteCompletedEventArgs>)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.DaysConfigurationDeleteCompletedField, value2, handler2);
+                    System.EventHandler<Common.SmartePDSService.DaysConfigurationDeleteCompletedEventArgs> updated = (System.EventHandler<Common.SmartePDSService.DaysConfigurationDeleteCompletedEventArgs>)System.Delegate.Remove(comparand, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.DaysConfigurationDeleteCompletedField, updated, comparand);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)comparand);
             }
         }
 
@@ -564,29 +564,29 @@ namespace Common.SmartePDSService
             add
             {
                 // The same lock-free add applies.
-                System.EventHandler<Common.SmartePDSService.DaysConfigurationGetAllCompletedEventArgs> handler = this.DaysConfigurationGetAllCompletedField;
-                System.EventHandler<Common.SmartePDSService.DaysConfigurationGetAllCompletedEventArgs> handler2;
+                System.EventHandler<Common.SmartePDSService.DaysConfigurationGetAllCompletedEventArgs> current = this.DaysConfigurationGetAllCompletedField;
+                System.EventHandler<Common.SmartePDSService.DaysConfigurationGetAllCompletedEventArgs> comparand;
                 do
                 {
-                    handler2 = handler;
-                    System.EventHandler<Common.SmartePDSService.DaysConfigurationGetAllCompletedEventArgs> value2 = (System.EventHandler<Common.SmartePDSService.DaysConfigurationGetAllCompletedEventArgs>)System.Delegate.Combine(handler2, value);
+                    comparand = current;
+                    System.EventHandler<Common.SmartePDSService.DaysConfigurationGetAllCompletedEventArgs> updated = (System.EventHandler<Common.SmartePDSService.DaysConfigurationGetAllCompletedEventArgs>)System.Delegate.Combine(comparand, value);
                     // The list is published only if it is unchanged since the read.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.DaysConfigurationGetAllCompletedField, value2, handler2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.DaysConfigurationGetAllCompletedField, updated, comparand);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)comparand);
             }
             remove
             {
-                System.EventHandler<Common.SmartePDSService.DaysConfigurationGetAllCompletedEventArgs> handler = this.DaysConfigurationGetAllCompletedField;
-                System.EventHandler<Common.SmartePDSService.DaysConfigurationGetAllCompletedEventArgs> handler2;
+                System.EventHandler<Common.SmartePDSService.DaysConfigurationGetAllCompletedEventArgs> current = this.DaysConfigurationGetAllCompletedField;
+                System.EventHandler<Common.SmartePDSService.DaysConfigurationGetAllCompletedEventArgs> comparand;
                 do
                 {
-                    handler2 = handler;
-                    System.EventHandler<Common.SmartePDSService.DaysConfigurationGetAllCompletedEventArgs> value2 = (System.EventHandler<Common.SmartePDSService.DaysConfigurationGetAllCompletedEventArgs>)System.Delegate.Remove(handler2, value);
+                    comparand = current;
+                    System.EventHandler<Common.SmartePDSService.DaysConfigurationGetAllCompletedEventArgs> updated = (System.EventHandler<Common.SmartePDSService.DaysConfigurationGetAllCompletedEventArgs>)System.Delegate.Remove(comparand, value);
                     // If the handler is absent, the same list is written back and the loop ends.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.DaysConfigurationGetAllCompletedField, value2, handler2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.DaysConfigurationGetAllCompletedField, updated, comparand);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)comparand);
             }
         }
 
@@ -595,29 +595,29 @@ namespace Common.SmartePDSService
             add
             {
                 // This event has its own field, so its races are independent of the others.
-                System.EventHandler<Common.SmartePDSService.EscalationMatrixInsertCompletedEventArgs> handler = this.EscalationMatrixInsertCompletedField;
-                System.EventHandler<Common.SmartePDSService.EscalationMatrixInsertCompletedEventArgs> handler2;
+                System.EventHandler<Common.SmartePDSService.EscalationMatrixInsertCompletedEventArgs> current = this.EscalationMatrixInsertCompletedField;
+                System.EventHandler<Common.SmartePDSService.EscalationMatrixInsertCompletedEventArgs> comparand;
                 do
                 {
-                    handler2 = handler;
-                    System.EventHandler<Common.SmartePDSService.EscalationMatrixInsertCompletedEventArgs> value2 = (System.EventHandler<Common.SmartePDSService.EscalationMatrixInsertCompletedEventArgs>)System.Delegate.Combine(handler2, value);
+                    comparand = current;
+                    System.EventHandler<Common.SmartePDSService.EscalationMatrixInsertCompletedEventArgs> updated = (System.EventHandler<Common.SmartePDSService.EscalationMatrixInsertCompletedEventArgs>)System.Delegate.Combine(comparand, value);
                     // A failed exchange hands back the newer list for the next pass.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.EscalationMatrixInsertCompletedField, value2, handler2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.EscalationMatrixInsertCompletedField, updated, comparand);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)comparand);
             }
             remove
             {
-                System.EventHandler<Common.SmartePDSService.EscalationMatrixInsertCompletedEventArgs> handler = this.EscalationMatrixInsertCompletedField;
-                System.EventHandler<Common.SmartePDSService.EscalationMatrixInsertCompletedEventArgs> handler2;
+                System.EventHandler<Common.SmartePDSService.EscalationMatrixInsertCompletedEventArgs> current = this.EscalationMatrixInsertCompletedField;
+                System.EventHandler<Common.SmartePDSService.EscalationMatrixInsertCompletedEventArgs> comparand;
                 do
                 {
-                    handler2 = handler;
+                    comparand = current;
                     // Removing the only handler leaves null.
-                    System.EventHandler<Common.SmartePDSService.EscalationMatrixInsertCompletedEventArgs> value2 = (System.EventHandler<Common.SmartePDSService.EscalationMatrixInsertCompletedEventArgs>)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.EscalationMatrixInsertCompletedField, value2, handler2);
+                    System.EventHandler<Common.SmartePDSService.EscalationMatrixInsertCompletedEventArgs> updated = (System.EventHandler<Common.SmartePDSService.EscalationMatrixInsertCompletedEventArgs>)System.Delegate.Remove(comparand, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.EscalationMatrixInsertCompletedField, updated, comparand);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)comparand);
             }
         }
 
@@ -626,29 +626,29 @@ namespace Common.SmartePDSService
             add
             {
                 // The same subscribe pattern applies.
-                System.EventHandler<Common.SmartePDSService.EscalationMatrixEditCompletedEventArgs> handler = this.EscalationMatrixEditCompletedField;
-                System.EventHandler<Common.SmartePDSService.EscalationMatrixEditCompletedEventArgs> handler2;
+                System.EventHandler<Common.SmartePDSService.EscalationMatrixEditCompletedEventArgs> current = this.EscalationMatrixEditCompletedField;
+                System.EventHandler<Common.SmartePDSService.EscalationMatrixEditCompletedEventArgs> comparand;
                 do
                 {
-                    handler2 = handler;
-                    System.EventHandler<Common.SmartePDSService.EscalationMatrixEditCompletedEventArgs> value2 = (System.EventHandler<Common.SmartePDSService.EscalationMatrixEditCompletedEventArgs>)System.Delegate.Combine(handler2, value);
+                    comparand = current;
+                    System.EventHandler<Common.SmartePDSService.EscalationMatrixEditCompletedEventArgs> updated = (System.EventHandler<Common.SmartePDSService.EscalationMatrixEditCompletedEventArgs>)System.Delegate.Combine(comparand, value);
                     // This retries only on a concurrent change to this field.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.EscalationMatrixEditCompletedField, value2, handler2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.EscalationMatrixEditCompletedField, updated, comparand);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)comparand);
             }
             remove
             {
-                System.EventHandler<Common.SmartePDSService.EscalationMatrixEditCompletedEventArgs> handler = this.EscalationMatrixEditCompletedField;
-                System.EventHandler<Common.SmartePDSService.EscalationMatrixEditCompletedEventArgs> handler2;
+                System.EventHandler<Common.SmartePDSService.EscalationMatrixEditCompletedEventArgs> current = this.EscalationMatrixEditCompletedField;
+                System.EventHandler<Common.SmartePDSService.EscalationMatrixEditCompletedEventArgs> comparand;
                 do
                 {
-                    handler2 = handler;
-                    System.EventHandler<Common.SmartePDSService.EscalationMatrixEditCompletedEventArgs> value2 = (System.EventHandler<Common.SmartePDSService.EscalationMatrixEditCompletedEventArgs>)System.Delegate.Remove(handler2, value);
+                    comparand = current;
+                    System.EventHandler<Common.SmartePDSService.EscalationMatrixEditCompletedEventArgs> updated = (System.EventHandler<Common.SmartePDSService.EscalationMatrixEditCompletedEventArgs>)System.Delegate.Remove(comparand, value);
                     // Add and remove here cannot overwrite each other.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.EscalationMatrixEditCompletedField, value2, handler2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.EscalationMatrixEditCompletedField, updated, comparand);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)comparand);
             }
         }
 
@@ -657,29 +657,29 @@ namespace Common.SmartePDSService
             add
             {
                 // The snapshot is refreshed from each exchange result.
-                System.EventHandler<Common.SmartePDSService.EscalationMatrixDeleteCompletedEventArgs> handler = this.EscalationMatrixDeleteCompletedField;
-                System.EventHandler<Common.SmartePDSService.EscalationMatrixDeleteCompletedEventArgs> handler2;
+                System.EventHandler<Common.SmartePDSService.EscalationMatrixDeleteCompletedEventArgs> current = this.EscalationMatrixDeleteCompletedField;
+                System.EventHandler<Common.SmartePDSService.EscalationMatrixDeleteCompletedEventArgs> comparand;
                 do
                 {
-                    handler2 = handler;
-                    System.EventHandler<Common.SmartePDSService.EscalationMatrixDeleteCompletedEventArgs> value2 = (System.EventHandler<Common.SmartePDSService.EscalationMatrixDeleteCompletedEventArgs>)System.Delegate.Combine(handler2, value);
+                    comparand = current;
+                    System.EventHandler<Common.SmartePDSService.EscalationMatrixDeleteCompletedEventArgs> updated = (System.EventHandler<Common.SmartePDSService.EscalationMatrixDeleteCompletedEventArgs>)System.Delegate.Combine(comparand, value);
                     // The write takes effect only if the snapshot is still current.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.EscalationMatrixDeleteCompletedField, value2, handler2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.EscalationMatrixDeleteCompletedField, updated, comparand);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)comparand);
             }
             remove
             {
-                System.EventHandler<Common.SmartePDSService.EscalationMatrixDeleteCompletedEventArgs> handler = this.EscalationMatrixDeleteCompletedField;
-                System.EventHandler<Common.SmartePDSService.EscalationMatrixDeleteCompletedEventArgs> handler2;
+                System.EventHandler<Common.SmartePDSService.EscalationMatrixDeleteCompletedEventArgs> current = this.EscalationMatrixDeleteCompletedField;
+                System.EventHandler<Common.SmartePDSService.EscalationMatrixDeleteCompletedEventArgs> comparand;
                 do
                 {
-                    handler2 = handler;
+                    comparand = current;
                     // Duplicates need one removal each.
-                    System.EventHandler<Common.SmartePDSService.EscalationMatrixDeleteCompletedEventArgs> value2 = (System.EventHandler<Common.SmartePDSService.EscalationMatrixDeleteCompletedEventArgs>)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.EscalationMatrixDeleteCompletedField, value2, handler2);
+                    System.EventHandler<Common.SmartePDSService.EscalationMatrixDeleteCompletedEventArgs> updated = (System.EventHandler<Common.SmartePDSService.EscalationMatrixDeleteCompletedEventArgs>)System.Delegate.Remove(comparand, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.EscalationMatrixDeleteCompletedField, updated, comparand);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)comparand);
             }
         }
 
@@ -688,29 +688,29 @@ namespace Common.SmartePDSService
             add
             {
                 // The same lock-free add applies.
-                System.EventHandler<Common.SmartePDSService.EscalationMatrixGetAllCompletedEventArgs> handler = this.EscalationMatrixGetAllCompletedField;
-                System.EventHandler<Common.SmartePDSService.EscalationMatrixGetAllCompletedEventArgs> handler2;
+                System.EventHandler<Common.SmartePDSService.EscalationMatrixGetAllCompletedEventArgs> current = this.EscalationMatrixGetAllCompletedField;
+                System.EventHandler<Common.SmartePDSService.EscalationMatrixGetAllCompletedEventArgs> comparand;
                 do
                 {
-                    handler2 = handler;
-                    System.EventHandler<Common.SmartePDSService.EscalationMatrixGetAllCompletedEventArgs> value2 = (System.EventHandler<Common.SmartePDSService.EscalationMatrixGetAllCompletedEventArgs>)System.Delegate.Combine(handler2, value);
+                    comparand = current;
+                    System.EventHandler<Common.SmartePDSService.EscalationMatrixGetAllCompletedEventArgs> updated = (System.EventHandler<Common.SmartePDSService.EscalationMatrixGetAllCompletedEventArgs>)System.Delegate.Combine(comparand, value);
                     // Reference identity with the snapshot decides success.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.EscalationMatrixGetAllCompletedField, value2, handler2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.EscalationMatrixGetAllCompletedField, updated, comparand);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)comparand);
             }
             remove
             {
-                System.EventHandler<Common.SmartePDSService.EscalationMatrixGetAllCompletedEventArgs> handler = this.EscalationMatrixGetAllCompletedField;
-                System.EventHandler<Common.SmartePDSService.EscalationMatrixGetAllCompletedEventArgs> handler2;
+                System.EventHandler<Common.SmartePDSService.EscalationMatrixGetAllCompletedEventArgs> current = this.EscalationMatrixGetAllCompletedField;
+                System.EventHandler<Common.SmartePDSService.EscalationMatrixGetAllCompletedEventArgs> comparand;
                 do
                 {
-                    handler2 = handler;
-                    System.EventHandler<Common.SmartePDSService.EscalationMatrixGetAllCompletedEventArgs> value2 = (System.EventHandler<Common.SmartePDSService.EscalationMatrixGetAllCompletedEventArgs>)System.Delegate.Remove(handler2, value);
+                    comparand = current;
+                    System.EventHandler<Common.SmartePDSService.EscalationMatrixGetAllCompletedEventArgs> updated = (System.EventHandler<Common.SmartePDSService.EscalationMatrixGetAllCompletedEventArgs>)System.Delegate.Remove(comparand, value);
                     // A missing handler leaves the field unchanged.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.EscalationMatrixGetAllCompletedField, value2, handler2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.EscalationMatrixGetAllCompletedField, updated, comparand);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)comparand);
             }
         }
 
@@ -719,30 +719,30 @@ namespace Common.SmartePDSService
             add
             {
                 // This is the last event with the same pattern and its own field.
-                System.EventHandler<Common.SmartePDSService.EscalationMatrixGetByEscalationMatrixIdCompletedEventArgs> handler = this.EscalationMatrixGetByEscalationMatrixIdCompletedField;
-                System.EventHandler<Common.SmartePDSService.EscalationMatrixGetByEscalationMatrixIdCompletedEventArgs> handler2;
+                System.EventHandler<Common.SmartePDSService.EscalationMatrixGetByEscalationMatrixIdCompletedEventArgs> current = this.EscalationMatrixGetByEscalationMatrixIdCompletedField;
+                System.EventHandler<Common.SmartePDSService.EscalationMatrixGetByEscalationMatrixIdCompletedEventArgs> comparand;
                 do
                 {
-                    handler2 = handler;
-                    System.EventHandler<Common.SmartePDSService.EscalationMatrixGetByEscalationMatrixIdCompletedEventArgs> value2 = (System.EventHandler<Common.SmartePDSService.EscalationMatrixGetByEscalationMatrixIdCompletedEventArgs>)System.Delegate.Combine(handler2, value);
+                    comparand = current;
+                    System.EventHandler<Common.SmartePDSService.EscalationMatrixGetByEscalationMatrixIdCompletedEventArgs> updated = (System.EventHandler<Common.SmartePDSService.EscalationMatrixGetByEscalationMatrixIdCompletedEventArgs>)System.Delegate.Combine(comparand, value);
                     // The loop repeats if another thread changed the field first.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.EscalationMatrixGetByEscalationMatrixIdCompletedField, value2, handler2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.EscalationMatrixGetByEscalationMatrixIdCompletedField, updated, comparand);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)comparand);
             }
             remove
             {
-                System.EventHandler<Common.SmartePDSService.EscalationMatrixGetByEscalationMatrixIdCompletedEventArgs> handler = this.EscalationMatrixGetByEscalationMatrixIdCompletedField;
-                System.EventHandler<Common.SmartePDSService.EscalationMatrixGetByEscalationMatrixIdCompletedEventArgs> handler2;
+                System.EventHandler<Common.SmartePDSService.EscalationMatrixGetByEscalationMatrixIdCompletedEventArgs> current = this.EscalationMatrixGetByEscalationMatrixIdCompletedField;
+                System.EventHandler<Common.SmartePDSService.EscalationMatrixGetByEscalationMatrixIdCompletedEventArgs> comparand;
                 do
                 {
-                    handler2 = handler;
+                    comparand = current;
                     // The last matching entry is removed, or the same list is returned if there is
                     // none.
-                    System.EventHandler<Common.SmartePDSService.EscalationMatrixGetByEscalationMatrixIdCompletedEventArgs> value2 = (System.EventHandler<Common.SmartePDSService.EscalationMatrixGetByEscalationMatrixIdCompletedEventArgs>)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.EscalationMatrixGetByEscalationMatrixIdCompletedField, value2, handler2);
+                    System.EventHandler<Common.SmartePDSService.EscalationMatrixGetByEscalationMatrixIdCompletedEventArgs> updated = (System.EventHandler<Common.SmartePDSService.EscalationMatrixGetByEscalationMatrixIdCompletedEventArgs>)System.Delegate.Remove(comparand, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.EscalationMatrixGetByEscalationMatrixIdCompletedField, updated, comparand);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)comparand);
             }
         }
     }
