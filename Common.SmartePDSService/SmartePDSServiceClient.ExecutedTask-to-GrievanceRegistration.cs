@@ -30,7 +30,7 @@ namespace Common.SmartePDSService {
         /// so the result must stay at index 0.
         /// </summary>
         private object[] OnEndExecutedTaskGetByOfficeIdUserId(System.IAsyncResult result) {
-            returndbmlWorkFlowActivity retVal = ((returndbmlWorkFlowActivity)(this.EndExecutedTaskGetByOfficeIdUserId(result)));
+            returndbmlWorkFlowActivity retVal = this.EndExecutedTaskGetByOfficeIdUserId(result);
             return new object[] {
                     retVal};
         }
@@ -116,7 +116,7 @@ namespace Common.SmartePDSService {
         /// so the result must stay at index 0.
         /// </summary>
         private object[] OnEndWorkFlowActivityEdit(System.IAsyncResult result) {
-            returndbmlWorkFlowActivity retVal = ((returndbmlWorkFlowActivity)(this.EndWorkFlowActivityEdit(result)));
+            returndbmlWorkFlowActivity retVal = this.EndWorkFlowActivityEdit(result);
             return new object[] {
                     retVal};
         }
@@ -187,7 +187,7 @@ namespace Common.SmartePDSService {
         /// The result is kept at index 0 of e.Results for WorkFlowActivityInsertCompletedEventArgs.
         /// </summary>
         private object[] OnEndWorkFlowActivityInsert(System.IAsyncResult result) {
-            returndbmlWorkFlowActivity retVal = ((returndbmlWorkFlowActivity)(this.EndWorkFlowActivityInsert(result)));
+            returndbmlWorkFlowActivity retVal = this.EndWorkFlowActivityInsert(result);
             return new object[] {
                     retVal};
         }
@@ -257,7 +257,7 @@ namespace Common.SmartePDSService {
         /// e.Results.
         /// </summary>
         private object[] OnEndGrievanceAlertViewGetbyOfficeId(System.IAsyncResult result) {
-            returndbmlGrievanceAlertView retVal = ((returndbmlGrievanceAlertView)(this.EndGrievanceAlertViewGetbyOfficeId(result)));
+            returndbmlGrievanceAlertView retVal = this.EndGrievanceAlertViewGetbyOfficeId(result);
             return new object[] {
                     retVal};
         }
@@ -321,7 +321,7 @@ namespace Common.SmartePDSService {
         /// The result is kept at index 0 for the completed event args.
         /// </summary>
         private object[] OnEndGrievanceDetailsForPendingActionGetbyOfficeId(System.IAsyncResult result) {
-            returndbmlGrievanceAlertView retVal = ((returndbmlGrievanceAlertView)(this.EndGrievanceDetailsForPendingActionGetbyOfficeId(result)));
+            returndbmlGrievanceAlertView retVal = this.EndGrievanceDetailsForPendingActionGetbyOfficeId(result);
             return new object[] {
                     retVal};
         }
@@ -383,7 +383,7 @@ namespace Common.SmartePDSService {
         /// The result is kept at index 0 for the completed event args.
         /// </summary>
         private object[] OnEndGrievanceActionSearchGetbyOfficeId(System.IAsyncResult result) {
-            returndbmlGrievanceAlertView retVal = ((returndbmlGrievanceAlertView)(this.EndGrievanceActionSearchGetbyOfficeId(result)));
+            returndbmlGrievanceAlertView retVal = this.EndGrievanceActionSearchGetbyOfficeId(result);
             return new object[] {
                     retVal};
         }
@@ -445,7 +445,7 @@ namespace Common.SmartePDSService {
         /// The result is kept at index 0 for the completed event args.
         /// </summary>
         private object[] OnEndGrievanceSearchViewGetbyOfficeId(System.IAsyncResult result) {
-            returndbmlGrievanceAlertView retVal = ((returndbmlGrievanceAlertView)(this.EndGrievanceSearchViewGetbyOfficeId(result)));
+            returndbmlGrievanceAlertView retVal = this.EndGrievanceSearchViewGetbyOfficeId(result);
             return new object[] {
                     retVal};
         }
@@ -513,7 +513,7 @@ namespace Common.SmartePDSService {
         /// GrievanceRegistrationGetByRegistrationIdCompletedEventArgs.
         /// </summary>
         private object[] OnEndGrievanceRegistrationGetByRegistrationId(System.IAsyncResult result) {
-            returndbmlGrievanceRegistration retVal = ((returndbmlGrievanceRegistration)(this.EndGrievanceRegistrationGetByRegistrationId(result)));
+            returndbmlGrievanceRegistration retVal = this.EndGrievanceRegistrationGetByRegistrationId(result);
             return new object[] {
                     retVal};
         }
