@@ -10,9 +10,8 @@ namespace Common.SmartePDSService {
         /// </summary>
         private object[] OnEndDocumentTypeEdit(System.IAsyncResult result) {
             returndbmlDocumentType retVal = this.EndDocumentTypeEdit(result);
-            object[] objs = new object[1];
-            objs[0] = retVal;
-            return objs;
+            return new object[] {
+                    retVal};
         }
         /// <summary>
         /// This runs through the SendOrPostCallback given to InvokeAsync. ClientBase posts it to
@@ -104,9 +103,8 @@ namespace Common.SmartePDSService {
         /// </summary>
         private object[] OnEndDocumentTypeInsert(System.IAsyncResult result) {
             returndbmlDocumentType retVal = this.EndDocumentTypeInsert(result);
-            object[] objs = new object[1];
-            objs[0] = retVal;
-            return objs;
+            return new object[] {
+                    retVal};
         }
         
         /// <summary>
@@ -176,9 +174,8 @@ namespace Common.SmartePDSService {
         /// </summary>
         private object[] OnEndDocumentDocumentTypeLinkingViewGetByBPId(System.IAsyncResult result) {
             returndbmlDocumentDocumentTypeLinkingView retVal = this.EndDocumentDocumentTypeLinkingViewGetByBPId(result);
-            object[] objs = new object[1];
-            objs[0] = retVal;
-            return objs;
+            return new object[] {
+                    retVal};
         }
         
         /// <summary>
@@ -252,9 +249,8 @@ namespace Common.SmartePDSService {
         /// </summary>
         private object[] OnEndDocumentTypeLinkDelete(System.IAsyncResult result) {
             returndbmlStatus retVal = this.EndDocumentTypeLinkDelete(result);
-            object[] objs = new object[1];
-            objs[0] = retVal;
-            return objs;
+            return new object[] {
+                    retVal};
         }
         
         /// <summary>
@@ -324,9 +320,8 @@ namespace Common.SmartePDSService {
         /// </summary>
         private object[] OnEndDocumentTypeLinkInsert(System.IAsyncResult result) {
             returndbmlStatus retVal = this.EndDocumentTypeLinkInsert(result);
-            object[] objs = new object[1];
-            objs[0] = retVal;
-            return objs;
+            return new object[] {
+                    retVal};
         }
         
         /// <summary>
@@ -394,9 +389,8 @@ namespace Common.SmartePDSService {
         /// </summary>
         private object[] OnEndDocumentTypeLinkGetByBusinessProcessId(System.IAsyncResult result) {
             returndbmlDocTypeDocTypeLinkView retVal = this.EndDocumentTypeLinkGetByBusinessProcessId(result);
-            object[] objs = new object[1];
-            objs[0] = retVal;
-            return objs;
+            return new object[] {
+                    retVal};
         }
         
         /// <summary>
@@ -463,9 +457,8 @@ namespace Common.SmartePDSService {
         /// </summary>
         private object[] OnEndDocumentMastersGetAll(System.IAsyncResult result) {
             returndbmlDocumentType retVal = this.EndDocumentMastersGetAll(result);
-            object[] objs = new object[1];
-            objs[0] = retVal;
-            return objs;
+            return new object[] {
+                    retVal};
         }
         
         /// <summary>
@@ -532,9 +525,8 @@ namespace Common.SmartePDSService {
         /// </summary>
         private object[] OnEndDocumentMastersGetByDocumentTypeId(System.IAsyncResult result) {
             returndbmlDocumentType retVal = this.EndDocumentMastersGetByDocumentTypeId(result);
-            object[] objs = new object[1];
-            objs[0] = retVal;
-            return objs;
+            return new object[] {
+                    retVal};
         }
         
         /// <summary>
@@ -602,9 +594,8 @@ namespace Common.SmartePDSService {
         /// </summary>
         private object[] OnEndDocumentMasterGetByDocumentId(System.IAsyncResult result) {
             returndbmlDocumentType retVal = this.EndDocumentMasterGetByDocumentId(result);
-            object[] objs = new object[1];
-            objs[0] = retVal;
-            return objs;
+            return new object[] {
+                    retVal};
         }
         
         /// <summary>

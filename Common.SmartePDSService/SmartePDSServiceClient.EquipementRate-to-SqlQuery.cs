@@ -9,9 +9,8 @@ namespace Common.SmartePDSService
         /// </summary>
         private object[] OnEndEquipementRateGetByEquipementId(System.IAsyncResult result) {
             Common.SmartePDSService.returndbmlEquipementRate retVal = this.EndEquipementRateGetByEquipementId(result);
-            object[] objs = new object[1];
-            objs[0] = retVal;
-            return objs;
+            return new object[] {
+                    retVal};
         }
         
         /// <summary>
@@ -98,9 +97,8 @@ namespace Common.SmartePDSService
         /// </summary>
         private object[] OnEndBPEquipementLinkGetAll(System.IAsyncResult result) {
             Common.SmartePDSService.returndbmlBPEquipementLink retVal = this.EndBPEquipementLinkGetAll(result);
-            object[] objs = new object[1];
-            objs[0] = retVal;
-            return objs;
+            return new object[] {
+                    retVal};
         }
         
         /// <summary>
@@ -171,9 +169,8 @@ namespace Common.SmartePDSService
         /// </summary>
         private object[] OnEndBPEquipementLinkDelete(System.IAsyncResult result) {
             Common.SmartePDSService.returndbmlStatus retVal = this.EndBPEquipementLinkDelete(result);
-            object[] objs = new object[1];
-            objs[0] = retVal;
-            return objs;
+            return new object[] {
+                    retVal};
         }
         
         /// <summary>
@@ -247,9 +244,8 @@ namespace Common.SmartePDSService
         /// </summary>
         private object[] OnEndBPEquipementLinkInsert(System.IAsyncResult result) {
             Common.SmartePDSService.returndbmlStatus retVal = this.EndBPEquipementLinkInsert(result);
-            object[] objs = new object[1];
-            objs[0] = retVal;
-            return objs;
+            return new object[] {
+                    retVal};
         }
         
         /// <summary>
@@ -320,9 +316,8 @@ namespace Common.SmartePDSService
         /// </summary>
         private object[] OnEndBPEquipementLinkViewGetByBPIdEquipementId(System.IAsyncResult result) {
             Common.SmartePDSService.returndbmlBPEquipementLink retVal = this.EndBPEquipementLinkViewGetByBPIdEquipementId(result);
-            object[] objs = new object[1];
-            objs[0] = retVal;
-            return objs;
+            return new object[] {
+                    retVal};
         }
         
         /// <summary>
@@ -394,9 +389,8 @@ namespace Common.SmartePDSService
         /// </summary>
         private object[] OnEndBPEquipementLinkGetByBPId(System.IAsyncResult result) {
             Common.SmartePDSService.returndbmlBPEquipementLink retVal = this.EndBPEquipementLinkGetByBPId(result);
-            object[] objs = new object[1];
-            objs[0] = retVal;
-            return objs;
+            return new object[] {
+                    retVal};
         }
         
         /// <summary>
@@ -466,9 +460,8 @@ namespace Common.SmartePDSService
         /// </summary>
         private object[] OnEndSqlQueryGetBySqlQueryId(System.IAsyncResult result) {
             Common.SmartePDSService.returndbmlSqlQuery retVal = this.EndSqlQueryGetBySqlQueryId(result);
-            object[] objs = new object[1];
-            objs[0] = retVal;
-            return objs;
+            return new object[] {
+                    retVal};
         }
         
         /// <summary>
@@ -534,9 +527,8 @@ namespace Common.SmartePDSService
         /// </summary>
         private object[] OnEndSqlQueryGetQueryOption(System.IAsyncResult result) {
             Common.SmartePDSService.returndbmlSqlQuery retVal = this.EndSqlQueryGetQueryOption(result);
-            object[] objs = new object[1];
-            objs[0] = retVal;
-            return objs;
+            return new object[] {
+                    retVal};
         }
         
         /// <summary>
@@ -605,9 +597,8 @@ namespace Common.SmartePDSService
         /// </summary>
         private object[] OnEndSqlQueryDelete(System.IAsyncResult result) {
             Common.SmartePDSService.returndbmlSqlQuery retVal = this.EndSqlQueryDelete(result);
-            object[] objs = new object[1];
-            objs[0] = retVal;
-            return objs;
+            return new object[] {
+                    retVal};
         }
         
         /// <summary>
