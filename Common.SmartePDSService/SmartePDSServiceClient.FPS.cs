@@ -29,10 +29,8 @@ namespace Common.SmartePDSService {
             if ((this.onFPSGetAllCompletedDelegate == null)) {
                 this.onFPSGetAllCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnFPSGetAllCompleted);
             }
-            System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.BeginOperationDelegate temp0 = this.onBeginFPSGetAllDelegate;
-            object[] temp1 = new object[1];
-            temp1[0] = secuinfo;
-            this.InvokeAsync(temp0, temp1, this.onEndFPSGetAllDelegate, this.onFPSGetAllCompletedDelegate, userState);
+            this.InvokeAsync(this.onBeginFPSGetAllDelegate, new object[] {
+                        secuinfo}, this.onEndFPSGetAllDelegate, this.onFPSGetAllCompletedDelegate, userState);
         }
         
         public Common.SmartePDSService.returndbmlFPS FPSGetByTehsilId(int intTehsilId, Common.SmartePDSService.SecurityInfo secuinfo) {
@@ -82,11 +80,9 @@ namespace Common.SmartePDSService {
             if ((this.onFPSGetByTehsilIdCompletedDelegate == null)) {
                 this.onFPSGetByTehsilIdCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnFPSGetByTehsilIdCompleted);
             }
-            System.ServiceModel.ClientBase<Common.SmartePDSService.ISmartePDSService>.BeginOperationDelegate temp2 = this.onBeginFPSGetByTehsilIdDelegate;
-            object[] temp3 = new object[2];
-            temp3[0] = intTehsilId;
-            temp3[1] = secuinfo;
-            this.InvokeAsync(temp2, temp3, this.onEndFPSGetByTehsilIdDelegate, this.onFPSGetByTehsilIdCompletedDelegate, userState);
+            this.InvokeAsync(this.onBeginFPSGetByTehsilIdDelegate, new object[] {
+                        intTehsilId,
+                        secuinfo}, this.onEndFPSGetByTehsilIdDelegate, this.onFPSGetByTehsilIdCompletedDelegate, userState);
         }
     }
 }
