@@ -63,9 +63,9 @@ namespace Common.SmartePDSService {
         /// InvalidCastException or pass the wrong values.
         /// </summary>
         private System.IAsyncResult OnBeginDaysConfigurationInsert(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            dbmlDaysConfiguration ptdbmlDaysConfiguration = ((dbmlDaysConfiguration)(inValues[0]));
+            dbmlDaysConfiguration objdbmlDaysConfiguration = ((dbmlDaysConfiguration)(inValues[0]));
             Common.SmartePDSService.SecurityInfo secuinfo = ((Common.SmartePDSService.SecurityInfo)(inValues[1]));
-            return this.BeginDaysConfigurationInsert(ptdbmlDaysConfiguration, secuinfo, callback, asyncState);
+            return this.BeginDaysConfigurationInsert(objdbmlDaysConfiguration, secuinfo, callback, asyncState);
         }
         
         /// <summary>
@@ -143,9 +143,9 @@ namespace Common.SmartePDSService {
         /// DaysConfigurationUpdateAsync.
         /// </summary>
         private System.IAsyncResult OnBeginDaysConfigurationUpdate(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            dbmlDaysConfiguration ptdbmlDaysConfiguration = ((dbmlDaysConfiguration)(inValues[0]));
+            dbmlDaysConfiguration objdbmlDaysConfiguration = ((dbmlDaysConfiguration)(inValues[0]));
             Common.SmartePDSService.SecurityInfo secuinfo = ((Common.SmartePDSService.SecurityInfo)(inValues[1]));
-            return this.BeginDaysConfigurationUpdate(ptdbmlDaysConfiguration, secuinfo, callback, asyncState);
+            return this.BeginDaysConfigurationUpdate(objdbmlDaysConfiguration, secuinfo, callback, asyncState);
         }
         
         /// <summary>
@@ -357,9 +357,9 @@ namespace Common.SmartePDSService {
         /// EscalationMatrixInsertAsync.
         /// </summary>
         private System.IAsyncResult OnBeginEscalationMatrixInsert(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            dbmlEscalationMatrix ptdbmlEscalationMatrix = ((dbmlEscalationMatrix)(inValues[0]));
+            dbmlEscalationMatrix objdbmlEscalationMatrix = ((dbmlEscalationMatrix)(inValues[0]));
             Common.SmartePDSService.SecurityInfo secuinfo = ((Common.SmartePDSService.SecurityInfo)(inValues[1]));
-            return this.BeginEscalationMatrixInsert(ptdbmlEscalationMatrix, secuinfo, callback, asyncState);
+            return this.BeginEscalationMatrixInsert(objdbmlEscalationMatrix, secuinfo, callback, asyncState);
         }
         
         /// <summary>
@@ -428,9 +428,9 @@ namespace Common.SmartePDSService {
         /// Same argument positions as the insert: matrix at index 0, secuinfo at index 1.
         /// </summary>
         private System.IAsyncResult OnBeginEscalationMatrixEdit(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            dbmlEscalationMatrix ptdbmlEscalationMatrix = ((dbmlEscalationMatrix)(inValues[0]));
+            dbmlEscalationMatrix objdbmlEscalationMatrix = ((dbmlEscalationMatrix)(inValues[0]));
             Common.SmartePDSService.SecurityInfo secuinfo = ((Common.SmartePDSService.SecurityInfo)(inValues[1]));
-            return this.BeginEscalationMatrixEdit(ptdbmlEscalationMatrix, secuinfo, callback, asyncState);
+            return this.BeginEscalationMatrixEdit(objdbmlEscalationMatrix, secuinfo, callback, asyncState);
         }
         
         /// <summary>
